@@ -1,0 +1,36 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace BralaNex.Internal.Extensions;
+
+public static class PEDebugImageDataExtensions
+{
+    private static readonly nint NativeMethodInfoPtr_ToDebugImage_Internal_Static_DebugImage_PEDebugImageData_String_Nullable_1_Guid_0;
+
+    public static unsafe DebugImage ToDebugImage(
+        this PEDebugImageData imageData,
+        string codeFile,
+        Il2CppSystem.Nullable<Il2CppSystem.Guid> moduleVersionId)
+    {
+        var args = stackalloc nint[3];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(imageData);
+        args[1] = IL2CPP.ManagedStringToIl2Cpp(codeFile);
+        // Value-type arguments are passed to il2cpp_runtime_invoke as a pointer to their unboxed
+        // data, so the boxed Nullable is unboxed here.
+        args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(moduleVersionId));
+
+        var result = IL2CPP.il2cpp_runtime_invoke(
+            NativeMethodInfoPtr_ToDebugImage_Internal_Static_DebugImage_PEDebugImageData_String_Nullable_1_Guid_0,
+            0,
+            (void**)args,
+            out var exception);
+        // Check for a native exception before touching the result, which is meaningless if the
+        // call threw.
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+
+        // A zero native result maps to a managed null rather than a wrapper.
+        return result == 0
+            ? null
+            : Il2CppObjectPool.Get<DebugImage>(result);
+    }
+}

@@ -1,0 +1,96 @@
+namespace Il2Cpp;
+
+public enum StatID
+{
+    /// <summary>
+    /// Invalid is -1, below None at 0, and the implicit members count on from None.
+    /// </summary>
+    Invalid = -1,
+    None,
+    GamesStarted,
+    GamesFinished,
+    GamesAsImpostor,
+    GamesAsCrewmate,
+    BodiesReported,
+    EmergenciesCalled,
+    SabotagesFixed,
+    TasksCompleted,
+    AllTasksCompleted,
+    CrewmateStreak,
+    ImpostorKills,
+    TimesMurdered,
+    TimesEjected,
+    TimesPettedPet,
+    HideAndSeek_GamesCrewmateSurvived,
+    HideAndSeek_TimesVented,
+    HideAndSeek_ImpostorKills,
+    HideAndSeek_FastestCrewmateWin,
+    HideAndSeek_FastestImpostorWin,
+    /// <summary>
+    /// The Map_ counters run from 20 to 24 in their own order, not MapNames order, and Dleks has no
+    /// counter.
+    /// </summary>
+    Map_Skeld_Wins,
+    Map_Polus_Wins,
+    Map_MiraHQ_Wins,
+    Map_Airship_Wins,
+    Map_Fungle_Wins,
+    Role_Crewmate_Wins,
+    Role_Impostor_Wins,
+    Role_Engineer_Wins,
+    Role_Engineer_Vents,
+    Role_GuardianAngel_Wins,
+    Role_GuardianAngel_CrewmatesProtected,
+    Role_Scientist_Wins,
+    Role_Scientist_ChargesGained,
+    Role_Shapeshifter_Wins,
+    Role_Shapeshifter_ShiftedKills,
+    Role_Noisemaker_Wins,
+    Role_Phantom_Wins,
+    Role_Tracker_Wins,
+    /// <summary>
+    /// The GameResult block is laid out as 38 + 3 × GameOverReason + GameResultStat; for example,
+    /// ImpostorsByKill Losses is 38 + 9 + 1 = 48, and the last entry is 64.
+    /// </summary>
+    GameResult_CrewmatesByVote_Wins,
+    GameResult_CrewmatesByVote_Losses,
+    GameResult_CrewmatesByVote_Draws,
+    GameResult_CrewmatesByTask_Wins,
+    GameResult_CrewmatesByTask_Losses,
+    GameResult_CrewmatesByTask_Draws,
+    GameResult_ImpostorsByVote_Wins,
+    GameResult_ImpostorsByVote_Losses,
+    GameResult_ImpostorsByVote_Draws,
+    GameResult_ImpostorsByKill_Wins,
+    GameResult_ImpostorsByKill_Losses,
+    GameResult_ImpostorsByKill_Draws,
+    GameResult_ImpostorsBySabotage_Wins,
+    GameResult_ImpostorsBySabotage_Losses,
+    GameResult_ImpostorsBySabotage_Draws,
+    GameResult_ImpostorDisconnect_Wins,
+    GameResult_ImpostorDisconnect_Losses,
+    GameResult_ImpostorDisconnect_Draws,
+    GameResult_CrewmateDisconnect_Wins,
+    GameResult_CrewmateDisconnect_Losses,
+    GameResult_CrewmateDisconnect_Draws,
+    GameResult_HideAndSeek_CrewmatesByTimer_Wins,
+    GameResult_HideAndSeek_CrewmatesByTimer_Losses,
+    GameResult_HideAndSeek_CrewmatesByTimer_Draws,
+    GameResult_HideAndSeek_ImpostorsByKills_Wins,
+    GameResult_HideAndSeek_ImpostorsByKills_Losses,
+    GameResult_HideAndSeek_ImpostorsByKills_Draws,
+    /// <summary>
+    /// Values 65 to 79 are unassigned; the later role counters sit in fixed blocks starting at 80,
+    /// 90, 100 and 200.
+    /// </summary>
+    Role_Viper_BodiesDissolved = 80,
+    Role_Viper_Wins = 81,
+    Role_Detective_CrewmatesQuestioned = 90,
+    Role_Detective_CasesFilled,
+    Role_Detective_Wins,
+    Role_Judge_SuccessfulOverrules = 100,
+    Role_Judge_FailedOverrules = 101,
+    Role_Judge_Wins = 102,
+    Role_SpiritGuide_SentMessage = 200,
+    Role_SpiritGuide_Wins = 201,
+}
