@@ -41,7 +41,7 @@ public struct ControllerEntry
 			IntPtr exception = IntPtr.Zero;
 			// Passes the address of this struct as the instance, so the native getter reads the
 			// same IndexValue without boxing.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Controller, (IntPtr)Unsafe.AsPointer(ref this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Controller, (IntPtr)Unsafe.AsPointer(ref this), null, out exception);
 			// Rethrows any managed-side exception the native call reported before the result is
 			// used.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

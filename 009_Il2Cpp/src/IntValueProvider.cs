@@ -26,7 +26,7 @@ public class IntValueProvider : Il2CppObjectBase
         IntPtr* ptr = null;
         // Looks up the override on the object's actual native class, so a subclass's
         // implementation runs. The method takes no arguments, so a null argument array is passed.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetIntValue_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetIntValue_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // Must run before unboxing: when the native call throws, the returned value is not a valid
         // boxed int.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

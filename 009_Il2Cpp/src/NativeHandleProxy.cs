@@ -31,7 +31,7 @@ public class NativeHandleProxy : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
             void** ptr = null;
             // Resolving the virtual method on the instance means an override in the native
             // object's actual type is the one invoked.
-            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ValueSnapshot_Public_Abstract_Virtual_New_get_GamepadApi_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ValueSnapshot_Public_Abstract_Virtual_New_get_GamepadApi_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             // A native exception is rethrown here, before the result is unboxed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native return is a boxed value, so it is unboxed and copied out as a GamepadApi.

@@ -36,7 +36,7 @@ namespace Il2CppHazel
             // from msg.
             IntPtr* ptr3 = stackalloc IntPtr[1];
             *ptr3 = IL2CPP.ManagedStringToIl2Cpp(msg);
-            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteVerbose_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr2);
+            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteVerbose_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, out ptr2);
             // ptr2 receives any exception thrown on the native side; this rethrows it as a managed
             // exception, and does nothing when it stays zero.
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
@@ -50,7 +50,7 @@ namespace Il2CppHazel
             IntPtr ptr2 = default(IntPtr);
             IntPtr* ptr3 = stackalloc IntPtr[1];
             *ptr3 = IL2CPP.ManagedStringToIl2Cpp(msg);
-            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteError_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr2);
+            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteError_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
         }
 
@@ -62,7 +62,7 @@ namespace Il2CppHazel
             IntPtr ptr2 = default(IntPtr);
             IntPtr* ptr3 = stackalloc IntPtr[1];
             *ptr3 = IL2CPP.ManagedStringToIl2Cpp(msg);
-            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteWarning_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr2);
+            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteWarning_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
         }
 
@@ -74,7 +74,7 @@ namespace Il2CppHazel
             IntPtr ptr2 = default(IntPtr);
             IntPtr* ptr3 = stackalloc IntPtr[1];
             *ptr3 = IL2CPP.ManagedStringToIl2Cpp(msg);
-            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteInfo_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr2);
+            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteInfo_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
         }
 
@@ -87,7 +87,7 @@ namespace Il2CppHazel
             IntPtr ptr = default(IntPtr);
             // The native constructor takes no arguments, so a null argument array is passed.
             IntPtr* ptr2 = null;
-            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 

@@ -302,7 +302,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : global::Il2CppSystem
 	/// native name, which contains '=', a character C# identifiers cannot hold, so the managed name
 	/// uses an underscore instead.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 3)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=3")]
 	public struct __StaticArrayInitTypeSize_3
 	{
@@ -317,7 +317,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : global::Il2CppSystem
 	/// <summary>
 	/// Follows the same pattern as the '=3' struct, with a native name ending in '=5'.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 5)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=5")]
 	public struct __StaticArrayInitTypeSize_5
 	{
@@ -327,7 +327,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : global::Il2CppSystem
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 7)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=7")]
 	public struct __StaticArrayInitTypeSize_7
 	{
@@ -337,7 +337,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : global::Il2CppSystem
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 9)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=9")]
 	public struct __StaticArrayInitTypeSize_9
 	{
@@ -350,7 +350,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : global::Il2CppSystem
 	/// <summary>
 	/// Follows the same pattern, with a native name ending in '=36'.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 36)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=36")]
 	public struct __StaticArrayInitTypeSize_36
 	{
@@ -360,7 +360,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : global::Il2CppSystem
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 52)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=52")]
 	public struct __StaticArrayInitTypeSize_52
 	{
@@ -374,7 +374,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : global::Il2CppSystem
 	/// Follows the same pattern, with a native name ending in '=256'. Two fields above use this
 	/// type.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 256)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=256")]
 	public struct __StaticArrayInitTypeSize_256
 	{

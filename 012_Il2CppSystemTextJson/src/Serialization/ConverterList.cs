@@ -27,7 +27,7 @@ public sealed class ConverterList : Il2CppSystem.Object
 			// before any native invoke is made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint num = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native getter returns its Int32 boxed, so the value is read from the unboxed
 			// payload; an exception from the native side is raised before this unbox is reached.
@@ -43,7 +43,7 @@ public sealed class ConverterList : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint num = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The Boolean comes back boxed and is read as one byte, and any nonzero byte counts as
 			// true.
@@ -93,7 +93,7 @@ public sealed class ConverterList : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)options);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_JsonSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_JsonSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 		// Any exception pointer set by the native call is rethrown here as a managed exception, so
 		// a failed construction throws instead of returning a half-built wrapper.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -107,7 +107,7 @@ public sealed class ConverterList : Il2CppSystem.Object
 		nint num = default(nint);
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)item);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_JsonConverter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_JsonConverter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -118,7 +118,7 @@ public sealed class ConverterList : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
 		// Clear takes no arguments, so a null argument block is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -130,7 +130,7 @@ public sealed class ConverterList : Il2CppSystem.Object
 		nint num = default(nint);
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)item);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_JsonConverter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_JsonConverter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 	}
@@ -141,7 +141,7 @@ public sealed class ConverterList : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_JsonConverter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_JsonConverter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// A zero return maps to null; otherwise the native enumerator is wrapped from the pool.
 		return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<JsonConverter>>(intPtr);
@@ -155,7 +155,7 @@ public sealed class ConverterList : Il2CppSystem.Object
 		nint num = default(nint);
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)item);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf_Public_Virtual_Final_New_Int32_JsonConverter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf_Public_Virtual_Final_New_Int32_JsonConverter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// Returns the native index, read from the boxed Int32 the same way as Count.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -169,7 +169,7 @@ public sealed class ConverterList : Il2CppSystem.Object
 		nint num = default(nint);
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)item);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Boolean_JsonConverter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Boolean_JsonConverter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// True only when the native Remove reports that an item was taken out.
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
@@ -181,7 +181,7 @@ public sealed class ConverterList : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 	}

@@ -28,7 +28,7 @@ namespace Il2CppSystem.Text.Json.Serialization
             NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<JsonDictionaryConverter<T>>.NativeClassPtr, 100664547);
         }
         
-        public unsafe override global::Il2CppSystem.Text.Json.Serialization.ClassType ClassType
+        public unsafe override global::Il2CppSystem.Text.Json.ClassType ClassType
         {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
@@ -37,7 +37,7 @@ namespace Il2CppSystem.Text.Json.Serialization
                 var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClassType_Internal_Virtual_Final_get_ClassType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var __exception);
                 if (__exception != System.IntPtr.Zero) il2CppException = new Il2CppInterop.Runtime.Il2CppException(__exception);
                 if (il2CppException != null) throw il2CppException;
-                return *(global::Il2CppSystem.Text.Json.Serialization.ClassType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
+                return *(global::Il2CppSystem.Text.Json.ClassType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 

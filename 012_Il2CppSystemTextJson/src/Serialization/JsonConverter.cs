@@ -410,6 +410,26 @@ public class JsonConverter<T> : JsonConverter
 		return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
 
+	[CallerCount(0)]
+	public unsafe virtual void Write(Utf8JsonWriter writer, T value, JsonSerializerOptions options)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[3];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(writer);
+		// A value-type T (managed struct or boxed native struct) goes by the address of its data,
+		// a string or object by its object pointer.
+		if (typeof(T).IsValueType)
+			ptr[1] = (IntPtr)Unsafe.AsPointer(ref value);
+		else if (value is Il2CppSystem.ValueType boxed)
+			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(boxed));
+		else
+			ptr[1] = value is string s ? IL2CPP.ManagedStringToIl2Cpp(s) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
+		// Write is abstract in native code, like Read, so it is dispatched virtually.
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Write_Public_Abstract_Virtual_New_Void_Utf8JsonWriter_T_JsonSerializerOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public unsafe override Il2CppSystem.Type TypeToConvert
 	{
 		[CallerCount(0)]

@@ -79,7 +79,7 @@ public unsafe class Aes128Gcm : Il2CppSystem.Object
         IntPtr exc = default;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(key));
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ByteSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ByteSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // A native exception comes back through exc and is rethrown as a managed exception, so a
         // failed constructor never returns normally.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -99,7 +99,7 @@ public unsafe class Aes128Gcm : Il2CppSystem.Object
         *(ptr + 1) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(nonce));
         *(ptr + 2) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(plaintext));
         *(ptr + 3) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(associatedData));
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Seal_Public_Void_ByteSpan_ByteSpan_ByteSpan_ByteSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Seal_Public_Void_ByteSpan_ByteSpan_ByteSpan_ByteSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -114,7 +114,7 @@ public unsafe class Aes128Gcm : Il2CppSystem.Object
         *(ptr + 1) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(nonce));
         *(ptr + 2) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ciphertext));
         *(ptr + 3) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(associatedData));
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Open_Public_Boolean_ByteSpan_ByteSpan_ByteSpan_ByteSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Open_Public_Boolean_ByteSpan_ByteSpan_ByteSpan_ByteSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native Boolean comes back boxed and is read through its unboxed pointer. Only
         // reached when no exception was raised.
@@ -130,7 +130,7 @@ public unsafe class Aes128Gcm : Il2CppSystem.Object
         // Dispose takes no arguments, so a null argument array is passed instead of an empty
         // stackalloc.
         void** value = null;
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -144,7 +144,7 @@ public unsafe class Aes128Gcm : Il2CppSystem.Object
         *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(output));
         *(ptr + 1) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ciphertext));
         *(ptr + 2) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(associatedData));
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateAuthenticationTag_Private_Void_ByteSpan_ByteSpan_ByteSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateAuthenticationTag_Private_Void_ByteSpan_ByteSpan_ByteSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -159,7 +159,7 @@ public unsafe class Aes128Gcm : Il2CppSystem.Object
         *(ptr + 2) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(scratchZ));
         *(ptr + 3) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(scratchV));
         // Static native method, so IntPtr.Zero is passed as the instance.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MultiplyGF128Elements_Private_Static_Void_ByteSpan_ByteSpan_ByteSpan_ByteSpan_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MultiplyGF128Elements_Private_Static_Void_ByteSpan_ByteSpan_ByteSpan_ByteSpan_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -169,7 +169,7 @@ public unsafe class Aes128Gcm : Il2CppSystem.Object
         IntPtr exc = default;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(span));
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSpanToZeros_Private_Static_Void_ByteSpan_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSpanToZeros_Private_Static_Void_ByteSpan_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -41,7 +41,7 @@ public abstract class Const : Il2CppSystem.Object
         void** ptr = stackalloc void*[2];
         *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
         *(ptr + 1) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(b));
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConstantCompareSpans_Public_Static_Byte_ByteSpan_ByteSpan_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConstantCompareSpans_Public_Static_Byte_ByteSpan_ByteSpan_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The returned byte arrives boxed and is read through its unboxed pointer.
         return *(byte*)IL2CPP.il2cpp_object_unbox(returnValue);
@@ -55,7 +55,7 @@ public abstract class Const : Il2CppSystem.Object
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
         // Static native method, so IntPtr.Zero is passed as the instance.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConstantCompareZeroSpan_Public_Static_Byte_ByteSpan_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConstantCompareZeroSpan_Public_Static_Byte_ByteSpan_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(byte*)IL2CPP.il2cpp_object_unbox(returnValue);
     }

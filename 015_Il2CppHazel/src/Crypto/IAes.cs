@@ -30,7 +30,7 @@ namespace Il2CppHazel.Crypto
 			// The stored handle is for an abstract method, so the override is looked up on this
 			// object's runtime class before invoking.
 			IntPtr methodPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_EncryptBlock_Public_Abstract_Virtual_New_Int32_ByteSpan_ByteSpan_0);
-			IntPtr ex = IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref ret);
+			IntPtr ex = IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out ret);
 			Il2CppException.RaiseExceptionIfNecessary(ret);
 			return *(Int32*) (IL2CPP.il2cpp_object_unbox(ex));
 		}

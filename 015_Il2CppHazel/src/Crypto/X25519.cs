@@ -76,7 +76,7 @@ public abstract class X25519 : Il2CppSystem.Object
         array[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(point));
         // Static method, so the instance argument is zero; any native exception lands in intPtr
         // instead of unwinding through this frame.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Func_Public_Static_Boolean_ByteSpan_ByteSpan_ByteSpan_0, IntPtr.Zero, (void**)array, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Func_Public_Static_Boolean_ByteSpan_ByteSpan_ByteSpan_0, IntPtr.Zero, (void**)array, out intPtr);
         // Must run before the result is unboxed, since a failed call returns no object to read.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Reads the boxed native bool; this relies on the native method returning a non-null boxed
@@ -94,7 +94,7 @@ public abstract class X25519 : Il2CppSystem.Object
         var array = stackalloc IntPtr[2];
         *array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(output));
         array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(scalar));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Func_Public_Static_Void_ByteSpan_ByteSpan_0, IntPtr.Zero, (void**)array, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Func_Public_Static_Void_ByteSpan_ByteSpan_0, IntPtr.Zero, (void**)array, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -109,7 +109,7 @@ public abstract class X25519 : Il2CppSystem.Object
         *array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(output));
         array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(scalar));
         array[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(point));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalFunc_Private_Static_Void_ByteSpan_ByteSpan_ByteSpan_0, IntPtr.Zero, (void**)array, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalFunc_Private_Static_Void_ByteSpan_ByteSpan_ByteSpan_0, IntPtr.Zero, (void**)array, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -199,7 +199,7 @@ public abstract class X25519 : Il2CppSystem.Object
             var intPtr = default(IntPtr);
             var array = stackalloc IntPtr[1];
             *array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bytes));
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromBytes_Public_Static_FieldElement_ByteSpan_0, IntPtr.Zero, (void**)array, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromBytes_Public_Static_FieldElement_ByteSpan_0, IntPtr.Zero, (void**)array, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(FieldElement*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -212,7 +212,7 @@ public abstract class X25519 : Il2CppSystem.Object
         {
             var intPtr = default(IntPtr);
             var array = (IntPtr*)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Zero_Public_Static_FieldElement_0, IntPtr.Zero, (void**)array, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Zero_Public_Static_FieldElement_0, IntPtr.Zero, (void**)array, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(FieldElement*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -221,7 +221,7 @@ public abstract class X25519 : Il2CppSystem.Object
         {
             var intPtr = default(IntPtr);
             var array = (IntPtr*)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_One_Public_Static_FieldElement_0, IntPtr.Zero, (void**)array, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_One_Public_Static_FieldElement_0, IntPtr.Zero, (void**)array, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(FieldElement*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppHazel.Crypto;
 
 #nullable enable
 namespace Il2CppHazel.Dtls;
@@ -30,9 +31,9 @@ public struct ChangeCipherSpec
     public unsafe static bool Parse(ByteSpan span)
     {
         IntPtr exceptionPtr = default(IntPtr);
-        IntPtr* param = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtrNotNull(span) };
+        IntPtr* param = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(span)) };
         // Static native method, so no instance pointer is passed.
-        IntPtr gCHandle_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_Boolean_ByteSpan_0, IntPtr.Zero, (void**)param, ref exceptionPtr);
+        IntPtr gCHandle_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_Boolean_ByteSpan_0, IntPtr.Zero, (void**)param, out exceptionPtr);
         // Rethrows any native exception before the result is unboxed, so a failed call never reads
         // its return value.
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -44,9 +45,9 @@ public struct ChangeCipherSpec
     public unsafe static void Encode(ByteSpan span)
     {
         IntPtr exceptionPtr = default(IntPtr);
-        IntPtr* param = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtrNotNull(span) };
+        IntPtr* param = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(span)) };
         // Encode returns nothing, so the invoke result is not used.
-        IntPtr gCHandle_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Encode_Public_Static_Void_ByteSpan_0, IntPtr.Zero, (void**)param, ref exceptionPtr);
+        IntPtr gCHandle_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Encode_Public_Static_Void_ByteSpan_0, IntPtr.Zero, (void**)param, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 }

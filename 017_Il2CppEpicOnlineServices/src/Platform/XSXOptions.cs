@@ -137,7 +137,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			// Instance methods on a value type expect a pointer to the struct data, not to the box
 			// header, so the wrapper's pointer is unboxed before the invoke. A getter takes no
 			// arguments, which is why the argument array stays a null pointer.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_Reserved_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_Reserved_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			// A native exception arrives through the out parameter instead of unwinding. This call
 			// rethrows it as a managed exception, so nothing after it runs when the getter failed.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -159,7 +159,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_ProductId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_ProductId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = result;
 			// A zero result means the native string reference is null, and it maps to a managed
@@ -177,7 +177,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			// duration of the invoke.
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_ProductId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_ProductId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -191,7 +191,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_SandboxId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_SandboxId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = result;
 			return (Utf8String)((intPtr2 != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr2)) : null);
@@ -204,7 +204,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_SandboxId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_SandboxId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -217,7 +217,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_ClientCredentials_Public_get_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_ClientCredentials_Public_get_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The struct comes back already boxed by the runtime. The wrapper is built around that
 			// new box, so editing the returned credentials does not change this options instance;
@@ -232,7 +232,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_ClientCredentials_Public_set_Void_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_ClientCredentials_Public_set_Void_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -249,7 +249,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_IsServer_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_IsServer_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The byte read from the unboxed result is normalized to a strict true or false, so
 			// any nonzero byte reads as true.
@@ -266,7 +266,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_EncryptionKey_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_EncryptionKey_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = result;
 			return (Utf8String)((intPtr2 != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr2)) : null);
@@ -279,7 +279,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_EncryptionKey_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_EncryptionKey_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -293,7 +293,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_OverrideCountryCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_OverrideCountryCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = result;
 			return (Utf8String)((intPtr2 != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr2)) : null);
@@ -306,7 +306,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_OverrideCountryCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_OverrideCountryCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -320,7 +320,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_OverrideLocaleCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_OverrideLocaleCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = result;
 			return (Utf8String)((intPtr2 != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr2)) : null);
@@ -333,7 +333,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_OverrideLocaleCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_OverrideLocaleCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -346,7 +346,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_DeploymentId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_DeploymentId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = result;
 			return (Utf8String)((intPtr2 != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr2)) : null);
@@ -359,7 +359,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_DeploymentId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_DeploymentId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -377,7 +377,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_Flags_Public_get_PlatformFlags_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_Flags_Public_get_PlatformFlags_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// PlatformFlags is read straight from the unboxed result. The managed enum's size has
 			// to match the native one, or this read picks up the wrong bytes.
@@ -394,7 +394,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_CacheDirectory_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_CacheDirectory_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = result;
 			return (Utf8String)((intPtr2 != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr2)) : null);
@@ -407,7 +407,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_CacheDirectory_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_CacheDirectory_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -424,7 +424,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_TickBudgetInMilliseconds_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_TickBudgetInMilliseconds_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The tick budget arrives boxed as a 32-bit unsigned value and is read directly from
 			// the unboxed data.
@@ -444,7 +444,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_RTCOptions_Public_get_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_RTCOptions_Public_get_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns a boxed Nullable. Wrapping it gives a managed handle to that
 			// box, and HasValue and Value are read through it, not through this options instance.
@@ -457,7 +457,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_RTCOptions_Public_set_Void_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_RTCOptions_Public_set_Void_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -470,7 +470,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_IntegratedPlatformOptionsContainerHandle_Public_get_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_IntegratedPlatformOptionsContainerHandle_Public_get_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = result;
 			// The integrated-platform container is a reference type, so a zero pointer maps to
@@ -485,7 +485,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_IntegratedPlatformOptionsContainerHandle_Public_set_Void_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_IntegratedPlatformOptionsContainerHandle_Public_set_Void_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -498,7 +498,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_SystemSpecificOptions_Public_get_Nullable_1_XSXOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_SystemSpecificOptions_Public_get_Nullable_1_XSXOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// This follows the same boxed-Nullable pattern as RTCOptions. The result reflects the
 			// native value at the time of the call.
@@ -511,7 +511,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_SystemSpecificOptions_Public_set_Void_Nullable_1_XSXOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_SystemSpecificOptions_Public_set_Void_Nullable_1_XSXOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -524,7 +524,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_TaskNetworkTimeoutSeconds_Public_get_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_TaskNetworkTimeoutSeconds_Public_get_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Timeout seconds come back as a boxed Nullable<double>. When HasValue is false, no
 			// timeout has been configured on the native side.
@@ -537,7 +537,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_TaskNetworkTimeoutSeconds_Public_set_Void_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_TaskNetworkTimeoutSeconds_Public_set_Void_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

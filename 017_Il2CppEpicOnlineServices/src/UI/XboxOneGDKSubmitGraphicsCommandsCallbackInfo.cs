@@ -76,7 +76,7 @@ public sealed class XboxOneGDKSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.
 			// The native type is a value type, so the boxed object is unboxed first and the getter
 			// runs on the raw struct data rather than on the box header. Passing the box itself
 			// would make the getter read the wrong memory.
-			nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Commands_Public_get_Il2CppStructArray_1_XboxOneGDKSubmitGraphicsCommandsDataCommand_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref num2);
+			nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Commands_Public_get_Il2CppStructArray_1_XboxOneGDKSubmitGraphicsCommandsDataCommand_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out num2);
 			// A managed exception thrown inside the game is only reported through this out
 			// pointer; it must be checked before the return value is used, because the return
 			// value is meaningless when the call failed.
@@ -106,7 +106,7 @@ public sealed class XboxOneGDKSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.
 			// the single setter argument, and it lives only for the duration of this call.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Commands_Public_set_Void_Il2CppStructArray_1_XboxOneGDKSubmitGraphicsCommandsDataCommand_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Commands_Public_set_Void_Il2CppStructArray_1_XboxOneGDKSubmitGraphicsCommandsDataCommand_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -119,7 +119,7 @@ public sealed class XboxOneGDKSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num2 = default(nint);
-			nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceObjects_Public_get_Il2CppReferenceArray_1_ArraySegment_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref num2);
+			nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceObjects_Public_get_Il2CppReferenceArray_1_ArraySegment_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out num2);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num2);
 			Il2CppReferenceArray<Il2CppSystem.ArraySegment<byte>> result;
 			if (num3 != global::System.IntPtr.Zero)
@@ -140,7 +140,7 @@ public sealed class XboxOneGDKSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.
 			nint num = 0;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DeviceObjects_Public_set_Void_Il2CppReferenceArray_1_ArraySegment_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DeviceObjects_Public_set_Void_Il2CppReferenceArray_1_ArraySegment_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -153,7 +153,7 @@ public sealed class XboxOneGDKSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num2 = default(nint);
-			nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref num2);
+			nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out num2);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num2);
 			Il2CppSystem.Object result;
 			if (num3 != global::System.IntPtr.Zero)
@@ -174,7 +174,7 @@ public sealed class XboxOneGDKSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.
 			nint num = 0;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Public_set_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -252,7 +252,7 @@ public sealed class XboxOneGDKSubmitGraphicsCommandsCallbackInfo : Il2CppSystem.
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num2 = default(nint);
-		nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref num2);
+		nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out num2);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num2);
 		// The native call returns a boxed nullable result; wrapping that pointer keeps the "no
 		// result" case distinct from any actual result code.

@@ -19,7 +19,7 @@ namespace Il2CppSystem.Text.Json.Serialization.Converters
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 714265, XrefRangeEnd = 714274, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe Il2CppSystem.Text.Json.JsonConverter<Il2CppSystem.Object> GetObjectKeyConverter(Il2CppSystem.Text.Json.JsonSerializerOptions options)
+        public static unsafe Il2CppSystem.Text.Json.Serialization.JsonConverter<Il2CppSystem.Object> GetObjectKeyConverter(Il2CppSystem.Text.Json.JsonSerializerOptions options)
         {
             // One slot, holding the options pointer.
             IntPtr* ptr = stackalloc IntPtr[1];
@@ -27,7 +27,7 @@ namespace Il2CppSystem.Text.Json.Serialization.Converters
             var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObjectKeyConverter_Private_Static_JsonConverter_1_Object_JsonSerializerOptions_0, IntPtr.Zero, (void**)ptr, out var ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
             // A zero return becomes null instead of a wrapper around a null pointer.
-            return ___result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Text.Json.JsonConverter<Il2CppSystem.Object>>(___result);
+            return ___result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Text.Json.Serialization.JsonConverter<Il2CppSystem.Object>>(___result);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 714274, XrefRangeEnd = 714313, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -48,14 +48,14 @@ namespace Il2CppSystem.Text.Json.Serialization.Converters
         /// Reads and writes the native field directly, at its runtime offset, with no call into
         /// native code.
         /// </summary>
-        public unsafe Il2CppSystem.Text.Json.JsonConverter<Il2CppSystem.Object> _objectConverter
+        public unsafe Il2CppSystem.Text.Json.Serialization.JsonConverter<Il2CppSystem.Object> _objectConverter
         {
             get
             {
                 // The field offset is looked up on every access instead of being cached.
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__objectConverter);
                 // A zero field value reads as null.
-                return *(IntPtr*) ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Text.Json.JsonConverter<Il2CppSystem.Object>>(*(IntPtr*) ptr);
+                return *(IntPtr*) ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Text.Json.Serialization.JsonConverter<Il2CppSystem.Object>>(*(IntPtr*) ptr);
             }
             set
             {

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Text.Json;
-using Il2CppSystem.Text.Json.Serialization.Metadata;
 
 namespace Il2CppSystem.Text.Json.Serialization.Converters;
 

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using Il2CppSystem.Text.Json.Serialization;
 using Il2CppSystem.Text.Json.Serialization.Converters;
 using Il2CppSystem.Text.Json;
-using Il2CppSystem.Text.Json.Nodes;
 using Il2CppSystem.Threading;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
