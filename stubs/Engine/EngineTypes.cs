@@ -149,13 +149,19 @@ namespace UnityEngine.Events
         public UnityAction(IntPtr pointer) : base(pointer) { }
     }
 
-    /// <summary>An engine event: the listeners added run, in order, when it is invoked.</summary>
+    /// <summary>An engine event: the listeners added run, in order, when it is invoked. The listeners belong to the
+    /// native event object, so every wrapper of it sees them.</summary>
     public partial class UnityEvent : Il2CppSystem.Object
     {
-        public UnityEvent(IntPtr pointer) : base(pointer) { }
-        public UnityEvent() : base(IntPtr.Zero) { }
+        static UnityEvent()
+        {
+            Il2CppClassPointerStore<UnityEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent");
+        }
 
-        private readonly List<System.Action> listeners = new();
+        public UnityEvent(IntPtr pointer) : base(pointer) { }
+        public UnityEvent() { }
+
+        private List<System.Action> listeners => HostStandIn.NativeHost.State(Pointer, () => new List<System.Action>());
 
         public void AddListener(System.Action call) => listeners.Add(call);
 
@@ -171,7 +177,22 @@ namespace UnityEngine.Events
 namespace UnityEngine.UI
 {
     public partial class Image : Behaviour { public Image(IntPtr pointer) : base(pointer) { } public Image() { } }
-    public partial class Button : Behaviour { public Button(IntPtr pointer) : base(pointer) { } public Button() { } }
+    public partial class Button : Behaviour
+    {
+        public Button(IntPtr pointer) : base(pointer) { }
+        public Button() { }
+
+        public partial class ButtonClickedEvent : Events.UnityEvent
+        {
+            static ButtonClickedEvent()
+            {
+                Il2CppClassPointerStore<ButtonClickedEvent>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Button"), "ButtonClickedEvent");
+            }
+
+            public ButtonClickedEvent(IntPtr pointer) : base(pointer) { }
+            public ButtonClickedEvent() { }
+        }
+    }
 }
 
 namespace UnityEngine.AddressableAssets

@@ -102,7 +102,9 @@ namespace UnityEngine
 
         private T Attach<T>(System.Type type) where T : Component
         {
-            var component = (T)Activator.CreateInstance(type, true);
+            var component = (T)(type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, System.Type.EmptyTypes) != null
+                ? Activator.CreateInstance(type, true)
+                : NativeComponent(type));
             component.gameObject = this;
             components.Add(component);
             if (component is Behaviour b && activeInHierarchy)
@@ -111,6 +113,13 @@ namespace UnityEngine
                 if (b.enabled) Engine.Call(b, "OnEnable");
             }
             return component;
+        }
+
+        /// <summary>A component of a native class (a proxy with no managed constructor): a new native object, wrapped.</summary>
+        private static object NativeComponent(System.Type type)
+        {
+            var klass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetField("NativeClassPtr").GetValue(null);
+            return Activator.CreateInstance(type, IL2CPP.il2cpp_object_new(klass));
         }
 
         public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();

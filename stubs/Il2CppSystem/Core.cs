@@ -39,6 +39,34 @@ namespace Il2CppSystem
         public override bool Equals(object obj) => obj is Object other ? Equals(other) : base.Equals(obj);
 
         public override int GetHashCode() => Pointer.GetHashCode();
+
+        /// <summary>The native object's text: a string's characters, a boxed primitive's value, else what the class's
+        /// registered ToString body gives, else the class's full name.</summary>
+        public override unsafe string ToString()
+        {
+            if (Pointer == IntPtr.Zero) return base.ToString();
+            IntPtr klass = NativeHost.ClassOf(Pointer);
+            IntPtr data = Pointer + NativeHost.HeaderSize;
+            switch (NativeHost.ClassName(klass))
+            {
+                case "System.String": return NativeHost.ReadString(Pointer);
+                case "System.Boolean": return (*(bool*)data).ToString();
+                case "System.Char": return (*(char*)data).ToString();
+                case "System.Byte": return (*(byte*)data).ToString();
+                case "System.Int16": return (*(short*)data).ToString();
+                case "System.Int32": return (*(int*)data).ToString();
+                case "System.Int64": return (*(long*)data).ToString();
+                case "System.UInt32": return (*(uint*)data).ToString();
+                case "System.UInt64": return (*(ulong*)data).ToString();
+                case "System.Single": return (*(float*)data).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                case "System.Double": return (*(double*)data).ToString(System.Globalization.CultureInfo.InvariantCulture);
+            }
+            IntPtr method = NativeHost.MethodNamed(klass, "ToString");
+            if (NativeHost.GetMethod(method).Body == null) return NativeHost.ClassName(klass);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, Pointer, null, out IntPtr exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return IL2CPP.Il2CppStringToManaged(result);
+        }
     }
 
     public partial class ValueType : Object
