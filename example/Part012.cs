@@ -1,3 +1,5 @@
+extern alias p012;
+using _PrivateImplementationDetails_ = p012::Il2Cpp._PrivateImplementationDetails_;
 // Part 012 (Sentry.System.Text.Json.dll): the bundled JSON serializer, used as a mod would, with the native
 // side played by bodies registered on the host stand-in.
 using System;

@@ -84,7 +84,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Object
             void** intPtr2 = null;
             // The native object pointer is passed as the instance. Any managed-side exception
             // object comes back through intPtr rather than being thrown.
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
             // Must come before the unbox: if the native getter threw, ptr is not a valid boxed
             // result and reading it would fault.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -191,9 +191,16 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Object
         };
         // The native constructor is private and is invoked on the object allocated above. If this
         // call is skipped, the wrapper points at an object with no comparers set.
-        nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_Comparers_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+        nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_Comparers_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
         // Rethrows a native constructor failure as a managed exception. In that case the native
         // object has been allocated but is not fully initialized.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    /// <summary>
+    /// Wraps an existing native dictionary without running its constructor.
+    /// </summary>
+    public ImmutableDictionary(IntPtr pointer) : base(pointer)
+    {
     }
 }

@@ -21,7 +21,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             IntPtr intPtr = default(IntPtr);
             // A getter with no parameters passes a zero argument pointer. il2cpp_runtime_invoke
             // reports a native exception through result instead of throwing.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             // Must run before the return value is used. When the native call threw, intPtr2 is not
             // a valid boxed bool and unboxing it would read garbage.
             Il2CppException.RaiseExceptionIfNecessary(result);
@@ -39,7 +39,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result = default(IntPtr);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueComparer_Public_get_IEqualityComparer_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueComparer_Public_get_IEqualityComparer_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             // A zero pointer is a null reference on the native side and becomes null here.
             // Otherwise the object pool supplies the managed wrapper for that native comparer.
@@ -58,7 +58,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             IntPtr intPtr = default(IntPtr);
             // Returns the native Keys enumerable, wrapped through the object pool, or null for a
             // zero pointer.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keys_Public_Virtual_Final_New_get_IEnumerable_1_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keys_Public_Virtual_Final_New_get_IEnumerable_1_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Generic.IEnumerable<TKey>>(intPtr2);
         }
@@ -73,7 +73,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result = default(IntPtr);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Values_Public_Virtual_Final_New_get_IEnumerable_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Values_Public_Virtual_Final_New_get_IEnumerable_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Generic.IEnumerable<TValue>>(intPtr2);
         }
@@ -92,7 +92,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result = default(IntPtr);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IDictionary_TKey_TValue__get_Keys_Private_Virtual_Final_New_get_ICollection_1_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IDictionary_TKey_TValue__get_Keys_Private_Virtual_Final_New_get_ICollection_1_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Generic.ICollection<TKey>>(intPtr2);
         }
@@ -111,7 +111,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result = default(IntPtr);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IDictionary_TKey_TValue__get_Values_Private_Virtual_Final_New_get_ICollection_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IDictionary_TKey_TValue__get_Values_Private_Virtual_Final_New_get_ICollection_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Generic.ICollection<TValue>>(intPtr2);
         }
@@ -129,7 +129,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result = default(IntPtr);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Origin_Private_get_MutationInput_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Origin_Private_get_MutationInput_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return new MutationInput(value);
         }
@@ -148,7 +148,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result = default(IntPtr);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_System_Collections_Generic_KeyValuePair_TKey_TValue___get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_System_Collections_Generic_KeyValuePair_TKey_TValue___get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -166,7 +166,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pair));
         // The result comes back as a boxed bool and is unboxed once the exception check passes.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -179,7 +179,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
         IntPtr result = default(IntPtr);
         // The enumerator is a native value type. The returned pointer is handed straight to the
         // Enumerator constructor without a null test.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
         // The new Enumerator holds a pointer from this one call, so each GetEnumerator call makes
         // a new wrapper.
@@ -198,7 +198,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
         IntPtr result = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(item));
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_System_Collections_Generic_KeyValuePair_TKey_TValue___Add_Private_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_System_Collections_Generic_KeyValuePair_TKey_TValue___Add_Private_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -210,7 +210,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
         IntPtr result = default(IntPtr);
         // There are no arguments, so a null argument pointer is passed. The void result pointer is
         // not used.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_System_Collections_Generic_KeyValuePair_TKey_TValue___Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_System_Collections_Generic_KeyValuePair_TKey_TValue___Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -226,7 +226,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
         IntPtr result = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(item));
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_System_Collections_Generic_KeyValuePair_TKey_TValue___Remove_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_System_Collections_Generic_KeyValuePair_TKey_TValue___Remove_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -242,7 +242,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             IntPtr intPtr = default(IntPtr);
             // Calls the non-generic IDictionary.IsFixedSize, which is separate from both read-only
             // flags.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -257,7 +257,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result = default(IntPtr);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -276,7 +276,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result = default(IntPtr);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Keys_Private_Virtual_Final_New_get_ICollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Keys_Private_Virtual_Final_New_get_ICollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICollection>(intPtr2);
         }
@@ -295,7 +295,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result = default(IntPtr);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Values_Private_Virtual_Final_New_get_ICollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Values_Private_Virtual_Final_New_get_ICollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICollection>(intPtr2);
         }
@@ -312,7 +312,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(key);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -324,7 +324,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
         IntPtr result = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(key);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Contains_Private_Virtual_Final_New_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Contains_Private_Virtual_Final_New_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -335,7 +335,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr result = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_GetEnumerator_Private_Virtual_Final_New_IDictionaryEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_GetEnumerator_Private_Virtual_Final_New_IDictionaryEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
         // Wraps the native non-generic enumerator through the object pool. A zero pointer becomes
         // null, unlike GetEnumerator, which always builds an Enumerator.
@@ -350,7 +350,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
         IntPtr result = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(key);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 }

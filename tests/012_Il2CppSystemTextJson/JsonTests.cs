@@ -1,3 +1,5 @@
+extern alias p012;
+using _PrivateImplementationDetails_ = p012::Il2Cpp._PrivateImplementationDetails_;
 using System;
 using System.Reflection;
 using HostStandIn;

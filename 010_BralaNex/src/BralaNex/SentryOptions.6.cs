@@ -369,5 +369,9 @@ public partial class SentryOptions : Il2CppSystem.Object
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
+
+        public __c__DisplayClass140_0(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

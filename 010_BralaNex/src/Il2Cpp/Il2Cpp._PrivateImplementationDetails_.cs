@@ -13,7 +13,7 @@ namespace Il2Cpp;
 [ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 32)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=32")]
 	public struct __StaticArrayInitTypeSize_32
 	{ static __StaticArrayInitTypeSize_32()

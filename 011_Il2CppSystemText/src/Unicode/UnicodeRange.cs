@@ -46,7 +46,7 @@ namespace Il2CppSystem.Text.Unicode
                 // the same call is repeated below as the invoke target.
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default;
-                System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Text.Unicode.UnicodeRange.NativeMethodInfoPtr_get_FirstCodePoint_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Text.Unicode.UnicodeRange.NativeMethodInfoPtr_get_FirstCodePoint_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 // A native exception comes back through exc and is rethrown here. This must come
                 // before the unbox, because ptr holds no boxed int when the call threw.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -63,7 +63,7 @@ namespace Il2CppSystem.Text.Unicode
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default;
-                System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Text.Unicode.UnicodeRange.NativeMethodInfoPtr_get_Length_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Text.Unicode.UnicodeRange.NativeMethodInfoPtr_get_Length_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
             }

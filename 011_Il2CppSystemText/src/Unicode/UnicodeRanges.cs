@@ -29,7 +29,7 @@ namespace Il2CppSystem.Text.Unicode
             {
                 System.IntPtr exc = default;
                 // The getter is static, so the invoke target is IntPtr.Zero.
-                System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Text.Unicode.UnicodeRanges.NativeMethodInfoPtr_get_BasicLatin_Public_Static_get_UnicodeRange_0, System.IntPtr.Zero, null, ref exc);
+                System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Text.Unicode.UnicodeRanges.NativeMethodInfoPtr_get_BasicLatin_Public_Static_get_UnicodeRange_0, System.IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 System.IntPtr intPtr = ptr;
                 // A null native result maps to null instead of a wrapper around a zero pointer.

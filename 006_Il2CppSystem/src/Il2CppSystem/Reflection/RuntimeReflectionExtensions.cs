@@ -16,7 +16,16 @@ namespace Il2CppSystem.Reflection;
 /// </summary>
 public static class RuntimeReflectionExtensions
 {
+    // The class is static, so its native class pointer is kept here rather than in Il2CppClassPointerStore.
+    private static readonly nint NativeClassPtr;
     private static readonly nint NativeMethodInfoPtr_GetRuntimeMethod_Public_Static_MethodInfo_Type_String_Il2CppReferenceArray_1_Type_0;
+    static RuntimeReflectionExtensions()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Reflection", "RuntimeReflectionExtensions");
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        // No token is known for the method: it is found by name and signature.
+        NativeMethodInfoPtr_GetRuntimeMethod_Public_Static_MethodInfo_Type_String_Il2CppReferenceArray_1_Type_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetRuntimeMethod", "System.Reflection.MethodInfo", "System.Type", "System.String", "System.Type[]");
+    }
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 446643, RefRangeEnd = 446644, XrefRangeStart = 446631, XrefRangeEnd = 446643, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe MethodInfo GetRuntimeMethod(this Type type, string name, Il2CppReferenceArray<Type> parameters)

@@ -27,7 +27,7 @@ public class HtmlEncoder : TextEncoder
     {
         var il2cpp_runtime_invoke_exc = (IntPtr) 0;
         void* il2cpp_runtime_invoke_exc_param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_runtime_invoke_exc_param, ref il2cpp_runtime_invoke_exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_runtime_invoke_exc_param, out il2cpp_runtime_invoke_exc);
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_runtime_invoke_exc);
     }
 

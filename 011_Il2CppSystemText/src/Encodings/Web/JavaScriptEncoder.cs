@@ -30,7 +30,7 @@ public class JavaScriptEncoder : TextEncoder
         get {
             System.IntPtr exc = default;
             // This is a static getter, so no instance pointer and no arguments are passed.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_JavaScriptEncoder_0, System.IntPtr.Zero, (void**)null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_JavaScriptEncoder_0, System.IntPtr.Zero, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A null native result stays null. Otherwise the pool supplies a wrapper for that
             // native object.
@@ -45,7 +45,7 @@ public class JavaScriptEncoder : TextEncoder
         System.IntPtr exc = default;
         // The chained constructor has already allocated the native object. This step runs its
         // native constructor, and any native exception is rethrown.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

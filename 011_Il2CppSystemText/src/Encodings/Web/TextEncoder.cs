@@ -82,7 +82,7 @@ namespace Il2CppSystem.Text.Encodings.Web
             *args = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(text));
             // This is a private, non-virtual native method, so it is invoked directly with no
             // virtual lookup.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindFirstCharacterToEncode_Private_Int32_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindFirstCharacterToEncode_Private_Int32_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
             // A native exception comes back through ret and is rethrown here as a managed
             // exception before the result is touched.
             Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -101,7 +101,7 @@ namespace Il2CppSystem.Text.Encodings.Web
             *args = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(utf8Text));
             // This method is virtual, so the implementation is looked up on the native instance.
             // That way a subclass override runs instead of the base method.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FindFirstCharacterToEncodeUtf8_Public_Virtual_New_Int32_ReadOnlySpan_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FindFirstCharacterToEncodeUtf8_Public_Virtual_New_Int32_ReadOnlySpan_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             System.Int32 __unboxed_result = *(System.Int32*) IL2CPP.il2cpp_object_unbox(__result);
             return __unboxed_result;
@@ -115,7 +115,7 @@ namespace Il2CppSystem.Text.Encodings.Web
             System.IntPtr ret = default;
             // The native method takes no parameters, so no argument array is passed.
             void** args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeAsciiCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeAsciiCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -129,7 +129,7 @@ namespace Il2CppSystem.Text.Encodings.Web
         {
             System.IntPtr ret = default;
             void** args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -213,9 +213,10 @@ namespace Il2CppSystem.Text.Encodings.Web
         }
 
         /// <summary>
-        /// Mirrors an inline native struct. Explicit layout pins each field to its native offset.
+        /// Mirrors an inline native struct. Explicit layout pins each field to its native offset; the
+        /// size is the native one, a fixed buffer of one flag per ASCII character (128 bytes).
         /// </summary>
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 128)]
         public struct AsciiNeedsEscapingData
         {
             private static readonly System.IntPtr NativeFieldInfoPtr_Data;
@@ -232,7 +233,7 @@ namespace Il2CppSystem.Text.Encodings.Web
             /// <summary>
             /// Looked up by its native nested name, which differs from the C# name used here.
             /// </summary>
-            [StructLayout(LayoutKind.Explicit)]
+            [StructLayout(LayoutKind.Explicit, Size = 128)]
             [ObfuscatedName("System.Text.Encodings.Web.TextEncoder+AsciiNeedsEscapingData+<Data>e__FixedBuffer")]
             public struct _Data_e__FixedBuffer
             {

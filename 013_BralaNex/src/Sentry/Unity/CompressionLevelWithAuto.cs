@@ -1,6 +1,6 @@
 using System.IO.Compression;
 
-namespace Sentry.Unity;
+namespace BralaNex.Unity;
 
 /// <summary>
 /// Specifies the compression level to use.

@@ -1,4 +1,4 @@
-namespace Sentry.Unity;
+namespace BralaNex.Unity;
 
 public enum ScreenshotQuality
 {

@@ -1,8 +1,8 @@
 using System;
-using Sentry.Extensibility;
+using BralaNex.Extensibility;
 using UnityEngine;
 
-namespace Sentry.Unity;
+namespace BralaNex.Unity;
 
 /// <summary>
 /// This asset contains the settings for uploading symbols as part of the build.

@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
@@ -10,6 +11,15 @@ namespace BralaNex.Internal.Extensions;
 public static class ClientReportExtensions
 {
     private static readonly IntPtr NativeMethodInfoPtr_RecordDiscardedEvents_Public_Static_Void_IClientReportRecorder_DiscardReason_Envelope_0;
+
+    static ClientReportExtensions()
+    {
+        // A static class cannot be a type argument of Il2CppClassPointerStore, so the class
+        // pointer is kept in a local.
+        IntPtr klass = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "ClientReportExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_RecordDiscardedEvents_Public_Static_Void_IClientReportRecorder_DiscardReason_Envelope_0 = IL2CPP.GetIl2CppMethod(klass, false, "RecordDiscardedEvents", "System.Void", "Sentry.Internal.IClientReportRecorder", "Sentry.Internal.DiscardReason", "Sentry.Protocol.Envelopes.Envelope");
+    }
 
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 675777, RefRangeEnd = 675779, XrefRangeStart = 675755, XrefRangeEnd = 675777, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -7,6 +7,15 @@ public static class PEDebugImageDataExtensions
 {
     private static readonly nint NativeMethodInfoPtr_ToDebugImage_Internal_Static_DebugImage_PEDebugImageData_String_Nullable_1_Guid_0;
 
+    static PEDebugImageDataExtensions()
+    {
+        // A static class cannot be a type argument of Il2CppClassPointerStore, so the class
+        // pointer is kept in a local.
+        nint klass = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "PEDebugImageDataExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_ToDebugImage_Internal_Static_DebugImage_PEDebugImageData_String_Nullable_1_Guid_0 = IL2CPP.GetIl2CppMethod(klass, false, "ToDebugImage", "Sentry.DebugImage", "Sentry.Internal.PEDebugImageData", "System.String", "System.Nullable<System.Guid>");
+    }
+
     public static unsafe DebugImage ToDebugImage(
         this PEDebugImageData imageData,
         string codeFile,

@@ -72,6 +72,16 @@ public sealed partial class InterpolatedStringHandlerArgumentAttribute : Attribu
 	{
 	}
 
+	[CallerCount(0)]
+	public unsafe InterpolatedStringHandlerArgumentAttribute(Il2CppStringArray arguments)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InterpolatedStringHandlerArgumentAttribute>.NativeClassPtr))
+	{
+		nint* ptr = stackalloc nint[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(arguments);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ptr2);
+		Il2CppException.RaiseExceptionIfNecessary(ptr2);
+	}
+
 	public InterpolatedStringHandlerArgumentAttribute(nint pointer)
 		: base(pointer)
 	{

@@ -1,7 +1,7 @@
 using System;
 using System.Text.Json;
 
-namespace Sentry.Unity.Extensions;
+namespace BralaNex.Unity.Extensions;
 
 public static class JsonExtensions
 {

@@ -1,7 +1,7 @@
 using System;
-using Sentry.Extensibility;
+using BralaNex.Extensibility;
 
-namespace Sentry.Unity.Integrations;
+namespace BralaNex.Unity.Integrations;
 
 /// <summary>
 /// Returns true for any exception whose message contains Message; the match is ordinal and
@@ -11,6 +11,11 @@ public class UnityWebExceptionFilter : IExceptionFilter
 {
     // Expose a known error we can check against
     public static string Message = "Too Many Requests";
+
+    // A managed filter: the interface proxy base holds no native object.
+    public UnityWebExceptionFilter() : base(IntPtr.Zero)
+    {
+    }
 
     /// <summary>
     /// Checks if an exception carries the known error message

@@ -1,10 +1,9 @@
 namespace Il2CppSystem.Runtime.InteropServices.ComTypes;
 
 /// <summary>
-/// Marks the type as a COM import for the managed runtime; all calls still go through the native
-/// runtime invoke path shown in the members, not through COM dispatch.
+/// Proxy of the native COM interface; all calls go through the native runtime invoke path shown in
+/// the members, not through COM dispatch.
 /// </summary>
-[System.Runtime.InteropServices.ComImport]
 public class IMoniker : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 {
 	/// <summary>
