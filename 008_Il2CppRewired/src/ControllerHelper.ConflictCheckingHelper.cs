@@ -7,6 +7,148 @@ namespace Il2CppRewired
         {
             public sealed partial class ConflictCheckingHelper
             {
+                private static readonly nint NativeFieldInfoPtr_jvdHJASpnUhImEOGQmsLnMbcfiVcb;
+
+                private static readonly nint NativeMethodInfoPtr_VVXeCKIxYsdqpsQBhcKFeXVpnNTJ_Internal_Static_get_ConflictCheckingHelper_0;
+
+                private static readonly nint NativeMethodInfoPtr__ctor_Private_Void_0;
+
+                private static readonly nint NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+
+                private static readonly nint NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ElementAssignmentConflictCheck_0;
+
+                private static readonly nint NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ElementAssignmentConflictCheck_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_UrXOJEETHNqXoLlGxfycwIgTdCw_Private_Boolean_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_UrXOJEETHNqXoLlGxfycwIgTdCw_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_bZVaEVMShgsekwOwtbhhHiwYbIQG_Private_Boolean_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_bZVaEVMShgsekwOwtbhhHiwYbIQG_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_nfiDbFNFHQAJOaFQvetSCPBaublR_Private_Boolean_Int32_MouseMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_nfiDbFNFHQAJOaFQvetSCPBaublR_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_GJYtCPSLocSWqMUbYlhKSHFcJtrs_Private_Boolean_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_GJYtCPSLocSWqMUbYlhKSHFcJtrs_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+
+                private static readonly nint NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_0;
+
+                private static readonly nint NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_TBDIhkiVdtnmJYInyqJrVSCCdxlz_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_TBDIhkiVdtnmJYInyqJrVSCCdxlz_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_eCutAUMiENdaaINilOotOfTKqheTA_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_eCutAUMiENdaaINilOotOfTKqheTA_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_VUdWRnhPUnyAgQoirPGCeBEJAeod_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_MouseMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_VUdWRnhPUnyAgQoirPGCeBEJAeod_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_kOUrLOPeUIRfsuHipaXJLthdNOQB_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_kOUrLOPeUIRfsuHipaXJLthdNOQB_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+
+                private static readonly nint NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_0;
+
+                private static readonly nint NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_kDJNyHMliiqglSkJYIWerxAwyQGP_Private_Int32_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_kDJNyHMliiqglSkJYIWerxAwyQGP_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_NjWnpkFIcOOLTljcSUrajnjrzTcy_Private_Int32_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_NjWnpkFIcOOLTljcSUrajnjrzTcy_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_liwQFBsSdyfnJDjuKLsLqRAQARMBb_Private_Int32_Int32_MouseMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_liwQFBsSdyfnJDjuKLsLqRAQARMBb_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_lSBDoEKHRrmdtgRTZFwVVuKAkrstA_Private_Int32_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_lSBDoEKHRrmdtgRTZFwVVuKAkrstA_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+
+                private static readonly nint NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_0;
+
+                private static readonly nint NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_YXOejINqKjGSXAstmNfZWclCGwSo_Private_Int32_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_YXOejINqKjGSXAstmNfZWclCGwSo_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_VjCBvdamvUPgeLgbYBLfzDTOMzzBA_Private_Int32_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_VjCBvdamvUPgeLgbYBLfzDTOMzzBA_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_cLSFiHNcXDASdYkkDHlXVkfhrZMm_Private_Int32_Int32_MouseMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_cLSFiHNcXDASdYkkDHlXVkfhrZMm_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_vSafuYqHhQENsUoibFOethBaafvZ_Private_Int32_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_vSafuYqHhQENsUoibFOethBaafvZ_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
                 /// <summary>
                 /// Runs once, before the first use of any static member, so every pointer below is
                 /// filled before a wrapper can read it. If a lookup here throws, later uses of the

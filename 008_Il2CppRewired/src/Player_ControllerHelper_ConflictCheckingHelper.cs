@@ -17,11 +17,11 @@ public sealed partial class Player : Il2CppSystem.Object
             /// the wrapped class; the pointer is passed through the interop layer rather than
             /// called directly, so a field is only usable once something has assigned it.
             /// </summary>
-            private static readonly IntPtr NativeFieldInfoPtr_privateField0;
+            private static readonly IntPtr NativeFieldInfoPtr_dKxeWVrXJNsFqEAYKfLlJKDBwaWd;
 
-            private static readonly IntPtr NativeFieldInfoPtr_privateField1;
+            private static readonly IntPtr NativeFieldInfoPtr_JzLBwDullgkQLozUBYHRGdbOnLzK;
 
-            private static readonly IntPtr NativeFieldInfoPtr_privateField2;
+            private static readonly IntPtr NativeFieldInfoPtr_aplyKYJQthDqFZJRnEooAHmQTlabA;
 
             /// <summary>
             /// The constructor takes the owning Player.ControllerHelper, so a
@@ -140,154 +140,154 @@ public sealed partial class Player : Il2CppSystem.Object
             /// controller forms take an extra Int32 ahead of the map, while keyboard and mouse do
             /// not.
             /// </summary>
-            private static readonly IntPtr NativeMethodInfoPtr_DoesJoystickElementAssignmentConflict_Private_Boolean_Int32_JoystickMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_UrXOJEETHNqXoLlGxfycwIgTdCw_Private_Boolean_Int32_JoystickMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_DoesJoystickElementAssignmentConflict_Private_Boolean_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_UrXOJEETHNqXoLlGxfycwIgTdCw_Private_Boolean_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_DoesJoystickElementAssignmentConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_UrXOJEETHNqXoLlGxfycwIgTdCw_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_DoesKeyboardElementAssignmentConflict_Private_Boolean_KeyboardMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_bZVaEVMShgsekwOwtbhhHiwYbIQG_Private_Boolean_KeyboardMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_DoesKeyboardElementAssignmentConflict_Private_Boolean_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_bZVaEVMShgsekwOwtbhhHiwYbIQG_Private_Boolean_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_DoesKeyboardElementAssignmentConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_bZVaEVMShgsekwOwtbhhHiwYbIQG_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_DoesMouseElementAssignmentConflict_Private_Boolean_MouseMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_nfiDbFNFHQAJOaFQvetSCPBaublR_Private_Boolean_MouseMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_DoesMouseElementAssignmentConflict_Private_Boolean_MouseMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_nfiDbFNFHQAJOaFQvetSCPBaublR_Private_Boolean_MouseMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_DoesMouseElementAssignmentConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_nfiDbFNFHQAJOaFQvetSCPBaublR_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_DoesCustomControllerElementAssignmentConflict_Private_Boolean_Int32_CustomControllerMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GJYtCPSLocSWqMUbYlhKSHFcJtrs_Private_Boolean_Int32_CustomControllerMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_DoesCustomControllerElementAssignmentConflict_Private_Boolean_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GJYtCPSLocSWqMUbYlhKSHFcJtrs_Private_Boolean_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_DoesCustomControllerElementAssignmentConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GJYtCPSLocSWqMUbYlhKSHFcJtrs_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
             /// <summary>
             /// The private conflict listings mirror the private Does methods one for one, with both
             /// trailing Boolean flags always given explicitly rather than defaulted.
             /// </summary>
-            private static readonly IntPtr NativeMethodInfoPtr_JoystickElementAssignmentConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_TBDIhkiVdtnmJYInyqJrVSCCdxlz_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_JoystickElementAssignmentConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_TBDIhkiVdtnmJYInyqJrVSCCdxlz_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_JoystickElementAssignmentConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_TBDIhkiVdtnmJYInyqJrVSCCdxlz_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_KeyboardElementAssignmentConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_KeyboardMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_eCutAUMiENdaaINilOotOfTKqheTA_Private_IEnumerable_1_ElementAssignmentConflictInfo_KeyboardMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_KeyboardElementAssignmentConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_eCutAUMiENdaaINilOotOfTKqheTA_Private_IEnumerable_1_ElementAssignmentConflictInfo_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_KeyboardElementAssignmentConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_eCutAUMiENdaaINilOotOfTKqheTA_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_MouseElementAssignmentConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_MouseMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_VUdWRnhPUnyAgQoirPGCeBEJAeod_Private_IEnumerable_1_ElementAssignmentConflictInfo_MouseMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_MouseElementAssignmentConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_MouseMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_VUdWRnhPUnyAgQoirPGCeBEJAeod_Private_IEnumerable_1_ElementAssignmentConflictInfo_MouseMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_MouseElementAssignmentConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_VUdWRnhPUnyAgQoirPGCeBEJAeod_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_CustomControllerElementAssignmentConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_CustomControllerMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_kOUrLOPeUIRfsuHipaXJLthdNOQB_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_CustomControllerMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_CustomControllerElementAssignmentConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_kOUrLOPeUIRfsuHipaXJLthdNOQB_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_CustomControllerElementAssignmentConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_kOUrLOPeUIRfsuHipaXJLthdNOQB_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
             /// <summary>
             /// The Resolve methods for joystick and custom controller take an Int32 before the two
             /// Int32 and map arguments, while keyboard and mouse take one Int32 before the map;
             /// keep that difference when matching a pointer to its arguments.
             /// </summary>
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveJoystickElementAssignmentConflicts_Private_Int32_Int32_JoystickMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_kDJNyHMliiqglSkJYIWerxAwyQGP_Private_Int32_Int32_JoystickMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveJoystickElementAssignmentConflicts_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_kDJNyHMliiqglSkJYIWerxAwyQGP_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveJoystickElementAssignmentConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_kDJNyHMliiqglSkJYIWerxAwyQGP_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveKeyboardElementAssignmentConflicts_Private_Int32_KeyboardMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_NjWnpkFIcOOLTljcSUrajnjrzTcy_Private_Int32_KeyboardMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveKeyboardElementAssignmentConflicts_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_NjWnpkFIcOOLTljcSUrajnjrzTcy_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveKeyboardElementAssignmentConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_NjWnpkFIcOOLTljcSUrajnjrzTcy_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveMouseElementAssignmentConflicts_Private_Int32_MouseMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_liwQFBsSdyfnJDjuKLsLqRAQARMBb_Private_Int32_MouseMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveMouseElementAssignmentConflicts_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_liwQFBsSdyfnJDjuKLsLqRAQARMBb_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveMouseElementAssignmentConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_liwQFBsSdyfnJDjuKLsLqRAQARMBb_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveCustomControllerElementAssignmentConflicts_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_lSBDoEKHRrmdtgRTZFwVVuKAkrstA_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveCustomControllerElementAssignmentConflicts_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_lSBDoEKHRrmdtgRTZFwVVuKAkrstA_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveCustomControllerElementAssignmentConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_lSBDoEKHRrmdtgRTZFwVVuKAkrstA_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
 
             /// <summary>
             /// The ToList variants take a List of ActionElementMap as their last argument, so the
             /// caller owns the list that the native side fills; it must exist before the call.
             /// </summary>
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveJoystickElementAssignmentConflictsToList_Private_Int32_Int32_JoystickMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_YXOejINqKjGSXAstmNfZWclCGwSo_Private_Int32_Int32_JoystickMap_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveJoystickElementAssignmentConflictsToList_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_YXOejINqKjGSXAstmNfZWclCGwSo_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveJoystickElementAssignmentConflictsToList_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_YXOejINqKjGSXAstmNfZWclCGwSo_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveKeyboardElementAssignmentConflictsToList_Private_Int32_KeyboardMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_VjCBvdamvUPgeLgbYBLfzDTOMzzBA_Private_Int32_KeyboardMap_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveKeyboardElementAssignmentConflictsToList_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_VjCBvdamvUPgeLgbYBLfzDTOMzzBA_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveKeyboardElementAssignmentConflictsToList_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_VjCBvdamvUPgeLgbYBLfzDTOMzzBA_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveMouseElementAssignmentConflictsToList_Private_Int32_MouseMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_cLSFiHNcXDASdYkkDHlXVkfhrZMm_Private_Int32_MouseMap_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveMouseElementAssignmentConflictsToList_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_cLSFiHNcXDASdYkkDHlXVkfhrZMm_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveMouseElementAssignmentConflictsToList_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_cLSFiHNcXDASdYkkDHlXVkfhrZMm_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveCustomControllerElementAssignmentConflictsToList_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_vSafuYqHhQENsUoibFOethBaafvZ_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveCustomControllerElementAssignmentConflictsToList_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_vSafuYqHhQENsUoibFOethBaafvZ_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveCustomControllerElementAssignmentConflictsToList_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_vSafuYqHhQENsUoibFOethBaafvZ_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
 
             /// <summary>
             /// The InMaps methods take a MapCollection array as their last argument and an Int32
             /// array in place of a single controller id, so several maps can be checked in one
             /// native call; an empty array gives the native side nothing to scan.
             /// </summary>
-            private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflictInMaps_Private_Boolean_ControllerType_Int32___Boolean_Boolean_MapCollection_1___0;
+            private static readonly IntPtr NativeMethodInfoPtr_mtxhwqOIkGoeAEPQWuCzTlKHRnsj_Private_Boolean_ControllerType_Int32___Boolean_Boolean_VOLZYtSxBAfSvCRXgiPmhhdoQwVG_1___0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflictInMaps_Private_Boolean_ControllerType_Int32___ActionElementMap_Boolean_Boolean_MapCollection_1___0;
+            private static readonly IntPtr NativeMethodInfoPtr_mtxhwqOIkGoeAEPQWuCzTlKHRnsj_Private_Boolean_ControllerType_Int32___ActionElementMap_Boolean_Boolean_VOLZYtSxBAfSvCRXgiPmhhdoQwVG_1___0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflictInMaps_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_MapCollection_1___0;
+            private static readonly IntPtr NativeMethodInfoPtr_mtxhwqOIkGoeAEPQWuCzTlKHRnsj_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_VOLZYtSxBAfSvCRXgiPmhhdoQwVG_1___0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflictsInMaps_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32___Boolean_Boolean_MapCollection_1___0;
+            private static readonly IntPtr NativeMethodInfoPtr_QvtjLoIhHnJaxkFBGefWDqIVnOWMA_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32___Boolean_Boolean_VOLZYtSxBAfSvCRXgiPmhhdoQwVG_1___0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflictsInMaps_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32___ActionElementMap_Boolean_Boolean_MapCollection_1___0;
+            private static readonly IntPtr NativeMethodInfoPtr_QvtjLoIhHnJaxkFBGefWDqIVnOWMA_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32___ActionElementMap_Boolean_Boolean_VOLZYtSxBAfSvCRXgiPmhhdoQwVG_1___0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflictsInMaps_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_MapCollection_1___0;
+            private static readonly IntPtr NativeMethodInfoPtr_QvtjLoIhHnJaxkFBGefWDqIVnOWMA_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_VOLZYtSxBAfSvCRXgiPmhhdoQwVG_1___0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveElementAssignmentConflictsInMaps_Private_Int32_ControllerType_Int32___Boolean_Boolean_MapCollection_1___0;
+            private static readonly IntPtr NativeMethodInfoPtr_HMdcgAXBYTWBihznqTWdOncnoiad_Private_Int32_ControllerType_Int32___Boolean_Boolean_VOLZYtSxBAfSvCRXgiPmhhdoQwVG_1___0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveElementAssignmentConflictsInMaps_Private_Int32_ControllerType_Int32___ActionElementMap_Boolean_Boolean_MapCollection_1___0;
+            private static readonly IntPtr NativeMethodInfoPtr_HMdcgAXBYTWBihznqTWdOncnoiad_Private_Int32_ControllerType_Int32___ActionElementMap_Boolean_Boolean_VOLZYtSxBAfSvCRXgiPmhhdoQwVG_1___0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveElementAssignmentConflictsInMaps_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_MapCollection_1___0;
+            private static readonly IntPtr NativeMethodInfoPtr_HMdcgAXBYTWBihznqTWdOncnoiad_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_VOLZYtSxBAfSvCRXgiPmhhdoQwVG_1___0;
 
             /// <summary>
             /// This last group combines the InMaps array arguments with a caller-owned
             /// ActionElementMap list, so both the arrays and the list must be built before the
             /// call.
             /// </summary>
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveElementAssignmentConflictsInMapsToList_Private_Int32_ControllerType_Int32___Boolean_Boolean_MapCollection_1___List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_NTMMlzeFiamrGmXxjaSzBFWfhqWA_Private_Int32_ControllerType_Int32___Boolean_Boolean_VOLZYtSxBAfSvCRXgiPmhhdoQwVG_1___List_1_ActionElementMap_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveElementAssignmentConflictsInMapsToList_Private_Int32_ControllerType_Int32___ActionElementMap_Boolean_Boolean_MapCollection_1___List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_NTMMlzeFiamrGmXxjaSzBFWfhqWA_Private_Int32_ControllerType_Int32___ActionElementMap_Boolean_Boolean_VOLZYtSxBAfSvCRXgiPmhhdoQwVG_1___List_1_ActionElementMap_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ResolveElementAssignmentConflictsInMapsToList_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_MapCollection_1___List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_NTMMlzeFiamrGmXxjaSzBFWfhqWA_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_VOLZYtSxBAfSvCRXgiPmhhdoQwVG_1___List_1_ActionElementMap_0;
 
             /// <summary>
             /// Takes an InputMapCategory and a ControllerMap and returns a Boolean, so a map can be
             /// passed over by category before any element in it is compared.
             /// </summary>
-            private static readonly IntPtr NativeMethodInfoPtr_IsMapCategoryCheckable_Private_Boolean_InputMapCategory_ControllerMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_VWkaCZGFMfuwfPXGbcVJlKQiPhNQA_Private_Boolean_InputMapCategory_ControllerMap_0;
         }
     }
 }
