@@ -390,6 +390,13 @@ namespace Il2CppQRCoder
             }
 
             /// <summary>
+            /// Wraps an existing native object without running the native constructor.
+            /// </summary>
+            public __c__DisplayClass24_0(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            /// <summary>
             /// Predicate over a VersionInfo entry, evaluated natively against the captured level,
             /// mode and length.
             /// </summary>

@@ -9,6 +9,39 @@ namespace Il2CppQRCoder
     {
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+            private static readonly IntPtr NativeFieldInfoPtr___9__17_2;
+            private static readonly IntPtr NativeFieldInfoPtr___9__21_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__24_2;
+            private static readonly IntPtr NativeFieldInfoPtr___9__28_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__28_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__28_3;
+            private static readonly IntPtr NativeFieldInfoPtr___9__28_2;
+            private static readonly IntPtr NativeFieldInfoPtr___9__29_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__45_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__45_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__45_2;
+            private static readonly IntPtr NativeFieldInfoPtr___9__45_6;
+            private static readonly IntPtr NativeFieldInfoPtr___9__45_4;
+            private static readonly IntPtr NativeFieldInfoPtr___9__46_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__47_1;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__GenerateQrCode_b__17_2_Internal_List_1_Point_AlignmentPattern_0;
+            private static readonly IntPtr NativeMethodInfoPtr__CalculateECCWords_b__21_0_Internal_String_PolynomItem_0;
+            private static readonly IntPtr NativeMethodInfoPtr__GetVersion_b__24_2_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr__BinaryStringToBitBlockList_b__28_0_Internal___f__AnonymousType1_2_Int32_Char_Char_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr__BinaryStringToBitBlockList_b__28_1_Internal_Int32___f__AnonymousType1_2_Int32_Char_0;
+            private static readonly IntPtr NativeMethodInfoPtr__BinaryStringToBitBlockList_b__28_2_Internal_String_IGrouping_2_Int32___f__AnonymousType1_2_Int32_Char_0;
+            private static readonly IntPtr NativeMethodInfoPtr__BinaryStringToBitBlockList_b__28_3_Internal_String___f__AnonymousType1_2_Int32_Char_0;
+            private static readonly IntPtr NativeMethodInfoPtr__BinaryStringListToDecList_b__29_0_Internal_Int32_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr__MultiplyAlphaPolynoms_b__45_0_Internal_Int32_PolynomItem_0;
+            private static readonly IntPtr NativeMethodInfoPtr__MultiplyAlphaPolynoms_b__45_1_Internal_Boolean_IGrouping_2_Int32_PolynomItem_0;
+            private static readonly IntPtr NativeMethodInfoPtr__MultiplyAlphaPolynoms_b__45_2_Internal_Int32_IGrouping_2_Int32_PolynomItem_0;
+            private static readonly IntPtr NativeMethodInfoPtr__MultiplyAlphaPolynoms_b__45_6_Internal_Int32_Int32_PolynomItem_0;
+            private static readonly IntPtr NativeMethodInfoPtr__MultiplyAlphaPolynoms_b__45_4_Internal_Int32_PolynomItem_0;
+            private static readonly IntPtr NativeMethodInfoPtr__GetIntValFromAlphaExp_b__46_1_Internal_Int32_Antilog_0;
+            private static readonly IntPtr NativeMethodInfoPtr__GetAlphaExpFromIntVal_b__47_1_Internal_Int32_Antilog_0;
+
             static __c()
             {
                 // The nested type is resolved through the outer class pointer, so

@@ -78,7 +78,7 @@ public static unsafe class NativeHost
     /// <summary>Bytes before an object's first field (class pointer and monitor), as in IL2CPP.</summary>
     public const int HeaderSize = 16;
     /// <summary>Room each field gets; offsets are unique across all classes.</summary>
-    public const int FieldSlot = 64;
+    public const int FieldSlot = 128;
     /// <summary>Every object block is this big, so any field offset handed out fits in any object.</summary>
     public const int ObjectSize = 1 << 21;
     private const int MaxOffset = 1 << 20;
