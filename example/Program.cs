@@ -1,4 +1,5 @@
 // The start: boots the host stand-in and uses each part in the build as a mod would, printing what came back.
+global using Console = System.Console;
 using System;
 using System.Linq;
 using System.Reflection;

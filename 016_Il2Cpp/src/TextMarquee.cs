@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-using TMPro;
+using Il2CppTMPro;
 using UnityEngine;
 
 public class TextMarquee : MonoBehaviour
@@ -114,8 +114,12 @@ public class TextMarquee : MonoBehaviour
                 {
                     break;
                 }
-                Array.ForEach(allRenderers, render => render.material.SetVector("_FaceRect",
-                new Vector2(i * ScrollSpeed * Time.deltaTime, 0) + (Vector2)render.material.GetVector("_FaceRect")));
+                // Only x moves, i steps of the speed; z keeps the area width.
+                Array.ForEach(allRenderers, render => {
+                    Vector4 rect = render.material.GetVector("_FaceRect");
+                    rect.x = i * ScrollSpeed * Time.deltaTime;
+                    render.material.SetVector("_FaceRect", rect);
+                });
 
                 yield return null;
             }

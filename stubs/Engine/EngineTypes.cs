@@ -209,6 +209,51 @@ namespace UnityEngine.AddressableAssets
 // Namespaces the parts import and use nothing from.
 namespace UnityEngine.Scripting { internal static class ImportedNamespace { } }
 namespace UnityEngine.Rendering { internal static class ImportedNamespace { } }
-namespace UnityEngine.ResourceManagement.AsyncOperations { internal static class ImportedNamespace { } }
 namespace UnityEngine.ResourceManagement.ResourceProviders { internal static class ImportedNamespace { } }
 namespace AOT { internal static class ImportedNamespace { } }
+
+namespace UnityEngine.ResourceManagement.AsyncOperations
+{
+    public enum AsyncOperationStatus { None = 0, Succeeded = 1, Failed = 2 }
+
+    /// <summary>A load operation; the stand-in's loads complete at once, so a coroutine yielding one goes on at once.</summary>
+    public struct AsyncOperationHandle<TObject> : System.Collections.IEnumerator
+    {
+        internal AsyncOperationHandle(TObject result, bool succeeded)
+        {
+            Result = result;
+            Status = succeeded ? AsyncOperationStatus.Succeeded : AsyncOperationStatus.Failed;
+        }
+
+        public TObject Result { get; }
+
+        public AsyncOperationStatus Status { get; }
+
+        public bool IsDone => Status != AsyncOperationStatus.None;
+
+        /// <summary>Runs at once for an operation that has finished, as the engine does.</summary>
+        public event System.Action<AsyncOperationHandle<TObject>> Completed
+        {
+            add { if (IsDone) value?.Invoke(this); }
+            remove { }
+        }
+
+        object System.Collections.IEnumerator.Current => null;
+
+        bool System.Collections.IEnumerator.MoveNext() => !IsDone;
+
+        void System.Collections.IEnumerator.Reset() { }
+    }
+}
+
+namespace UnityEngine.AddressableAssets
+{
+    using UnityEngine.ResourceManagement.AsyncOperations;
+
+    public partial class AssetReference
+    {
+        /// <summary>Loads the referenced asset: it succeeds when the asset is a TObject.</summary>
+        public AsyncOperationHandle<TObject> LoadAssetAsync<TObject>() =>
+            Asset is TObject result ? new AsyncOperationHandle<TObject>(result, true) : new AsyncOperationHandle<TObject>(default, false);
+    }
+}

@@ -46,7 +46,7 @@ public class AutoCloseDoor : PlainDoor
 		nint num = default(nint);
 		// The native constructor runs only after il2cpp_object_new has allocated the object; a
 		// native exception is rethrown as a managed one.
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref num);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 	/// <summary>

@@ -33,6 +33,7 @@ namespace Il2Cpp
 			// Every field and method lookup below goes through this class pointer, so it has to be
 			// stored first.
 			Il2CppClassPointerStore<BlockedWords>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BlockedWords");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BlockedWords>.NativeClassPtr);
 			BlockedWords.NativeFieldInfoPtr_SymbolChars = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BlockedWords>.NativeClassPtr, "SymbolChars");
 			BlockedWords.NativeFieldInfoPtr_SkipList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BlockedWords>.NativeClassPtr, "SkipList");
 			BlockedWords.NativeMethodInfoPtr_SetLanguage_Public_Static_Void_TranslatedImageSet_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlockedWords>.NativeClassPtr, 100669373);

@@ -9,7 +9,7 @@ namespace Il2Cpp;
 /// Managed proxy for the native ConditionalSprite, a conditional value whose payload is a Sprite.
 /// </summary>
 [Serializable]
-public class ConditionalSprite : PEW.ConditionalValue<UnityEngine.Sprite>
+public class ConditionalSprite : Il2CppPEW.ConditionalValue<UnityEngine.Sprite>
 {
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

@@ -75,6 +75,10 @@ namespace Il2Cpp
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CosmeticsCache>.NativeClassPtr, 100674206);
         }
 
+        public CosmeticsCache(IntPtr pointer) : base(pointer)
+        {
+        }
+
         [CachedScanResults(RefRangeStart = 228284, RefRangeEnd = 228285, XrefRangeStart = 228279, XrefRangeEnd = 228284, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(1)]
         public unsafe Il2CppSystem.Collections.IEnumerator PopulateFromPlayers ()

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using TMPro;
+using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -28,6 +28,7 @@ namespace Il2Cpp
         public void OnEnable()
         {
             this.ButtonPool.ReclaimChildren();
+            controllerSelectable.Clear();
             foreach (GameModes entry in Enum.GetValues(typeof(GameModes)))
             {
                 var button = this.ButtonPool.Instantiate();
@@ -42,9 +43,8 @@ namespace Il2Cpp
                 component.OnClick.AddListener((Action)(() => this.ChooseOption(entry)));
                 if (FastDestroyableSingleton<JoystickManager>.Instance)
                 {
-                    // controllerSelectable is never cleared here or in OnDisable, so every
-                    // re-enable appends another full set of buttons, including ones already
-                    // reclaimed.
+                    // Cleared at the top of OnEnable, so the list holds only this enable's
+                    // buttons, not ones already reclaimed.
                     controllerSelectable.Add(component);
                 }
             }
@@ -83,6 +83,14 @@ namespace Il2Cpp
             }
 
             FastDestroyableSingleton<JoystickManager>.Instance.AddBackButtonToCurrentGroup(this.BackButton);
+        }
+
+        // Hands the chosen mode to the create-options picker that opened this menu, then hides
+        // the menu.
+        public void ChooseOption(GameModes mode)
+        {
+            this.Parent.SetGameMode(mode);
+            this.Close();
         }
 
         public void Close()

@@ -35,7 +35,7 @@ public abstract class IntUtility : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
 		IntPtr ex = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ByteArrayToInt_Public_Static_Int32_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ByteArrayToInt_Public_Static_Int32_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The int result comes back boxed and is unboxed here; an exception raised by the native
 		// side for bad input is thrown by the line above first.
@@ -49,7 +49,7 @@ public abstract class IntUtility : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(hexStr);
 		IntPtr ex = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertHexToUint64_Public_Static_UInt64_String_0, IntPtr.Zero, (void**)ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertHexToUint64_Public_Static_UInt64_String_0, IntPtr.Zero, (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The 64-bit result is unboxed as ulong; any native parse failure has already been thrown
 		// by the line above.

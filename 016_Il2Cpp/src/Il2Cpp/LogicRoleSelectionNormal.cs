@@ -1,6 +1,6 @@
 using System;
 using Il2CppHazel;
-using Il2CppInterop.Common;
+using Attributes = Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;

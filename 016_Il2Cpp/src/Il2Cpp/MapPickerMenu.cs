@@ -17,7 +17,7 @@ public class MapPickerMenu : MonoBehaviour
     {
     }
 
-    public unsafe Il2CppReferenceArray<global::MapFilterButton> MapButtons
+    public unsafe Il2CppReferenceArray<MapFilterButton> MapButtons
     {
         get
         {
@@ -30,7 +30,7 @@ public class MapPickerMenu : MonoBehaviour
             var intPtr2 = *(IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapButtons));
             return intPtr2 == IntPtr.Zero
                 ? null
-                : Il2CppObjectPool.Get<Il2CppReferenceArray<global::MapFilterButton>>(intPtr2);
+                : Il2CppObjectPool.Get<Il2CppReferenceArray<MapFilterButton>>(intPtr2);
         }
         set
         {
@@ -44,13 +44,13 @@ public class MapPickerMenu : MonoBehaviour
         }
     }
 
-    public unsafe global::CreateOptionsPicker Parent
+    public unsafe CreateOptionsPicker Parent
     {
         get
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr2 = *(IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent));
-            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::CreateOptionsPicker>(intPtr2);
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<CreateOptionsPicker>(intPtr2);
         }
         set
         {
@@ -61,13 +61,13 @@ public class MapPickerMenu : MonoBehaviour
         }
     }
 
-    public unsafe global::UiElement BackButton
+    public unsafe UiElement BackButton
     {
         get
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr2 = *(IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackButton));
-            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UiElement>(intPtr2);
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UiElement>(intPtr2);
         }
         set
         {
@@ -400,7 +400,7 @@ public class MapPickerMenu : MonoBehaviour
         /// This is the shared singleton instance. It is null until the native side, or a setter
         /// here, stores one.
         /// </summary>
-        public static unsafe global::MapPickerMenu.__c __9
+        public static unsafe MapPickerMenu.__c __9
         {
             get
             {
@@ -408,7 +408,7 @@ public class MapPickerMenu : MonoBehaviour
                 // The static field value is copied into a local through its address, because
                 // static fields have no instance offset to read from.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_u003c_003e9, &intPtr);
-                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::MapPickerMenu.__c>(intPtr);
+                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<MapPickerMenu.__c>(intPtr);
             }
             // Assigning null clears the static field by writing a zero pointer.
             set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_u003c_003e9,
@@ -419,7 +419,7 @@ public class MapPickerMenu : MonoBehaviour
         /// This static slot holds a delegate that maps a map button to a UI element. It is null
         /// until something assigns it.
         /// </summary>
-        public static unsafe Il2CppSystem.Func<global::MapFilterButton, global::UiElement> __9__4_0
+        public static unsafe Il2CppSystem.Func<MapFilterButton, UiElement> __9__4_0
         {
             get
             {
@@ -427,7 +427,7 @@ public class MapPickerMenu : MonoBehaviour
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_u003c_003e9__4_0, &intPtr);
                 return intPtr == IntPtr.Zero
                     ? null
-                    : Il2CppObjectPool.Get<Il2CppSystem.Func<global::MapFilterButton, global::UiElement>>(intPtr);
+                    : Il2CppObjectPool.Get<Il2CppSystem.Func<MapFilterButton, UiElement>>(intPtr);
             }
             set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_u003c_003e9__4_0,
                 (void*)(value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value)));

@@ -48,7 +48,7 @@ public class ShowIfCrossplayEnabled : MonoBehaviour
         IntPtr exception = default(IntPtr);
         // The native constructor runs on the object just allocated by the chained constructor, and
         // any native exception is rethrown as a managed one.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -1,9 +1,8 @@
 using System;
 using System.Numerics;
 using System.Runtime.InteropServices;
-using HarmonyLib;
 using Il2CppInterop.Runtime;
-using Rewired;
+using Il2CppRewired;
 using UnityEngine;
 using Vector3 = UnityEngine.Vector3;
 

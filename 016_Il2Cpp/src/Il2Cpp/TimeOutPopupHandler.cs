@@ -95,7 +95,7 @@ public class TimeOutPopupHandler : MonoBehaviour
         IntPtr ex = default(IntPtr);
         // No arguments are passed, so the argument array is null; a native exception comes back
         // through ex, not as a thrown managed exception.
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Retry_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Retry_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         // Turns any native exception into a managed one, so failures in Retry surface here.
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -106,7 +106,7 @@ public class TimeOutPopupHandler : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default(IntPtr);
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayOffline_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayOffline_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -116,7 +116,7 @@ public class TimeOutPopupHandler : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default(IntPtr);
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -128,7 +128,7 @@ public class TimeOutPopupHandler : MonoBehaviour
         // The native object was already allocated by the chained constructor; this step runs the
         // native constructor body on it.
         IntPtr ex = default(IntPtr);
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
-using TMPro;
+using Il2CppTMPro;
 
 namespace Il2Cpp;
 

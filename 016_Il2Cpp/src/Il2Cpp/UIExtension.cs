@@ -12,6 +12,19 @@ public static class UIExtension
 
     private static readonly System.IntPtr NativeMethodInfoPtr_MinX_Public_Static_Single_RectTransform_0;
 
+    static UIExtension()
+    {
+        // A static class cannot be a type argument of Il2CppClassPointerStore, so the class pointer stays local.
+        // No tokens are known for these methods: they are resolved by name and signature.
+        System.IntPtr klass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UIExtension");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_GetCorners_Public_Static_Il2CppStructArray_1_Vector3_RectTransform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "GetCorners", "UnityEngine.Vector3[]", "UnityEngine.RectTransform");
+        NativeMethodInfoPtr_MaxY_Public_Static_Single_RectTransform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "MaxY", "System.Single", "UnityEngine.RectTransform");
+        NativeMethodInfoPtr_MinY_Public_Static_Single_RectTransform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "MinY", "System.Single", "UnityEngine.RectTransform");
+        NativeMethodInfoPtr_MaxX_Public_Static_Single_RectTransform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "MaxX", "System.Single", "UnityEngine.RectTransform");
+        NativeMethodInfoPtr_MinX_Public_Static_Single_RectTransform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "MinX", "System.Single", "UnityEngine.RectTransform");
+    }
+
     /// <summary>
     /// Calls the native static method with a zero instance pointer and the rect transform as its
     /// only argument.

@@ -56,7 +56,7 @@ public abstract class UnicodeSupport : Il2CppSystem.Object
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
 		IntPtr ex = default(IntPtr);
 		// Static method, so the instance pointer is zero.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FilterUnsupportedCharacters_Public_Static_String_TextMeshPro_FontData_0, IntPtr.Zero, (void**)ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FilterUnsupportedCharacters_Public_Static_String_TextMeshPro_FontData_0, IntPtr.Zero, (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// Converts the native string result into a managed copy; a null native result comes back
 		// as null.

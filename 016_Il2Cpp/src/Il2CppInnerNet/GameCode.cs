@@ -62,7 +62,7 @@ public abstract class GameCode : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(gameId);
 		// A zero instance pointer is passed because the method is static.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GameNameToInt_Public_Static_Int32_String_0, IntPtr.Zero, (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GameNameToInt_Public_Static_Int32_String_0, IntPtr.Zero, (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -74,7 +74,7 @@ public abstract class GameCode : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(gameId);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GameNameToIntV2_Private_Static_Int32_String_0, IntPtr.Zero, (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GameNameToIntV2_Private_Static_Int32_String_0, IntPtr.Zero, (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -217,7 +217,7 @@ public abstract class GameCode : Il2CppSystem.Object
 			IntPtr val = default(IntPtr);
 			// A null argument array is passed because the constructor takes no arguments.
 			IntPtr* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 

@@ -70,7 +70,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		// A null container becomes a zero pointer and is passed to the native method as null.
 		IntPtr containerPtr = IL2CPP.Il2CppObjectBaseToPtr(container);
 		args[0] = containerPtr;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstantiatePlayerControl_Private_PlayerControl_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstantiatePlayerControl_Private_PlayerControl_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// The native call reports failure through the out pointer and does not throw. This line
 		// turns a nonzero exception into a managed throw, so the result below is only read after a
 		// successful call.
@@ -100,7 +100,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		args[0] = containerPtr;
 		IntPtr extraListsPtr = IL2CPP.Il2CppObjectBaseToPtr(extraLists);
 		args[1] = extraListsPtr;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstantiateView_Private_PlayerControl_RectTransform_Il2CppReferenceArray_1_List_1_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstantiateView_Private_PlayerControl_RectTransform_Il2CppReferenceArray_1_List_1_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		PlayerControl result = ((!(resultPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<PlayerControl>(resultPtr) : null);
 		return result;
@@ -117,7 +117,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		args[0] = buttonPtr;
 		// The button is passed through unchanged. Whatever state the press changes is decided by
 		// the native method.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnIsDeadButtonPressed_Private_Void_AnimationTestSceneButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnIsDeadButtonPressed_Private_Void_AnimationTestSceneButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -129,7 +129,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		nint exception = default(nint);
 		// The method takes no parameters, so the argument pointer is null and no stack array is
 		// needed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateIsDeadButton_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateIsDeadButton_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -139,7 +139,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBodyButtons_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBodyButtons_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -152,7 +152,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		IntPtr* args = stackalloc IntPtr[1];
 		IntPtr viewPtr = IL2CPP.Il2CppObjectBaseToPtr(view);
 		args[0] = viewPtr;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatePlayerIdle_Private_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatePlayerIdle_Private_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -165,7 +165,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		IntPtr* args = stackalloc IntPtr[1];
 		IntPtr viewPtr = IL2CPP.Il2CppObjectBaseToPtr(view);
 		args[0] = viewPtr;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoIdle_Private_IEnumerator_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoIdle_Private_IEnumerator_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IEnumerator result = ((!(resultPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<IEnumerator>(resultPtr) : null);
 		return result;
@@ -180,7 +180,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		IntPtr* args = stackalloc IntPtr[1];
 		IntPtr viewPtr = IL2CPP.Il2CppObjectBaseToPtr(view);
 		args[0] = viewPtr;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatePlayerWalk_Private_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatePlayerWalk_Private_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -193,7 +193,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		IntPtr* args = stackalloc IntPtr[1];
 		IntPtr viewPtr = IL2CPP.Il2CppObjectBaseToPtr(view);
 		args[0] = viewPtr;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatePlayerEnterVent_Private_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatePlayerEnterVent_Private_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -206,7 +206,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		IntPtr* args = stackalloc IntPtr[1];
 		IntPtr viewPtr = IL2CPP.Il2CppObjectBaseToPtr(view);
 		args[0] = viewPtr;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoLoopEnterVent_Private_IEnumerator_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoLoopEnterVent_Private_IEnumerator_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IEnumerator result = ((!(resultPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<IEnumerator>(resultPtr) : null);
 		return result;
@@ -221,7 +221,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		IntPtr* args = stackalloc IntPtr[1];
 		IntPtr viewPtr = IL2CPP.Il2CppObjectBaseToPtr(view);
 		args[0] = viewPtr;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatePlayerExitVent_Private_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatePlayerExitVent_Private_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -234,7 +234,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		IntPtr* args = stackalloc IntPtr[1];
 		IntPtr viewPtr = IL2CPP.Il2CppObjectBaseToPtr(view);
 		args[0] = viewPtr;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoLoopExitVent_Private_IEnumerator_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoLoopExitVent_Private_IEnumerator_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IEnumerator result = ((!(resultPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<IEnumerator>(resultPtr) : null);
 		return result;
@@ -249,7 +249,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		IntPtr* args = stackalloc IntPtr[1];
 		IntPtr viewPtr = IL2CPP.Il2CppObjectBaseToPtr(view);
 		args[0] = viewPtr;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatePlayerClimbUpLadder_Private_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatePlayerClimbUpLadder_Private_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -262,7 +262,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		IntPtr* args = stackalloc IntPtr[1];
 		IntPtr viewPtr = IL2CPP.Il2CppObjectBaseToPtr(view);
 		args[0] = viewPtr;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoLoopClimbUp_Private_IEnumerator_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoLoopClimbUp_Private_IEnumerator_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IEnumerator result = ((!(resultPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<IEnumerator>(resultPtr) : null);
 		return result;
@@ -277,7 +277,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		IntPtr* args = stackalloc IntPtr[1];
 		IntPtr viewPtr = IL2CPP.Il2CppObjectBaseToPtr(view);
 		args[0] = viewPtr;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatePlayerClimbDownLadder_Private_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatePlayerClimbDownLadder_Private_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -290,7 +290,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		IntPtr* args = stackalloc IntPtr[1];
 		IntPtr viewPtr = IL2CPP.Il2CppObjectBaseToPtr(view);
 		args[0] = viewPtr;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoLoopClimbDown_Private_IEnumerator_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoLoopClimbDown_Private_IEnumerator_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IEnumerator result = ((!(resultPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<IEnumerator>(resultPtr) : null);
 		return result;
@@ -305,7 +305,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		IntPtr* args = stackalloc IntPtr[1];
 		IntPtr viewPtr = IL2CPP.Il2CppObjectBaseToPtr(view);
 		args[0] = viewPtr;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatePlayerSpawn_Private_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimatePlayerSpawn_Private_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -318,7 +318,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		IntPtr* args = stackalloc IntPtr[1];
 		IntPtr viewPtr = IL2CPP.Il2CppObjectBaseToPtr(view);
 		args[0] = viewPtr;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoLoopSpawn_Private_IEnumerator_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoLoopSpawn_Private_IEnumerator_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IEnumerator result = ((!(resultPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<IEnumerator>(resultPtr) : null);
 		return result;
@@ -345,7 +345,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationTestScenePlayerPage>.NativeClassPtr))
 	{
 		nint exception = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// If the native constructor throws, this line rethrows. The native object has already been
 		// allocated by then.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

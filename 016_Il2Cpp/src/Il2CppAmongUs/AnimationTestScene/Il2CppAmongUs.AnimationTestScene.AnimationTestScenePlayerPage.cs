@@ -4,6 +4,25 @@ namespace Il2CppAmongUs.AnimationTestScene
     {
         public sealed partial class _CoLoopSpawn_d__42 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr___1__state;
+
+            private static readonly nint NativeFieldInfoPtr___2__current;
+
+            private static readonly nint NativeFieldInfoPtr_view;
+
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            static _CoLoopSpawn_d__42()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<AnimationTestScenePlayerPage._CoLoopSpawn_d__42>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<AnimationTestScenePlayerPage>.NativeClassPtr, "<CoLoopSpawn>d__42");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<AnimationTestScenePlayerPage._CoLoopSpawn_d__42>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AnimationTestScenePlayerPage._CoLoopSpawn_d__42>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AnimationTestScenePlayerPage._CoLoopSpawn_d__42>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr_view = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AnimationTestScenePlayerPage._CoLoopSpawn_d__42>.NativeClassPtr, "view");
+                // The token of this getter is not known: it is resolved by name and signature.
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AnimationTestScenePlayerPage._CoLoopSpawn_d__42>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            }
+
             public unsafe Il2CppSystem.Object bav
             {
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(23)]

@@ -28,7 +28,7 @@ namespace Il2CppAmongUs.GameOptions
 				IntPtr* args = null;
 				// The native getter returns the enum boxed, so the result must be unboxed before
 				// it is read as RoleTypes.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PhantomRoleOptionsV11.NativeMethodInfoPtr_get_Type_Public_Virtual_Final_New_get_RoleTypes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PhantomRoleOptionsV11.NativeMethodInfoPtr_get_Type_Public_Virtual_Final_New_get_RoleTypes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				// Turns a native exception into a managed one; without it a failed call would
 				// silently return garbage.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -47,7 +47,7 @@ namespace Il2CppAmongUs.GameOptions
 			// method then receives as null.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(writer);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PhantomRoleOptionsV11.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_MessageWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PhantomRoleOptionsV11.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_MessageWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -63,7 +63,7 @@ namespace Il2CppAmongUs.GameOptions
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(reader);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PhantomRoleOptionsV11.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Void_MessageReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PhantomRoleOptionsV11.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Void_MessageReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -77,7 +77,7 @@ namespace Il2CppAmongUs.GameOptions
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PhantomRoleOptionsV11.NativeMethodInfoPtr_SetRecommended_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PhantomRoleOptionsV11.NativeMethodInfoPtr_SetRecommended_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -91,7 +91,7 @@ namespace Il2CppAmongUs.GameOptions
 		{
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PhantomRoleOptionsV11.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PhantomRoleOptionsV11.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -23,7 +23,7 @@ namespace Il2CppAmongUs.GameOptions
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
                 IntPtr* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(RoleDataV11.NativeMethodInfoPtr_get_Type_Public_get_RoleTypes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(RoleDataV11.NativeMethodInfoPtr_get_Type_Public_get_RoleTypes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // RoleTypes comes back boxed from the native call and is unboxed in place; a null
                 // result here would fault rather than throw.
@@ -40,7 +40,7 @@ namespace Il2CppAmongUs.GameOptions
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
                 IntPtr* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(RoleDataV11.NativeMethodInfoPtr_get_RoleOptions_Public_get_IRoleOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(RoleDataV11.NativeMethodInfoPtr_get_RoleOptions_Public_get_IRoleOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer maps to null; otherwise the pool returns the wrapper for that
                 // native object as IRoleOptions.
@@ -61,7 +61,7 @@ namespace Il2CppAmongUs.GameOptions
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
                 IntPtr* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(RoleDataV11.NativeMethodInfoPtr_get_Rate_Public_get_RoleRate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(RoleDataV11.NativeMethodInfoPtr_get_Rate_Public_get_RoleRate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // RoleRate is a value type returned boxed, so it is copied out; changing the
                 // returned value does not change the game object.

@@ -39,6 +39,17 @@ public partial class QuickChatBreadcrumb : Il2CppSystem.Object {
 
     public QuickChatBreadcrumb(IntPtr pointer) : base(pointer) { }
 
+    public unsafe QuickChatBreadcrumb(QuickChatBreadcrumbType type, Il2CppReferenceArray<QuickChatTag> tags)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuickChatBreadcrumb>.NativeClassPtr)) {
+        var args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&type);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(tags);
+        IL2CPP.il2cpp_runtime_invoke(
+            NativeMethodInfoPtr__ctor_Public_Void_QuickChatBreadcrumbType_Il2CppReferenceArray_1_QuickChatTag_0,
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     public unsafe QuickChatBreadcrumbType Type {
         // Reads the enum straight from the native object at the field's runtime offset, so it
         // needs no method call; this throws on a wrapper whose native pointer is null.

@@ -50,6 +50,14 @@ public partial class QuickChatMapRules : AbstractQuickChatPhraseRuleGroup
 	{
 	}
 
+	public unsafe QuickChatMapRules(Il2CppStructArray<global::Il2Cpp.MapNames> maps)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuickChatMapRules>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(maps) };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_MapNames_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	public QuickChatMapRules(IntPtr pointer)
 		: base(pointer)
 	{

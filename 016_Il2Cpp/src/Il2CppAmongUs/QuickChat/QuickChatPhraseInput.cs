@@ -43,6 +43,16 @@ namespace Il2CppAmongUs.QuickChat
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        public unsafe QuickChatPhraseInput(Il2CppReferenceArray<QuickChatTag> tags)
+          : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuickChatPhraseInput>.NativeClassPtr))
+        {
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(tags);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_QuickChatTag_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         /// <summary>
         /// The managed tags are first turned into a native reference array before being handed to
         /// the native side.

@@ -51,6 +51,14 @@ public partial class QuickChatRoleRules : AbstractQuickChatPhraseRuleGroup
 	{
 	}
 
+	public unsafe QuickChatRoleRules(Il2CppStructArray<RoleTypes> roles)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuickChatRoleRules>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(roles) };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_RoleTypes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	public QuickChatRoleRules(IntPtr pointer)
 		: base(pointer)
 	{

@@ -58,7 +58,7 @@ public class NestedResponseData<T> : Il2CppSystem.Object
     {
         // The open generic class is closed over T's native class, so T's class pointer must
         // already be registered when this runs.
-        Il2CppClassPointerStore<NestedResponseData<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Assets.InnerNet", "NestedResponseData`1")))!.MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1)
+        Il2CppClassPointerStore<NestedResponseData<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Assets.InnerNet", "NestedResponseData`1")))!.MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1L)
         {
             [0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
         })!.TypeHandle.value);

@@ -60,7 +60,7 @@ public class Request<T> : Il2CppSystem.Object
     {
         // Request`1 is closed over T's native class, so T must be resolvable on the native side
         // before first use.
-        Il2CppClassPointerStore<Request<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Assets.InnerNet", "Request`1")))!.MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1)
+        Il2CppClassPointerStore<Request<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Assets.InnerNet", "Request`1")))!.MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1L)
         {
             [0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
         })!.TypeHandle.value);
@@ -121,7 +121,7 @@ public class Request<T> : Il2CppSystem.Object
         {
             // The nested type is found through the outer Request<T> class pointer, then closed
             // over T. Both pointers have to be registered first.
-            Il2CppClassPointerStore<Request<T>.RequestData>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Request<T>>.NativeClassPtr, "RequestData")))!.MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1)
+            Il2CppClassPointerStore<Request<T>.RequestData>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Request<T>>.NativeClassPtr, "RequestData")))!.MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1L)
             {
                 [0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
             })!.TypeHandle.value);

@@ -24,9 +24,9 @@ namespace Il2CppSolvedex.Assets
         /// <returns></returns>
         public static IEnumerator CoLoadAssetAsync(this MonoBehaviour behavior, AddressableAsset asset, Action onFinished)
         {
-            // The load is started with Object as the type, so any kind of content is accepted and
-            // no type check happens here.
-            yield return asset.LoadAssetAsync<UnityEngine.Object>();
+            // The load takes no type, so any kind of content is accepted and no type check happens
+            // here.
+            yield return asset.CoLoadAsync();
             // The callback takes no argument, so the caller reads the loaded content back from
             // asset itself. A null onFinished throws here, after the load has already finished, so
             // the content stays loaded.
@@ -43,9 +43,9 @@ namespace Il2CppSolvedex.Assets
         /// <returns></returns>
         public static IEnumerator CoLoadAssetAsync(this GameObject gameObject, AddressableAsset asset, Action onFinished)
         {
-            // The load is started with Object as the type, so any kind of content is accepted and
-            // no type check happens here.
-            yield return asset.LoadAssetAsync<UnityEngine.Object>();
+            // The load takes no type, so any kind of content is accepted and no type check happens
+            // here.
+            yield return asset.CoLoadAsync();
             // The callback takes no argument, so the caller reads the loaded content back from
             // asset itself. A null onFinished throws here, after the load has already finished, so
             // the content stays loaded.
@@ -135,7 +135,7 @@ namespace Il2CppSolvedex.Assets
         /// <param name="behavior"></param>
         /// <param name="asset"></param>
         public static void UnloadAddressableAsset(this MonoBehaviour behavior, AddressableAsset asset) =>
-            asset.ReleaseAsset();
+            asset.Unload();
 
         /// <summary>
         /// Unloads an addressable asset.
@@ -156,7 +156,7 @@ namespace Il2CppSolvedex.Assets
         /// <param name="onSuccess"></param>
         /// <param name="onError"></param>
         public static void LoadAssetAsync(this MonoBehaviour behavior, AddressableAsset asset, Action onSuccess, Action onError = null)
-            => asset.LoadAssetAsync(behavior, onSuccess, onError);
+            => asset.LoadAsync(onSuccess, onError);
 
         /// <summary>
         /// Load a addressable asset and invoke an action upon its completion. <br/>
@@ -168,7 +168,7 @@ namespace Il2CppSolvedex.Assets
         /// <param name="onSuccess"></param>
         /// <param name="onError"></param>
         public static void LoadAssetAsync(this GameObject gameObject, AddressableAsset asset, Action onSuccess, Action onError = null)
-            => asset.LoadAssetAsync(gameObject, onSuccess, onError);
+            => asset.LoadAsync(onSuccess, onError);
 
         /// <summary>
         /// Load a addressable asset and invoke an action upon its completion. <br/>

@@ -27,8 +27,9 @@ public abstract class FileIO : Il2CppSystem.Object
 
     static FileIO()
     {
-        // Unlike the toggle, no explicit class init runs here before the lookups.
         Il2CppClassPointerStore<FileIO>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Solvedex.IO", "FileIO");
+        // The native static constructor runs before the static platform field is read.
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FileIO>.NativeClassPtr);
         // Static field holding the platform file backend that the native methods presumably
         // delegate to.
         NativeFieldInfoPtr_platform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FileIO>.NativeClassPtr, "platform");

@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp
+{
+    // Proxy of the game's native ButtonRolloverHandler (Assembly-CSharp.dll); the files use it as a type only.
+    public class ButtonRolloverHandler : UnityEngine.MonoBehaviour
+    {
+        static ButtonRolloverHandler()
+        {
+            Il2CppClassPointerStore<ButtonRolloverHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ButtonRolloverHandler");
+        }
+
+        public ButtonRolloverHandler(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp
+{
+    // Proxy of the game's native EjectMainMenu (Assembly-CSharp.dll); the files use it as a type only.
+    public class EjectMainMenu : UnityEngine.MonoBehaviour
+    {
+        static EjectMainMenu()
+        {
+            Il2CppClassPointerStore<EjectMainMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EjectMainMenu");
+        }
+
+        public EjectMainMenu(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

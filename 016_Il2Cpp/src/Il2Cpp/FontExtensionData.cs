@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp
+{
+    // Proxy of the game's native FontExtensionData (Assembly-CSharp.dll); the files use it as a type only.
+    public class FontExtensionData : UnityEngine.ScriptableObject
+    {
+        static FontExtensionData()
+        {
+            Il2CppClassPointerStore<FontExtensionData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FontExtensionData");
+        }
+
+        public FontExtensionData(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp
+{
+    // Proxy of the game's native GameManager (Assembly-CSharp.dll); the files use it as a type only.
+    public class GameManager : UnityEngine.MonoBehaviour
+    {
+        static GameManager()
+        {
+            Il2CppClassPointerStore<GameManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameManager");
+        }
+
+        public GameManager(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp
+{
+    // Proxy of the game's native InfoTextBox (Assembly-CSharp.dll); the files use it as a type only.
+    public class InfoTextBox : UnityEngine.MonoBehaviour
+    {
+        static InfoTextBox()
+        {
+            Il2CppClassPointerStore<InfoTextBox>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "InfoTextBox");
+        }
+
+        public InfoTextBox(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

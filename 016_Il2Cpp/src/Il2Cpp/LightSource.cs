@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp
+{
+    // Proxy of the game's native LightSource (Assembly-CSharp.dll); the files use it as a type only.
+    public class LightSource : UnityEngine.MonoBehaviour
+    {
+        static LightSource()
+        {
+            Il2CppClassPointerStore<LightSource>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LightSource");
+        }
+
+        public LightSource(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp
+{
+    // Proxy of the game's native NamePlateViewData (Assembly-CSharp.dll); the files use it as a type only.
+    public class NamePlateViewData : UnityEngine.ScriptableObject
+    {
+        static NamePlateViewData()
+        {
+            Il2CppClassPointerStore<NamePlateViewData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NamePlateViewData");
+        }
+
+        public NamePlateViewData(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp
+{
+    // Proxy of the game's native PassiveButton (Assembly-CSharp.dll); the files use it as a type only.
+    public class PassiveButton : UnityEngine.MonoBehaviour
+    {
+        static PassiveButton()
+        {
+            Il2CppClassPointerStore<PassiveButton>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PassiveButton");
+        }
+
+        public PassiveButton(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp
+{
+    // Proxy of the game's native PlainDoor (Assembly-CSharp.dll); the files use it as a type only.
+    public class PlainDoor : UnityEngine.MonoBehaviour
+    {
+        static PlainDoor()
+        {
+            Il2CppClassPointerStore<PlainDoor>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlainDoor");
+        }
+
+        public PlainDoor(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

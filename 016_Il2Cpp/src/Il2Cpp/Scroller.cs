@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp
+{
+    // Proxy of the game's native Scroller (Assembly-CSharp.dll); the files use it as a type only.
+    public class Scroller : UnityEngine.MonoBehaviour
+    {
+        static Scroller()
+        {
+            Il2CppClassPointerStore<Scroller>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Scroller");
+        }
+
+        public Scroller(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

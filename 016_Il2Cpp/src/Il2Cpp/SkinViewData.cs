@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp
+{
+    // Proxy of the game's native SkinViewData (Assembly-CSharp.dll); the files use it as a type only.
+    public class SkinViewData : UnityEngine.ScriptableObject
+    {
+        static SkinViewData()
+        {
+            Il2CppClassPointerStore<SkinViewData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SkinViewData");
+        }
+
+        public SkinViewData(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

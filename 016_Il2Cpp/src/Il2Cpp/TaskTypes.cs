@@ -1,0 +1,8 @@
+namespace Il2Cpp
+{
+    // The game's native enum TaskTypes (Assembly-CSharp.dll). No file of the repository names its members;
+    // the values travel as the native ones.
+    public enum TaskTypes
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp
+{
+    // Proxy of the game's native TransitionOpen (Assembly-CSharp.dll); the files use it as a type only.
+    public class TransitionOpen : UnityEngine.MonoBehaviour
+    {
+        static TransitionOpen()
+        {
+            Il2CppClassPointerStore<TransitionOpen>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TransitionOpen");
+        }
+
+        public TransitionOpen(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

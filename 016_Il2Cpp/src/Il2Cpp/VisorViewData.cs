@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp
+{
+    // Proxy of the game's native VisorViewData (Assembly-CSharp.dll); the files use it as a type only.
+    public class VisorViewData : UnityEngine.ScriptableObject
+    {
+        static VisorViewData()
+        {
+            Il2CppClassPointerStore<VisorViewData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "VisorViewData");
+        }
+
+        public VisorViewData(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
