@@ -65,9 +65,13 @@ static class Part016AL
         var friendBar = New<FriendRequestBar>();
         bool accepted = false;
         NativeHost.Register(H<FriendRequestBar>("NativeMethodInfoPtr_PressAccept_Public_Void_0"), (i, a) => { accepted = i == friendBar.Pointer; return IntPtr.Zero; });
+        var inviteBar = New<LobbyInviteBar>();
+        string invite = null;
+        NativeHost.Register(H<LobbyInviteBar>("NativeMethodInfoPtr_SetUp_Public_Void_String_FriendsListUI_String_String_String_0"), (i, a) => { invite = $"{a.String(4)} invites to {a.String(2)}"; return IntPtr.Zero; });
         request.SomethingWentWrong("server unreachable");
         friendBar.PressAccept();
-        Console.WriteLine($"016-6 DeleteAccountRequest.SomethingWentWrong -> \"{error}\", FriendRequestBar.PressAccept reached its bar={accepted}");
+        inviteBar.SetUp("puid-1", New<FriendsListUI>(), "QWERTY", "blue#123", "Blue");
+        Console.WriteLine($"016-6 DeleteAccountRequest.SomethingWentWrong -> \"{error}\", FriendRequestBar.PressAccept reached its bar={accepted}, LobbyInviteBar.SetUp -> \"{invite}\"");
 
         // 016-7: the scene's game-manager creator and the exit button.
         var creator = New<GameManagerCreator>();
@@ -126,7 +130,11 @@ static class Part016AL
             return NativeHost.Box(bytes.Aggregate(0, (n, b) => n << 8 | b));
         });
         NativeHost.Register(H<IntUtility>("NativeMethodInfoPtr_ConvertHexToUint64_Public_Static_UInt64_String_0"), (i, a) => NativeHost.Box(Convert.ToUInt64(a.String(0), 16)));
-        Console.WriteLine($"016-14 IntUtility: ByteArrayToInt([1,0])={IntUtility.ByteArrayToInt(new byte[] { 1, 0 })}, ConvertHexToUint64(\"1f\")={IntUtility.ConvertHexToUint64("1f")}");
+        var filters = New<Il2CppAmongUs.Matchmaking.GameFilterSet>();
+        bool filtered = false;
+        NativeHost.Register(H<CurrentModRegistration>("NativeMethodInfoPtr_UpdateFilterSetWithModRegistrationSettings_Public_Static_Void_GameFilterSet_0"), (i, a) => { filtered = a.Ptr(0) == filters.Pointer; return IntPtr.Zero; });
+        CurrentModRegistration.UpdateFilterSetWithModRegistrationSettings(filters);
+        Console.WriteLine($"016-14 IntUtility: ByteArrayToInt([1,0])={IntUtility.ByteArrayToInt(new byte[] { 1, 0 })}, ConvertHexToUint64(\"1f\")={IntUtility.ConvertHexToUint64("1f")}; CurrentModRegistration updated the filter set={filtered}");
     }
 
     private static void GameModeMenuDemo()
@@ -171,12 +179,12 @@ static class Part016AL
         menu.Open();
         Engine.Frame(1f / 60);
         var labels = string.Join(", ", buttons.Select(b => b.GetComponentInChildren<TMP_Text>().text));
-        Console.WriteLine($"016-13 GameModeMenu opened: buttons [{labels}], joystick links={links}, selectable={menu.controllerSelectable.Count}");
+        string opened = $"buttons [{labels}], joystick links={links}, selectable={menu.controllerSelectable.Count}";
         buttons.First(b => b.GetComponentInChildren<TMP_Text>().text == "HideNSeek").GetComponentInChildren<UiElement>().OnClick.Invoke();
-        Console.WriteLine($"016-13 GameModeMenu clicked HideNSeek: picker got {chosen}, menu active={menuObject.activeSelf}, buttons left={buttons.Count}");
+        string clicked = $"picker got {chosen}, menu active={menuObject.activeSelf}, buttons left={buttons.Count}";
         links = 0;
         menu.Open();
-        Console.WriteLine($"016-13 GameModeMenu reopened: selectable={menu.controllerSelectable.Count}, joystick links={links}");
+        Console.WriteLine($"016-13 GameModeMenu opened: {opened}; clicked HideNSeek: {clicked}; reopened: selectable={menu.controllerSelectable.Count}, joystick links={links}");
         menu.Close();
     }
 }

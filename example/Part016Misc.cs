@@ -107,6 +107,19 @@ static class Part016Misc
         group.LoadAsync((Action)(() => calls += "success "), null, (Action)(() => calls += "finished"));
         Console.WriteLine($"016-35 AddressableAssetGroup: AddReference<GameObject> gave {asset.GetType().Name}<{asset.GetType().GetGenericArguments()[0].Name}>, LoadAsync called back: {calls}, AllAssetsLoaded={group.AllAssetsLoaded()}");
 
+        // 016-36: a script's shortcuts: load an asset as a coroutine, load a referenced prefab, find its asset group.
+        NativeHost.Register(H<AddressableAsset>("NativeMethodInfoPtr_CoLoadAsync_Public_Abstract_Virtual_New_IEnumerator_Action_0"), (i, a) => NewNative<Il2CppSystem.Collections.IEnumerator>());
+        var loader = new GameObject("loader").AddComponent<BaseAssetAsyncStartup>();
+        loader.assetGroup = group;
+        string shortcuts = "";
+        loader.StartCoroutine(loader.CoLoadAssetAsync(New<AddressableAsset>(), () => shortcuts += "coroutine load finished; "));
+        Engine.Frame(0.05f);
+        var prefab = new GameObject("player prefab");
+        loader.LoadAssetAsync<GameObject>(new AssetReference { Asset = prefab }, go => shortcuts += $"reference loaded '{go.name}'; ");
+        Console.WriteLine($"016-36 AddressableAssetExtensions: {shortcuts}GetAssetGroup is the startup's group={loader.GetAssetGroup().Pointer == group.Pointer}");
+        UnityEngine.Object.Destroy(loader.gameObject);
+        UnityEngine.Object.Destroy(prefab);
+
         // 016-37: a HOTAS template's stick trigger and the glyph's default prefab.
         IntPtr template = NewNative<HOTASTemplate>(), trigger = NewNative<IControllerTemplateButton>();
         NativeHost.Register(NativeHost.Method(Il2CppClassPointerStore<HOTASTemplate>.NativeClassPtr, "Rewired.IHOTASTemplate.get_stickTrigger", "Rewired.IControllerTemplateButton"), (i, a) => i == template ? trigger : IntPtr.Zero);

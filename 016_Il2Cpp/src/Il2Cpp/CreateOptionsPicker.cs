@@ -8,6 +8,8 @@ namespace Il2Cpp
     // settings screen that opens the game-mode and map menus and takes back what they choose.
     public class CreateOptionsPicker : UnityEngine.MonoBehaviour
     {
+        // No file names the picker's member that takes the chosen mode (GameModeMenu.ChooseOption needs it) and no
+        // token is known: it is resolved by name and signature.
         private static readonly IntPtr NativeMethodInfoPtr_SetGameMode_Public_Void_GameModes_0;
 
         static CreateOptionsPicker()

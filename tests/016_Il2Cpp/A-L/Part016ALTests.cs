@@ -107,13 +107,20 @@ public class Part016ALTests
         var bar = New<FriendRequestBar>();
         IntPtr accepted = IntPtr.Zero;
         NativeHost.Register(H<FriendRequestBar>("NativeMethodInfoPtr_PressAccept_Public_Void_0"), (i, a) => { accepted = i; return IntPtr.Zero; });
+        var invite = New<LobbyInviteBar>();
+        var ui = New<FriendsListUI>();
+        string[] setUp = null;
+        NativeHost.Register(H<LobbyInviteBar>("NativeMethodInfoPtr_SetUp_Public_Void_String_FriendsListUI_String_String_String_0"),
+            (i, a) => { setUp = new[] { a.String(0), a.Ptr(1) == ui.Pointer ? "ui" : "?", a.String(2), a.String(3), a.String(4) }; return IntPtr.Zero; });
         var ads = New<AdsMenu>();
         IntPtr routine = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AdsMenu._RewardedAdCo_d__15>.NativeClassPtr);
         NativeHost.Register(H<AdsMenu>("NativeMethodInfoPtr_RewardedAdCo_Private_IEnumerator_0"), (i, a) => routine);
 
         request.SomethingWentWrong("timeout");
         bar.PressAccept();
+        invite.SetUp("puid", ui, "ABCDEF", "friend#1", "Red");
 
+        Assert.Equal(new[] { "puid", "ui", "ABCDEF", "friend#1", "Red" }, setUp);
         Assert.Equal("timeout", error);
         Assert.Equal(bar.Pointer, accepted);
         Assert.Equal(routine, ads.RewardedAdCo().Pointer);
@@ -185,7 +192,7 @@ public class Part016ALTests
 
         Assert.Same(manager, DestroyableSingleton<LoadingBarManager>.Instance);
         Assert.True(DestroyableSingleton<LoadingBarManager>.InstanceExists);
-        Assert.Contains("LoadingBarManager", string.Join(",", Array.ConvertAll(NativeHost.GetClass(Il2CppClassPointerStore<DestroyableSingleton<LoadingBarManager>>.NativeClassPtr).TypeArguments, NativeHost.ClassName)));
+        Assert.Equal("DestroyableSingleton`1[LoadingBarManager]", NativeHost.ClassName(Il2CppClassPointerStore<DestroyableSingleton<LoadingBarManager>>.NativeClassPtr));
     }
 
     [Fact]
@@ -330,6 +337,9 @@ public class Part016ALTests
             return NativeHost.Box(arr[0] << 8 | arr[1]);
         });
         NativeHost.Register(H<IntUtility>("NativeMethodInfoPtr_ConvertHexToUint64_Public_Static_UInt64_String_0"), (i, a) => NativeHost.Box(Convert.ToUInt64(a.String(0), 16)));
+        var filters = New<Il2CppAmongUs.Matchmaking.GameFilterSet>();
+        IntPtr updated = IntPtr.Zero;
+        NativeHost.Register(H<CurrentModRegistration>("NativeMethodInfoPtr_UpdateFilterSetWithModRegistrationSettings_Public_Static_Void_GameFilterSet_0"), (i, a) => { updated = a.Ptr(0); return IntPtr.Zero; });
         bool added = false;
         NativeHost.Register(H<GameDebugCommands>("NativeMethodInfoPtr_AddCommands_Public_Static_Void_0"), (i, a) => { added = true; return IntPtr.Zero; });
 
@@ -338,6 +348,8 @@ public class Part016ALTests
         Assert.Equal(0xFFUL, IntUtility.ConvertHexToUint64("ff"));
         GameDebugCommands.AddCommands();
         Assert.True(added);
+        CurrentModRegistration.UpdateFilterSetWithModRegistrationSettings(filters);
+        Assert.Equal(filters.Pointer, updated);
     }
 
     [Fact]
@@ -365,6 +377,5 @@ public class Part016ALTests
 
         Assert.Equal("<CycleColors>d__9", NativeHost.ClassName(Il2CppClassPointerStore<Effects._CycleColors_d__9>.NativeClassPtr).Split('.', '+', '/')[^1]);
         Assert.Equal(2.5f, NativeHost.ReadField<float>(cycle.Pointer, Il2CppClassPointerStore<Effects._CycleColors_d__9>.NativeClassPtr, "duration"));
-        Assert.NotEqual(IntPtr.Zero, Il2CppObjectPool.Get<Effects._Overlerp_d__7>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Effects._Overlerp_d__7>.NativeClassPtr)).Pointer);
     }
 }

@@ -179,6 +179,43 @@ public class Part016MiscTests
     }
 
     [Fact]
+    public void Job_016_36_Addressable_shortcuts_load_unload_hand_on_assets_and_find_the_group()
+    {
+        IntPtr coLoadOn = IntPtr.Zero, unloadOn = IntPtr.Zero;
+        NativeHost.Register(H<AddressableAsset>("NativeMethodInfoPtr_CoLoadAsync_Public_Abstract_Virtual_New_IEnumerator_Action_0"), (i, a) => { coLoadOn = i; return NewNative<Il2CppSystem.Collections.IEnumerator>(); });
+        NativeHost.Register(H<AddressableAsset>("NativeMethodInfoPtr_Unload_Public_Abstract_Virtual_New_Void_0"), (i, a) => { unloadOn = i; return IntPtr.Zero; });
+        NativeHost.Register(H<AddressableAsset>("NativeMethodInfoPtr_LoadAsync_Public_Abstract_Virtual_New_Void_Action_Action_Action_0"), (i, a) =>
+        {
+            Il2CppObjectPool.Get<Il2CppSystem.Action>(a.Ptr(1)).Invoke();
+            return IntPtr.Zero;
+        });
+        var prefab = new GameObject("prefab");
+        var provider = New<IAddressableAssetProvider<GameObject>>();
+        IntPtr nativePrefab = NewNative<GameObject>();
+        NativeHost.Register(H<IAddressableAssetProvider<GameObject>>("NativeMethodInfoPtr_get_Asset"), (i, a) => nativePrefab);
+        var asset = New<AddressableAsset>();
+        var startup = new GameObject("loader").AddComponent<BaseAssetAsyncStartup>();
+        startup.assetGroup = new AddressableAssetGroup();
+        bool finished = false, failed = false;
+        GameObject fromProvider = null, fromReference = null;
+
+        startup.StartCoroutine(startup.CoLoadAssetAsync(asset, () => finished = true));
+        startup.StartCoroutine(startup.CoLoadAssetAsync(provider, (Action<GameObject>)(go => fromProvider = go)));
+        Engine.Frame(0.1f);
+        startup.UnloadAddressableAsset(asset);
+        startup.LoadAssetAsync(asset, () => { }, () => failed = true);
+        startup.LoadAssetAsync<GameObject>(new AssetReference { Asset = prefab }, go => fromReference = go);
+
+        Assert.Equal((asset.Pointer, asset.Pointer), (coLoadOn, unloadOn));
+        Assert.True(finished);
+        Assert.True(failed);
+        Assert.Same(prefab, fromReference);
+        Assert.Equal(nativePrefab, fromProvider.Pointer);
+        Assert.Equal(startup.assetGroup.Pointer, startup.GetAssetGroup().Pointer);
+        Assert.Null(prefab.AddComponent<TextMarquee>().GetAssetGroup());
+    }
+
+    [Fact]
     public void Job_016_37_HOTAS_getters_and_glyph_prefab_come_from_native()
     {
         IntPtr klass = Il2CppClassPointerStore<HOTASTemplate>.NativeClassPtr;
