@@ -29,7 +29,6 @@ static class Part001
         QRCodeGenerator.__c.__9 = new QRCodeGenerator.__c();
         int block = QRCodeGenerator.__c.__9._BinaryStringListToDecList_b__29_0("11101100");
         QRCodeGenerator.__c.__9__29_0 = DelegateSupport.ConvertDelegate<Il2CppSystem.Func<string, int>>(new Func<string, int>(s => Convert.ToInt32(s, 2)));
-        Console.WriteLine($"001-2 {NativeHost.ClassName(cClass)}: \"11101100\" -> {block}; cached delegate <>9__29_0 set: {QRCodeGenerator.__c.__9__29_0 != null}");
 
         // The version lookup's closure captures the data length and projects each version to a pair.
         IntPtr displayClass = Il2CppClassPointerStore<QRCodeGenerator.__c__DisplayClass24_0>.NativeClassPtr;
@@ -47,6 +46,6 @@ static class Part001
         var version = new QRCodeGenerator.VersionInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QRCodeGenerator.VersionInfo>.NativeClassPtr));
         bool fits = closure._GetVersion_b__0(version);
         var pairOut = closure._GetVersion_b__1(version);
-        Console.WriteLine($"001-2 {NativeHost.ClassName(displayClass)}: fits = {fits}; pair {NativeHost.ClassName(NativeHost.ClassOf(pairOut.Pointer))} ({NativeHost.ReadField<int>(pairOut.Pointer, pairClass, "<version>i__Field")}, {NativeHost.ReadField<int>(pairOut.Pointer, pairClass, "<capacity>i__Field")})");
+        Console.WriteLine($"001-2 {NativeHost.ClassName(cClass)}: \"11101100\" -> {block}; cached delegate <>9__29_0 set: {QRCodeGenerator.__c.__9__29_0 != null}; {NativeHost.ClassName(displayClass)}: fits = {fits}; pair {NativeHost.ClassName(NativeHost.ClassOf(pairOut.Pointer))} ({NativeHost.ReadField<int>(pairOut.Pointer, pairClass, "<version>i__Field")}, {NativeHost.ReadField<int>(pairOut.Pointer, pairClass, "<capacity>i__Field")})");
     }
 }

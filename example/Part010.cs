@@ -1,4 +1,4 @@
-// Part 010 (Sentry.dll): the SDK core, used as a mod would, with the native side played by bodies registered
+// Part 010: the SDK core, used as a mod would, with the native side played by bodies registered
 // on the host stand-in. The envelope HTTP body (010-4) is managed code and runs for real.
 using System;
 using System.Reflection;

@@ -1,6 +1,6 @@
 extern alias p012;
 using _PrivateImplementationDetails_ = p012::Il2Cpp._PrivateImplementationDetails_;
-// Part 012 (Sentry.System.Text.Json.dll): the bundled JSON serializer, used as a mod would, with the native
+// Part 012: the bundled JSON serializer, used as a mod would, with the native
 // side played by bodies registered on the host stand-in.
 using System;
 using System.Reflection;
@@ -32,7 +32,7 @@ static unsafe class Part012
         int tokenOffset = NativeHost.FieldOffset(Il2CppClassPointerStore<Utf8JsonReader>.NativeClassPtr, "_tokenType");
         NativeHost.Register(Handle<Utf8JsonReader>("NativeMethodInfoPtr_Read_Public_Boolean_0"),
             (self, _) => { *(byte*)(self + tokenOffset - NativeHost.HeaderSize) = 7; return NativeHost.Box(true); });
-        NativeHost.Register(Handle<Utf8JsonReader>("NativeMethodInfoPtr_GetString_Public_String_0"), (_, _) => NativeHost.NewString("sentry"));
+        NativeHost.Register(Handle<Utf8JsonReader>("NativeMethodInfoPtr_GetString_Public_String_0"), (_, _) => NativeHost.NewString("release"));
         bool read = reader.Read();
         Console.WriteLine($"   012-2 reader.Read() = {read}, token {(byte)reader._tokenType}, GetString() = {reader.GetString()}");
 

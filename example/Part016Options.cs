@@ -67,13 +67,13 @@ static class Part016Options
         // 016-25: a settings object whose settings are written through the proxy and read back through the native getters.
         var logger = Il2CppObjectPool.Get<ILogger>(IL2CPP.il2cpp_object_new(K<NullLogger>()));
         var settings = new NormalGameOptionsV12(logger);
-        Console.WriteLine($"016-25 defaults: MaxPlayers={settings.MaxPlayers}, NumImpostors={settings.NumImpostors}, logger kept={settings.logger?.Pointer == logger.Pointer}");
+        string defaults = $"MaxPlayers={settings.MaxPlayers}, NumImpostors={settings.NumImpostors}, logger kept={settings.logger?.Pointer == logger.Pointer}";
         settings._MapId_k__BackingField = 2;
         settings._NumImpostors_k__BackingField = 3;
         settings.KillCooldown = 25f;
         settings.NumLongTasks = 2;
         NormalGameOptionsV12.MaxImpostors = new Il2CppStructArray<int>(new[] { 1, 1, 1, 2, 2, 3 });
-        Console.WriteLine($"016-25 written and read back: MapId={settings.MapId}, NumImpostors={settings.NumImpostors}, KillCooldown={settings.KillCooldown}, NumLongTasks={settings.NumLongTasks}, MaxImpostors=[{string.Join(",", NormalGameOptionsV12.MaxImpostors)}]");
+        Console.WriteLine($"016-25 defaults: {defaults}; written and read back: MapId={settings.MapId}, NumImpostors={settings.NumImpostors}, KillCooldown={settings.KillCooldown}, NumLongTasks={settings.NumLongTasks}, MaxImpostors=[{string.Join(",", NormalGameOptionsV12.MaxImpostors)}]");
 
         // 016-26: serialize the settings, alone and through the definition of their format; clear an April fools mode.
         var writer = New<MessageWriter>();

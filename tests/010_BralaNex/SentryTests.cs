@@ -155,6 +155,7 @@ public class SentryTests
         NativeHost.Register(Handle(typeof(ClientReportExtensions), "NativeMethodInfoPtr_RecordDiscardedEvents_Public_Static_Void_IClientReportRecorder_DiscardReason_Envelope_0"),
             (_, args) => { seen = new[] { args.Ptr(0), args.Ptr(1), args.Ptr(2) }; return IntPtr.Zero; });
         recorder.RecordDiscardedEvents(reason, envelope);
+        Assert.Equal("RecordDiscardedEvents", NativeHost.LastMethod.Name);
         Assert.Equal(new[] { recorder.Pointer, IL2CPP.il2cpp_object_unbox(reason.Pointer), envelope.Pointer }, seen);
 
         IntPtr image = New<DebugImage>();
@@ -165,6 +166,7 @@ public class SentryTests
         var moduleId = new Il2CppSystem.Nullable<Il2CppSystem.Guid>(New<Il2CppSystem.Nullable<Il2CppSystem.Guid>>());
         Assert.Equal(image, data.ToDebugImage("game.dll", moduleId).Pointer);
         Assert.Equal("game.dll", codeFile);
+        Assert.Equal("ToDebugImage", NativeHost.LastMethod.Name);
     }
 
     [Fact]

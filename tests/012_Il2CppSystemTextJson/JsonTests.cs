@@ -94,13 +94,17 @@ public unsafe class JsonTests
     public void Job_012_4_Factory_converter_answers_through_the_base_converter()
     {
         IntPtr made = IL2CPP.il2cpp_object_new(NativeHost.Class("Sentry.System.Text.Json.dll", "System.Text.Json.Serialization.Converters", "EnumConverter`1"));
-        NativeHost.Register(Handle<EnumConverterFactory>("NativeMethodInfoPtr_CreateConverter_Public_Virtual_JsonConverter_Type_JsonSerializerOptions_0"), (_, _) => made);
+        var options = new JsonSerializerOptions(New<JsonSerializerOptions>());
+        IntPtr seenOptions = IntPtr.Zero;
+        NativeHost.Register(Handle<EnumConverterFactory>("NativeMethodInfoPtr_CreateConverter_Public_Virtual_JsonConverter_Type_JsonSerializerOptions_0"), (_, args) => { seenOptions = args.Ptr(1); return made; });
         NativeHost.Register(Handle<JsonConverter>("NativeMethodInfoPtr_CanConvert"), (self, _) => NativeHost.Box(self == made));
 
-        JsonConverter converter = new EnumConverterFactory().CreateConverter(null, null);
+        JsonConverter converter = new EnumConverterFactory().CreateConverter(null, options);
 
         Assert.Equal(made, converter.Pointer);
+        Assert.Equal(options.Pointer, seenOptions);
         Assert.True(converter.CanConvert(null));
+        Assert.Equal("CanConvert", NativeHost.LastMethod.Name);
     }
 
     [Fact]

@@ -133,13 +133,14 @@ public class SentryUnityTests
         Assert.Equal(methods.Pointer, seenMethods);
         Assert.Equal(trace, processor.GetNativeStackTrace(error).Pointer);
 
-        NativeHost.Register(Handle<SafeSerializer>("NativeMethodInfoPtr_SerializeSafely_Public_Static_String_Object_IDiagnosticLogger_0"), (_, args) => NativeHost.NewString(args.Ptr(1) == IntPtr.Zero ? "{}" : "logged"));
+        NativeHost.Register(Handle<SafeSerializer>("NativeMethodInfoPtr_SerializeSafely_Public_Static_String_Object_IDiagnosticLogger_0"), (_, args) => NativeHost.NewString(args.Ptr(0) == error.Pointer && args.Ptr(1) == IntPtr.Zero ? "{}" : "wrong"));
         Assert.Equal("{}", SafeSerializer.SerializeSafely(error));
 
         int calls = 0;
         NativeHost.Register(Handle<IUnityLogMessageDebounce>("NativeMethodInfoPtr_Debounced_Public_Abstract_Virtual_New_Boolean_0"), (_, _) => NativeHost.Box(++calls == 1));
         var debounce = new IUnityLogMessageDebounce(New<LogTimeDebounce>());
         Assert.True(debounce.Debounced());
+        Assert.Equal(debounce.Pointer, NativeHost.LastInstance);
         Assert.False(debounce.Debounced());
     }
 
@@ -220,7 +221,7 @@ public class SentryUnityTests
             (_, args) => { warned = new[] { args.String(2), args.String(3) }; return IntPtr.Zero; });
         var warn = typeof(SentryCliOptions).GetMethod("MissingFieldWarning", BindingFlags.NonPublic | BindingFlags.Static);
         warn.Invoke(null, new object[] { new IDiagnosticLogger(New<IDiagnosticLogger>()), "Auth" });
-        Assert.Equal(new[] { "Auth", "Tools/BralaNex/Configure Main Symbols Upload" }, warned);
+        Assert.Equal(new[] { "Auth", "Tools/Configure Main Symbols Upload" }, warned);
     }
 
     [Fact]

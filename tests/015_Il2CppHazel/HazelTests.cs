@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using HostStandIn;
 using Il2CppHazel;
 using Il2CppHazel.Crypto;
@@ -12,8 +11,7 @@ namespace Tests.Part015;
 
 public class HazelTests
 {
-    private static IntPtr Handle<T>(string field) =>
-        (IntPtr)typeof(T).GetField(field, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+    private static IntPtr Method<T>(uint token) => NativeHost.Method(Il2CppClassPointerStore<T>.NativeClassPtr, token);
 
     private static ByteSpan Span() => new ByteSpan(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ByteSpan>.NativeClassPtr));
 
@@ -26,14 +24,14 @@ public class HazelTests
         ByteSpan key = Span(), output = Span(), nonce = Span(), text = Span(), aad = Span();
         IntPtr keySeen = IntPtr.Zero, sealedOn = IntPtr.Zero;
         IntPtr[] sealArgs = new IntPtr[4];
-        NativeHost.Register(Handle<Aes128Gcm>("NativeMethodInfoPtr__ctor_Public_Void_ByteSpan_0"), (inst, a) => { keySeen = a.Ptr(0); return IntPtr.Zero; });
-        NativeHost.Register(Handle<Aes128Gcm>("NativeMethodInfoPtr_Seal_Public_Void_ByteSpan_ByteSpan_ByteSpan_ByteSpan_0"), (inst, a) =>
+        NativeHost.Register(Method<Aes128Gcm>(100663640), (inst, a) => { keySeen = a.Ptr(0); return IntPtr.Zero; });
+        NativeHost.Register(Method<Aes128Gcm>(100663641), (inst, a) =>
         {
             sealedOn = inst;
             for (int i = 0; i < 4; i++) sealArgs[i] = a.Ptr(i);
             return IntPtr.Zero;
         });
-        NativeHost.Register(Handle<Aes128Gcm>("NativeMethodInfoPtr_Open_Public_Boolean_ByteSpan_ByteSpan_ByteSpan_ByteSpan_0"),
+        NativeHost.Register(Method<Aes128Gcm>(100663642),
             (inst, a) => NativeHost.Box(a.Ptr(2) == Data(text)));
 
         var gcm = new Aes128Gcm(key);
@@ -51,12 +49,12 @@ public class HazelTests
     {
         ByteSpan output = Span(), scalar = Span(), point = Span();
         IntPtr[] seen = new IntPtr[3];
-        NativeHost.Register(Handle<X25519>("NativeMethodInfoPtr_Func_Public_Static_Boolean_ByteSpan_ByteSpan_ByteSpan_0"), (inst, a) =>
+        NativeHost.Register(Method<X25519>(100663667), (inst, a) =>
         {
             for (int i = 0; i < 3; i++) seen[i] = a.Ptr(i);
             return NativeHost.Box(true);
         });
-        NativeHost.Register(Handle<X25519.FieldElement>("NativeMethodInfoPtr_FromBytes_Public_Static_FieldElement_ByteSpan_0"),
+        NativeHost.Register(Method<X25519.FieldElement>(100663671),
             (inst, a) => NativeHost.Box(new X25519.FieldElement { x0 = a.Ptr(0) == Data(scalar) ? 1 : 0, x9 = 9 }));
 
         Assert.True(X25519.Func(output, scalar, point));
@@ -71,13 +69,13 @@ public class HazelTests
         ByteSpan output = Span(), key = Span(), label = Span(), seed = Span(), record = Span();
         IntPtr[] expand = new IntPtr[4];
         IntPtr encoded = IntPtr.Zero;
-        NativeHost.Register(Handle<PrfSha256>("NativeMethodInfoPtr_ExpandSecret_Public_Static_Void_ByteSpan_ByteSpan_ByteSpan_ByteSpan_0"), (inst, a) =>
+        NativeHost.Register(Method<PrfSha256>(100663627), (inst, a) =>
         {
             for (int i = 0; i < 4; i++) expand[i] = a.Ptr(i);
             return IntPtr.Zero;
         });
-        NativeHost.Register(Handle<ChangeCipherSpec>("NativeMethodInfoPtr_Parse_Public_Static_Boolean_ByteSpan_0"), (inst, a) => NativeHost.Box(a.Ptr(0) == Data(record)));
-        NativeHost.Register(Handle<ChangeCipherSpec>("NativeMethodInfoPtr_Encode_Public_Static_Void_ByteSpan_0"), (inst, a) => { encoded = a.Ptr(0); return IntPtr.Zero; });
+        NativeHost.Register(Method<ChangeCipherSpec>(100663630), (inst, a) => NativeHost.Box(a.Ptr(0) == Data(record)));
+        NativeHost.Register(Method<ChangeCipherSpec>(100663631), (inst, a) => { encoded = a.Ptr(0); return IntPtr.Zero; });
 
         PrfSha256.ExpandSecret(output, key, label, seed);
         Assert.Equal(new[] { Data(output), Data(key), Data(label), Data(seed) }, expand);
@@ -93,8 +91,8 @@ public class HazelTests
         NativeHost.SetStatic(Il2CppClassPointerStore<NullLogger>.NativeClassPtr, "Instance", logger.Pointer);
         string info = null, error = null;
         IntPtr infoOn = IntPtr.Zero;
-        NativeHost.Register(Handle<NullLogger>("NativeMethodInfoPtr_WriteInfo_Public_Virtual_Final_New_Void_String_0"), (inst, a) => { infoOn = inst; info = a.String(0); return IntPtr.Zero; });
-        NativeHost.Register(Handle<ILogger>("NativeMethodInfoPtr_WriteError_Public_Abstract_Virtual_New_Void_String_0"), (inst, a) => { error = a.String(0) + "@" + (inst == logger.Pointer); return IntPtr.Zero; });
+        NativeHost.Register(Method<NullLogger>(100663459), (inst, a) => { infoOn = inst; info = a.String(0); return IntPtr.Zero; });
+        NativeHost.Register(Method<ILogger>(100663453), (inst, a) => { error = a.String(0) + "@" + (inst == logger.Pointer); return IntPtr.Zero; });
 
         NullLogger.Instance.WriteInfo("joined");
         Il2CppObjectPool.Get<ILogger>(logger.Pointer).WriteError("lost");
@@ -106,16 +104,20 @@ public class HazelTests
     [Fact]
     public void Job_015_5_Listener_endpoint_and_mode_come_from_native()
     {
-        var endPoint = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Net.IPEndPoint>.NativeClassPtr);
-        bool constructed = false;
-        NativeHost.Register(Handle<NetworkConnectionListener>("NativeMethodInfoPtr__ctor_Protected_Void_0"), (inst, a) => { constructed = true; return IntPtr.Zero; });
-        NativeHost.Register(Handle<NetworkConnectionListener>("NativeMethodInfoPtr_get_EndPoint_Public_get_IPEndPoint_0"), (inst, a) => endPoint);
-        NativeHost.Register(Handle<NetworkConnectionListener>("NativeMethodInfoPtr_get_IPMode_Public_get_IPMode_0"), (inst, a) => NativeHost.Box(IPMode.IPv6));
+        IntPtr klass = Il2CppClassPointerStore<NetworkConnectionListener>.NativeClassPtr;
+        var endPoint = new Il2CppSystem.Net.IPEndPoint(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Net.IPEndPoint>.NativeClassPtr));
+        IntPtr constructed = IntPtr.Zero;
+        NativeHost.Register(Method<NetworkConnectionListener>(100663447), (inst, a) => { constructed = inst; return IntPtr.Zero; });
+        NativeHost.Register(Method<NetworkConnectionListener>(100663444), (inst, a) => { NativeHost.WriteField(inst, klass, "<EndPoint>k__BackingField", a.Ptr(0)); return IntPtr.Zero; });
+        NativeHost.Register(Method<NetworkConnectionListener>(100663443), (inst, a) => NativeHost.ReadField<IntPtr>(inst, klass, "<EndPoint>k__BackingField"));
+        NativeHost.Register(Method<NetworkConnectionListener>(100663445), (inst, a) => NativeHost.Box(NativeHost.ReadField<IPMode>(inst, klass, "<IPMode>k__BackingField")));
 
         var listener = new NetworkConnectionListener();
+        listener.EndPoint = endPoint;
+        listener._IPMode_k__BackingField = IPMode.IPv6;
 
-        Assert.True(constructed);
-        Assert.Equal(endPoint, listener.EndPoint.Pointer);
+        Assert.Equal(listener.Pointer, constructed);
+        Assert.Equal(endPoint.Pointer, listener.EndPoint.Pointer);
         Assert.Equal(IPMode.IPv6, listener.IPMode);
     }
 
@@ -125,7 +127,7 @@ public class HazelTests
         var aes = Il2CppObjectPool.Get<IAes>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IAes>.NativeClassPtr));
         ByteSpan input = Span(), output = Span();
         bool fail = false;
-        NativeHost.Register(Handle<IAes>("NativeMethodInfoPtr_EncryptBlock_Public_Abstract_Virtual_New_Int32_ByteSpan_ByteSpan_0"),
+        NativeHost.Register(Method<IAes>(100663658),
             (inst, a) => fail ? throw new NativeException("bad block") : NativeHost.Box(a.Ptr(1) == Data(output) ? 16 : -1));
 
         Assert.Equal(16, aes.EncryptBlock(input, output));
@@ -137,7 +139,7 @@ public class HazelTests
     public void Null_span_or_instance_is_refused_before_native_code_runs()
     {
         bool reached = false;
-        NativeHost.Register(Handle<Const>("NativeMethodInfoPtr_ConstantCompareSpans_Public_Static_Byte_ByteSpan_ByteSpan_0"), (inst, a) => { reached = true; return NativeHost.Box((byte)1); });
+        NativeHost.Register(Method<Const>(100663650), (inst, a) => { reached = true; return NativeHost.Box((byte)1); });
 
         Assert.Throws<NullReferenceException>(() => Const.ConstantCompareSpans(Span(), null));
         Assert.Throws<NullReferenceException>(() => new Aes128Gcm(IntPtr.Zero).Seal(Span(), Span(), Span(), Span()));

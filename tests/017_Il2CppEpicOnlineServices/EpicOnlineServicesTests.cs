@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using HostStandIn;
 using Il2CppDiscordConnect;
 using Il2CppEpic.OnlineServices;
@@ -15,8 +14,7 @@ namespace Tests.Part017;
 
 public unsafe class EpicOnlineServicesTests
 {
-    private static IntPtr Handle<T>(string field) =>
-        (IntPtr)typeof(T).GetField(field, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+    private static IntPtr Method<T>(uint token) => NativeHost.Method(Il2CppClassPointerStore<T>.NativeClassPtr, token);
 
     private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
@@ -27,7 +25,7 @@ public unsafe class EpicOnlineServicesTests
     [Fact]
     public void Job_017_1_Discord_scopes_string_and_dll_name_come_from_native()
     {
-        NativeHost.Register(Handle<LoginUtils>("NativeMethodInfoPtr_GetScopesString_Public_Static_String_Il2CppStructArray_1_OAuth2Scopes_0"), (inst, a) =>
+        NativeHost.Register(Method<LoginUtils>(100681653), (inst, a) =>
         {
             var scopes = new Il2CppStructArray<OAuth2Scopes>(a.Ptr(0));
             return NativeHost.NewString(string.Join(" ", (int)scopes[0], (int)scopes[1]));
@@ -42,20 +40,21 @@ public unsafe class EpicOnlineServicesTests
     public void Job_017_2_Callback_info_reads_results_from_the_unboxed_struct()
     {
         var info = new QueryIdTokenCallbackInfo();
-        var account = New<EpicAccountId>();
+        var account = new EpicAccountId(New<EpicAccountId>());
         info._ResultCode_k__BackingField = (Result)13;
-        NativeHost.Register(Handle<QueryIdTokenCallbackInfo>("NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0"),
+        info._LocalUserId_k__BackingField = account;
+        NativeHost.Register(Method<QueryIdTokenCallbackInfo>(100678813),
             (inst, a) => NativeHost.Box(*FieldOf<Result, QueryIdTokenCallbackInfo>(inst, "<ResultCode>k__BackingField")));
-        NativeHost.Register(Handle<QueryIdTokenCallbackInfo>("NativeMethodInfoPtr_get_LocalUserId_Public_get_EpicAccountId_0"), (inst, a) => account);
+        NativeHost.Register(Method<QueryIdTokenCallbackInfo>(100678817), (inst, a) => *FieldOf<IntPtr, QueryIdTokenCallbackInfo>(inst, "<LocalUserId>k__BackingField"));
         var gdk = new XboxOneGDKSubmitGraphicsCommandsCallbackInfo();
         var boxed = IntPtr.Zero;
-        NativeHost.Register(Handle<XboxOneGDKSubmitGraphicsCommandsCallbackInfo>("NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0"),
+        NativeHost.Register(Method<XboxOneGDKSubmitGraphicsCommandsCallbackInfo>(100671855),
             (inst, a) => boxed = inst == IL2CPP.il2cpp_object_unbox(gdk.Pointer) ? New<Il2CppSystem.Nullable<Result>>() : IntPtr.Zero);
 
         var code = gdk.GetResultCode();
 
         Assert.Equal((Result)13, info.ResultCode);
-        Assert.Equal(account, info.LocalUserId.Pointer);
+        Assert.Equal(account.Pointer, info.LocalUserId.Pointer);
         Assert.NotEqual(IntPtr.Zero, boxed);
         Assert.Equal(boxed, code.Pointer);
     }
@@ -67,15 +66,15 @@ public unsafe class EpicOnlineServicesTests
         var productId = new Utf8String(New<Utf8String>());
         var credentials = new ClientCredentials(New<ClientCredentials>());
         IntPtr credentialsSeen = IntPtr.Zero;
-        NativeHost.Register(Handle<XSXOptions>("NativeMethodInfoPtr_set_ProductId_Public_set_Void_Utf8String_0"),
+        NativeHost.Register(Method<XSXOptions>(100681017),
             (inst, a) => { *FieldOf<IntPtr, XSXOptions>(inst, "<ProductId>k__BackingField") = a.Ptr(0); return IntPtr.Zero; });
-        NativeHost.Register(Handle<XSXOptions>("NativeMethodInfoPtr_get_ProductId_Public_get_Utf8String_0"),
+        NativeHost.Register(Method<XSXOptions>(100681016),
             (inst, a) => *FieldOf<IntPtr, XSXOptions>(inst, "<ProductId>k__BackingField"));
-        NativeHost.Register(Handle<XSXOptions>("NativeMethodInfoPtr_get_Flags_Public_get_PlatformFlags_0"),
+        NativeHost.Register(Method<XSXOptions>(100681032),
             (inst, a) => NativeHost.Box(*FieldOf<PlatformFlags, XSXOptions>(inst, "<Flags>k__BackingField")));
-        NativeHost.Register(Handle<XSXOptions>("NativeMethodInfoPtr_set_ClientCredentials_Public_set_Void_ClientCredentials_0"),
+        NativeHost.Register(Method<XSXOptions>(100681021),
             (inst, a) => { credentialsSeen = a.Ptr(0); return IntPtr.Zero; });
-        NativeHost.Register(Handle<XboxOneGDKOptions>("NativeMethodInfoPtr_get_TickBudgetInMilliseconds_Public_get_UInt32_0"),
+        NativeHost.Register(Method<XboxOneGDKOptions>(100680920),
             (inst, a) => NativeHost.Box(*FieldOf<uint, XboxOneGDKOptions>(inst, "<TickBudgetInMilliseconds>k__BackingField")));
 
         options.ProductId = productId;
@@ -97,9 +96,9 @@ public unsafe class EpicOnlineServicesTests
         var key = new Utf8String(New<Utf8String>());
         var values = new Il2CppStructArray<double>(new[] { 1.5, 2.5 });
         IntPtr keyOn = IntPtr.Zero, keySeen = IntPtr.Zero;
-        NativeHost.Register(Handle<InventoryItemSetKeyOptions>("NativeMethodInfoPtr_set_Key_Public_set_Void_Utf8String_0"),
+        NativeHost.Register(Method<InventoryItemSetKeyOptions>(100675728),
             (inst, a) => { keyOn = inst; keySeen = a.Ptr(0); return IntPtr.Zero; });
-        NativeHost.Register(Handle<InventoryItemSetValueAsDoubleSetOptions>("NativeMethodInfoPtr_get_Value_Public_get_Il2CppStructArray_1_Double_0"), (inst, a) => values.Pointer);
+        NativeHost.Register(Method<InventoryItemSetValueAsDoubleSetOptions>(100675745), (inst, a) => values.Pointer);
 
         keyOptions.Key = key;
 
@@ -114,11 +113,11 @@ public unsafe class EpicOnlineServicesTests
         var info = new OnCreateCompleteCallbackInfo(New<OnCreateCompleteCallbackInfo>());
         var pending = New<Il2CppSystem.IAsyncResult>();
         IntPtr invokedOn = IntPtr.Zero, invokedWith = IntPtr.Zero, ended = IntPtr.Zero;
-        NativeHost.Register(Handle<OnCreateCompleteCallback>("NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_OnCreateCompleteCallbackInfo_0"),
+        NativeHost.Register(Method<OnCreateCompleteCallback>(100675828),
             (inst, a) => { invokedOn = inst; invokedWith = a.Ptr(0); return IntPtr.Zero; });
-        NativeHost.Register(Handle<OnCreateCompleteCallback>("NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_OnCreateCompleteCallbackInfo_AsyncCallback_Object_0"),
+        NativeHost.Register(Method<OnCreateCompleteCallback>(100675829),
             (inst, a) => pending);
-        NativeHost.Register(Handle<OnCreateCompleteCallback>("NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_OnCreateCompleteCallbackInfo_IAsyncResult_0"),
+        NativeHost.Register(Method<OnCreateCompleteCallback>(100675830),
             (inst, a) => { ended = a.Ptr(1); return IntPtr.Zero; });
 
         callback.Invoke(ref info);
@@ -133,7 +132,7 @@ public unsafe class EpicOnlineServicesTests
     [Fact]
     public void Native_exception_surfaces_and_null_instance_is_refused()
     {
-        NativeHost.Register(Handle<XSXOptions>("NativeMethodInfoPtr_set_SandboxId_Public_set_Void_Utf8String_0"), (inst, a) => throw new NativeException("sandbox rejected"));
+        NativeHost.Register(Method<XSXOptions>(100681019), (inst, a) => throw new NativeException("sandbox rejected"));
 
         Assert.Equal("sandbox rejected", Assert.ThrowsAny<Il2CppException>(() => new XSXOptions().SandboxId = null).Message);
         Assert.Throws<NullReferenceException>(() => new XSXOptions(IntPtr.Zero).Flags);

@@ -114,7 +114,7 @@ public class Part016OptionsTests
         IntPtr serializedInto = IntPtr.Zero;
         NativeHost.Register(H<RoleOptionsCollectionV11>("NativeMethodInfoPtr_AddOrUpdateRole_Public_Void_RoleDataV11_0"), (inst, a) => { added.Add(a.Ptr(0)); return IntPtr.Zero; });
         NativeHost.Register(H<RoleOptionsCollectionV11>("NativeMethodInfoPtr_AnyRolesEnabled_Public_Boolean_0"), (inst, a) =>
-            NativeHost.Box(added.Exists(r => NativeHost.ReadField<RoleRate>(r, K<RoleDataV11>(), "<Rate>k__BackingField").Chance > 0)));
+            NativeHost.Box(added.Exists(r => r != IntPtr.Zero && NativeHost.ReadField<RoleRate>(r, K<RoleDataV11>(), "<Rate>k__BackingField").Chance > 0)));
         NativeHost.Register(H<RoleDataV11>("NativeMethodInfoPtr_get_Rate_Public_get_RoleRate_0"),
             (inst, a) => NativeHost.Box(NativeHost.ReadField<RoleRate>(inst, K<RoleDataV11>(), "<Rate>k__BackingField")));
         NativeHost.Register(H<RoleDataV11>("NativeMethodInfoPtr_get_RoleOptions_Public_get_IRoleOptions_0"),

@@ -1,9 +1,9 @@
 namespace BralaNex.Unity;
 
 /// <summary>
-/// Constants of the managed side; MenuPath is the editor menu under which the settings windows sit.
+/// Constants of the managed side; MenuPath is the root of the editor menu path in SentryCliOptions.EditorMenuPath.
 /// </summary>
 internal static class Constants
 {
-    internal const string MenuPath = "Tools/BralaNex";
+    internal const string MenuPath = "Tools";
 }
