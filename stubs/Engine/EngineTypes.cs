@@ -165,8 +165,6 @@ namespace UnityEngine.Events
 
         public void AddListener(System.Action call) => listeners.Add(call);
 
-        public void RemoveAllListeners() => listeners.Clear();
-
         public void Invoke()
         {
             foreach (var call in listeners.ToArray()) call();

@@ -12,10 +12,10 @@ namespace Il2CppTMPro
 
         public string text { get; set; } = "";
 
-        public float fontSize { get; set; } = 36f;
+        private const float FontSize = 36f;
 
         /// <summary>Width the text takes on one line: half the font size per character.</summary>
-        public float preferredWidth => (text?.Length ?? 0) * fontSize * 0.5f;
+        public float preferredWidth => (text?.Length ?? 0) * FontSize * 0.5f;
     }
 
     public partial class TextMeshPro : TMP_Text

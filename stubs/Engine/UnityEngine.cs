@@ -98,8 +98,6 @@ namespace UnityEngine
 
         public T AddComponent<T>() where T : Component => (T)Attach<Component>(typeof(T));
 
-        public Component AddComponent(System.Type type) => Attach<Component>(type);
-
         private T Attach<T>(System.Type type) where T : Component
         {
             var component = (T)(type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, System.Type.EmptyTypes) != null
@@ -193,12 +191,6 @@ namespace UnityEngine
 
         public int childCount => children.Count;
 
-        public Vector3 localPosition { get; set; }
-
-        public Vector3 localScale { get; set; } = new Vector3(1, 1, 1);
-
-        public Transform GetChild(int index) => children[index];
-
         public void SetParent(Transform newParent)
         {
             parent?.children.Remove(this);
@@ -269,8 +261,6 @@ namespace UnityEngine
             return coroutine;
         }
 
-        public void StopCoroutine(Coroutine routine) => coroutines.Remove(routine);
-
         public void StopAllCoroutines() => coroutines.Clear();
     }
 
@@ -287,7 +277,6 @@ namespace UnityEngine
         public Coroutine(IntPtr pointer) : base(pointer) { }
 
         private readonly Stack<IEnumerator> stack = new();
-        private object waitingOn;
         private int steppedInFrame = -1;
 
         internal Coroutine(IEnumerator routine) : base(IntPtr.Zero)
@@ -295,11 +284,9 @@ namespace UnityEngine
             stack.Push(routine);
         }
 
-        public bool Done => stack.Count == 0;
-
         internal void Step(MonoBehaviour owner)
         {
-            if (steppedInFrame == Time.frameCount || !Ready()) return;
+            if (steppedInFrame == Time.frameCount) return;
             steppedInFrame = Time.frameCount;
             while (stack.Count > 0)
             {
@@ -309,46 +296,26 @@ namespace UnityEngine
                     stack.Pop();
                     continue;
                 }
-                waitingOn = top.Current;
-                if (waitingOn is IEnumerator nested)
+                if (top.Current is IEnumerator nested)
                 {
                     stack.Push(nested);
-                    waitingOn = null;
                     continue;
                 }
-                if (waitingOn is WaitForSecondsRealtime wait) wait.Begin();
                 return;
             }
             owner.coroutines.Remove(this);
         }
-
-        private bool Ready() => waitingOn switch
-        {
-            WaitForSecondsRealtime wait => wait.Elapsed(),
-            Coroutine other => other.Done,
-            _ => true,
-        };
     }
 
     public partial class WaitForSecondsRealtime : Il2CppSystem.Object
     {
         public WaitForSecondsRealtime(IntPtr pointer) : base(pointer) { }
 
-        public WaitForSecondsRealtime(float time) : base(IntPtr.Zero) { waitTime = time; }
-
-        public float waitTime;
-        private float until;
-
-        internal void Begin() => until = Time.realtimeSinceStartup + waitTime;
-
-        internal bool Elapsed() => Time.realtimeSinceStartup >= until;
     }
 
     public static class Time
     {
         public static float deltaTime { get; internal set; }
-        public static float time { get; internal set; }
-        public static float realtimeSinceStartup { get; internal set; }
         public static int frameCount { get; internal set; }
     }
 }
@@ -392,8 +359,6 @@ namespace HostStandIn
         public static void Frame(float deltaTime)
         {
             Time.deltaTime = deltaTime;
-            Time.time += deltaTime;
-            Time.realtimeSinceStartup += deltaTime;
             Time.frameCount++;
             var live = Objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components.OfType<Behaviour>()).Where(b => b.enabled).ToArray();
             foreach (var b in live.Where(b => !b.started))

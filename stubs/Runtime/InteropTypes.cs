@@ -31,8 +31,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
         public IntPtr Pointer => pointer;
 
-        public IntPtr ObjectClass => NativeHost.ClassOf(pointer);
-
         public T TryCast<T>() where T : Il2CppObjectBase =>
             this as T ?? (pointer == IntPtr.Zero ? null : Il2CppObjectPool.Create<T>(pointer));
 
