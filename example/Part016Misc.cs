@@ -143,7 +143,7 @@ static class Part016Misc
             Engine.Frame(0.05f);
             xs.Add(render.material.GetVector("_FaceRect").x.ToString("0.#"));
         }
-        Console.WriteLine($"016-38 TextMarquee: area width {marquee.AreaWidth}, _FaceRect.x over 12 frames: {string.Join(" ", xs)}");
+        Console.WriteLine($"016-38 TextMarquee: area width {marquee.AreaWidth}, _FaceRect.x over 12 frames: {string.Join(" ", xs)}, _FaceRect.z after them {render.material.GetVector("_FaceRect").z}");
         UnityEngine.Object.Destroy(label.gameObject);
     }
 }

@@ -114,10 +114,10 @@ public class TextMarquee : MonoBehaviour
                 {
                     break;
                 }
-                // Only x moves, i steps of the speed; z keeps the area width.
+                // x moves on by i steps of the speed; z keeps the area width.
                 Array.ForEach(allRenderers, render => {
                     Vector4 rect = render.material.GetVector("_FaceRect");
-                    rect.x = i * ScrollSpeed * Time.deltaTime;
+                    rect.x += i * ScrollSpeed * Time.deltaTime;
                     render.material.SetVector("_FaceRect", rect);
                 });
 

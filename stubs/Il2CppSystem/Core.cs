@@ -34,11 +34,12 @@ namespace Il2CppSystem
             return klass == IntPtr.Zero ? IntPtr.Zero : IL2CPP.il2cpp_object_new(klass);
         }
 
-        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+        /// <summary>Wrappers of one native object are equal; a wrapper with no native object equals only itself.</summary>
+        public virtual bool Equals(Object obj) => obj != null && (Pointer == IntPtr.Zero ? ReferenceEquals(this, obj) : obj.Pointer == Pointer);
 
         public override bool Equals(object obj) => obj is Object other ? Equals(other) : base.Equals(obj);
 
-        public override int GetHashCode() => Pointer.GetHashCode();
+        public override int GetHashCode() => Pointer == IntPtr.Zero ? System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this) : Pointer.GetHashCode();
 
         /// <summary>The native object's text: a string's characters, a boxed primitive's value, else what the class's
         /// registered ToString body gives, else the class's full name.</summary>

@@ -133,14 +133,14 @@ public class Part016MiscTests
     [Fact]
     public void Job_016_34_FileIO_statics_reach_native_after_its_class_is_initialised()
     {
-        NativeHost.Register(H<FileIO>("NativeMethodInfoPtr_Exists"), (i, a) => NativeHost.Box(i == IntPtr.Zero && a.String(0) == "settings.amogus"));
+        NativeHost.Register(H<FileIO>("NativeMethodInfoPtr_Exists"), (i, a) => NativeHost.Box(i == IntPtr.Zero && a.String(0) == "settings.dat"));
         NativeHost.Register(H<FileIO>("NativeMethodInfoPtr_GetDataPathTo"), (i, a) => NativeHost.NewString("/data/" + string.Join("/", new Il2CppStringArray(a.Ptr(0)))));
         var platform = New<Il2Cpp.IPlatformFileIO>();
 
         FileIO.platform = platform;
 
         Assert.True(NativeHost.IsInitialized(Il2CppClassPointerStore<FileIO>.NativeClassPtr));
-        Assert.True(FileIO.Exists("settings.amogus"));
+        Assert.True(FileIO.Exists("settings.dat"));
         Assert.Equal("/data/a/b", FileIO.GetDataPathTo("a", "b"));
         Assert.Equal(platform.Pointer, FileIO.platform.Pointer);
     }
@@ -197,8 +197,9 @@ public class Part016MiscTests
         var startup = new GameObject("loader").AddComponent<BaseAssetAsyncStartup>();
         startup.assetGroup = new AddressableAssetGroup();
         bool finished = false, failed = false;
-        GameObject fromProvider = null, fromReference = null;
+        GameObject fromProvider = null, fromReference = null, fromReferenceCo = null;
 
+        startup.StartCoroutine(startup.CoLoadAssetAsync(new AssetReference { Asset = prefab }, (Action<GameObject>)(go => fromReferenceCo = go)));
         startup.StartCoroutine(startup.CoLoadAssetAsync(asset, () => finished = true));
         startup.StartCoroutine(startup.CoLoadAssetAsync(provider, (Action<GameObject>)(go => fromProvider = go)));
         Engine.Frame(0.1f);
@@ -210,6 +211,7 @@ public class Part016MiscTests
         Assert.True(finished);
         Assert.True(failed);
         Assert.Same(prefab, fromReference);
+        Assert.Same(prefab, fromReferenceCo);
         Assert.Equal(nativePrefab, fromProvider.Pointer);
         Assert.Equal(startup.assetGroup.Pointer, startup.GetAssetGroup().Pointer);
         Assert.Null(prefab.AddComponent<TextMarquee>().GetAssetGroup());
@@ -246,7 +248,7 @@ public class Part016MiscTests
     }
 
     [Fact]
-    public void Job_016_38_Marquee_scrolls_its_label_steadily_keeping_the_area_width()
+    public void Job_016_38_Marquee_scrolls_its_label_by_growing_steps_keeping_the_area_width()
     {
         var (marquee, render) = Marquee("Now playing: Polus");
         var xs = new List<float>();
@@ -260,10 +262,8 @@ public class Part016MiscTests
         Assert.Equal(marquee.Target.preferredWidth, marquee.AreaWidth);
         Assert.Equal(marquee.AreaWidth, rect.z);
         Assert.Equal(1500, render.sortingOrder);
-        var moving = xs.SkipWhile(x => x == 0f).ToArray();
-        Assert.True(moving.Length >= 3);
-        for (int k = 1; k < moving.Length; k++)
-            Assert.Equal(1f, moving[k] - moving[k - 1], 3);
+        // Frame i of a pass moves x on by i * ScrollSpeed * deltaTime (here i units).
+        Assert.Equal(new[] { 1f, 3f, 6f }, xs.SkipWhile(x => x == 0f).Take(3));
     }
 
     [Fact]

@@ -64,7 +64,7 @@ namespace Il2CppSolvedex.Assets
         {
             // The caller must run this through StartCoroutine so the yielded load is waited on.
             // Called as a plain method, it would not finish the load before onFinished runs.
-            yield return reference.CoLoadAssetAsync<T>();
+            yield return reference.LoadAssetAsync<T>();
 
             // The cast happens only after the load has been waited on. If the loaded object is not
             // a T, an InvalidCastException ends the coroutine and onFinished is never called. If
@@ -84,7 +84,7 @@ namespace Il2CppSolvedex.Assets
         {
             // The caller must run this through StartCoroutine so the yielded load is waited on.
             // Called as a plain method, it would not finish the load before onFinished runs.
-            yield return reference.CoLoadAssetAsync<T>();
+            yield return reference.LoadAssetAsync<T>();
             // The cast happens only after the load has been waited on. If the loaded object is not
             // a T, an InvalidCastException ends the coroutine and onFinished is never called. If
             // reference.Asset is null, the cast succeeds and onFinished receives null.

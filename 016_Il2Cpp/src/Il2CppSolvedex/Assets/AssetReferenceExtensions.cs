@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
@@ -7,21 +6,11 @@ using UnityEngine.ResourceManagement.AsyncOperations;
 namespace Il2CppSolvedex.Assets
 {
     /// <summary>
-    /// The game's load shortcuts on an asset reference, called by AddressableAssetExtensions: they load the referenced
-    /// asset through the engine's Addressables and hand it on.
+    /// The game's load shortcut on an asset reference with callbacks, called by AddressableAssetExtensions: it loads the
+    /// referenced asset through the engine's Addressables and hands it on.
     /// </summary>
     public static class AssetReferenceExtensions
     {
-        /// <summary>
-        /// Loads the referenced asset as a coroutine step; once it ends, reference.Asset holds the asset (or stays null
-        /// if the load failed). An asset already loaded is not loaded again.
-        /// </summary>
-        public static IEnumerator CoLoadAssetAsync<T>(this AssetReference reference) where T : UnityEngine.Object
-        {
-            if (reference.Asset == null)
-                yield return reference.LoadAssetAsync<T>();
-        }
-
         /// <summary>
         /// Loads the referenced asset and calls onSuccess with it, or onError when the load fails.
         /// </summary>
