@@ -82,8 +82,6 @@ namespace UnityEngine
 
         public Transform transform { get; private set; }
 
-        public GameObject gameObject => this;
-
         public bool activeSelf => active;
 
         public bool activeInHierarchy => active && !destroyed && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
@@ -148,8 +146,6 @@ namespace UnityEngine
 
         public Transform transform => owner?.transform;
 
-        public T GetComponent<T>() => owner.GetComponent<T>();
-
         public bool TryGetComponent<T>(out T component)
         {
             component = owner.GetComponent<T>();
@@ -174,7 +170,7 @@ namespace UnityEngine
         }
     }
 
-    public partial class Transform : Component, IEnumerable
+    public partial class Transform : Component
     {
         static Transform()
         {
@@ -207,8 +203,6 @@ namespace UnityEngine
             siblings.Remove(this);
             siblings.Insert(Math.Clamp(index, 0, siblings.Count), this);
         }
-
-        public IEnumerator GetEnumerator() => children.ToList().GetEnumerator();
     }
 
     public partial class RectTransform : Transform

@@ -41,8 +41,8 @@ namespace Il2CppSystem
 
         public override int GetHashCode() => Pointer == IntPtr.Zero ? System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this) : Pointer.GetHashCode();
 
-        /// <summary>The native object's text: a string's characters, a boxed primitive's value, else what the class's
-        /// registered ToString body gives, else the class's full name.</summary>
+        /// <summary>The native object's text: a string's characters, a boxed primitive's value, else the class's full
+        /// name.</summary>
         public override unsafe string ToString()
         {
             if (Pointer == IntPtr.Zero) return base.ToString();
@@ -62,11 +62,7 @@ namespace Il2CppSystem
                 case "System.Single": return (*(float*)data).ToString(System.Globalization.CultureInfo.InvariantCulture);
                 case "System.Double": return (*(double*)data).ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
-            IntPtr method = NativeHost.MethodNamed(klass, "ToString");
-            if (NativeHost.GetMethod(method).Body == null) return NativeHost.ClassName(klass);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, Pointer, null, out IntPtr exc);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return IL2CPP.Il2CppStringToManaged(result);
+            return NativeHost.ClassName(klass);
         }
     }
 

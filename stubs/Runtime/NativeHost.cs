@@ -42,7 +42,6 @@ public sealed class NativeClass
     public IntPtr TypeHandle;
     public string Assembly;
     public string FullName;
-    public NativeClass DeclaringClass;
     public NativeClass GenericDefinition;
     public IntPtr[] TypeArguments = Array.Empty<IntPtr>();
     /// <summary>Size of the value a box of this class holds; 0 when not known.</summary>
@@ -101,16 +100,16 @@ public static unsafe class NativeHost
     public static IntPtr Class(string assembly, string ns, string name)
     {
         string full = string.IsNullOrEmpty(ns) ? name : ns + "." + name;
-        return ClassRecord(assembly, full, null).Handle;
+        return ClassRecord(assembly, full).Handle;
     }
 
-    private static NativeClass ClassRecord(string assembly, string fullName, NativeClass declaring)
+    private static NativeClass ClassRecord(string assembly, string fullName)
     {
         lock (Gate)
         {
             if (ClassesByName.TryGetValue(fullName, out var known))
                 return known;
-            var klass = new NativeClass { Handle = NewHandle(), TypeHandle = NewHandle(), Assembly = assembly, FullName = fullName, DeclaringClass = declaring };
+            var klass = new NativeClass { Handle = NewHandle(), TypeHandle = NewHandle(), Assembly = assembly, FullName = fullName };
             ClassesByName[fullName] = klass;
             Classes[klass.Handle] = klass;
             ClassesByType[klass.TypeHandle] = klass;
@@ -122,7 +121,7 @@ public static unsafe class NativeHost
     {
         if (enclosing == IntPtr.Zero) return IntPtr.Zero;
         var outer = GetClass(enclosing);
-        return ClassRecord(outer.Assembly, outer.FullName + "/" + name, outer).Handle;
+        return ClassRecord(outer.Assembly, outer.FullName + "/" + name).Handle;
     }
 
     /// <summary>The closed generic class of a definition over the given type arguments (class handles).</summary>
@@ -132,7 +131,7 @@ public static unsafe class NativeHost
         var names = new StringBuilder(def.FullName).Append('[');
         for (int i = 0; i < typeArguments.Length; i++)
             names.Append(i == 0 ? "" : ",").Append(typeArguments[i] == IntPtr.Zero ? "?" : GetClass(typeArguments[i]).FullName);
-        var klass = ClassRecord(def.Assembly, names.Append(']').ToString(), def.DeclaringClass);
+        var klass = ClassRecord(def.Assembly, names.Append(']').ToString());
         klass.GenericDefinition = def;
         klass.TypeArguments = typeArguments;
         return klass.Handle;
@@ -236,8 +235,6 @@ public static unsafe class NativeHost
         return obj;
     }
 
-    public static bool IsObject(IntPtr obj) => obj != IntPtr.Zero && Objects.ContainsKey(obj);
-
     public static IntPtr ClassOf(IntPtr obj) => obj == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)obj;
 
     public static T ReadField<T>(IntPtr obj, IntPtr klass, string name) where T : unmanaged =>
@@ -340,7 +337,7 @@ public static unsafe class NativeHost
     public static IntPtr ArrayClass(IntPtr elementClass)
     {
         var element = elementClass == IntPtr.Zero ? null : GetClass(elementClass);
-        return ClassRecord(element?.Assembly ?? "mscorlib.dll", (element?.FullName ?? "System.Object") + "[]", null).Handle;
+        return ClassRecord(element?.Assembly ?? "mscorlib.dll", (element?.FullName ?? "System.Object") + "[]").Handle;
     }
 
     public static long ArrayLength(IntPtr array) => *(long*)(array + 24);
@@ -357,17 +354,6 @@ public static unsafe class NativeHost
     {
         string signature = (returnType ?? "") + "(" + string.Join(",", parameterTypes ?? Array.Empty<string>()) + ")";
         return MethodRecord(klass, name + signature, m => { m.Name = name; m.Signature = signature; }).Handle;
-    }
-
-    /// <summary>The first method of a class registered under a name, whatever its signature.</summary>
-    public static IntPtr MethodNamed(IntPtr klass, string name)
-    {
-        var owner = GetClass(klass);
-        lock (Gate)
-            foreach (var m in Methods.Values)
-                if (m.Class == owner && m.Name == name && m.GenericDefinition == null)
-                    return m.Handle;
-        return Method(klass, name, null);
     }
 
     private static NativeMethod MethodRecord(IntPtr klass, string key, Action<NativeMethod> init)
@@ -404,10 +390,6 @@ public static unsafe class NativeHost
     }
 
     public static void Register(IntPtr method, NativeBody body) => GetMethod(method).Body = body;
-
-    public static void Register(IntPtr klass, uint token, NativeBody body) => Register(Method(klass, token), body);
-
-    public static void Register(IntPtr klass, string name, NativeBody body) => Register(MethodNamed(klass, name), body);
 
     [ThreadStatic] private static NativeMethod lastMethod;
 
