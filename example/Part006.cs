@@ -24,7 +24,7 @@ static class Part006
         });
         var stringType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(stringClass));
         MethodInfo method = stringType.GetRuntimeMethod("Contains", new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { stringType }));
-        MethodInfo missing = stringType.GetRuntimeMethod("NoSuchMethod", new Il2CppReferenceArray<Il2CppSystem.Type>(0));
+        MethodInfo missing = stringType.GetRuntimeMethod("NoSuchMethod", new Il2CppReferenceArray<Il2CppSystem.Type>(0L));
         var found = NativeHost.GetMethod(IL2CPP.il2cpp_method_get_from_reflection(method.Pointer));
         Console.WriteLine($"006-1 GetRuntimeMethod: Contains -> {found.Class.FullName}::{found.Name} {found.Signature}; NoSuchMethod -> {(missing == null ? "null" : "found")}");
 

@@ -147,7 +147,7 @@ static class Part016Options
         NativeHost.Register(H<PlayerStatsData>("NativeMethodInfoPtr_CacheStats_Private_Void_Il2CppStructArray_1_StatID_0"), (inst, a) => { cached = a.Ptr(0); return IntPtr.Zero; });
         stats.level = 12;
         stats.xp = 340;
-        var ids = new Il2CppStructArray<StatID>(3);
+        var ids = new Il2CppStructArray<StatID>(3L);
         stats.CacheStats(ids);
         var file = New<SettingsData>();
         IntPtr[] groups = { IL2CPP.il2cpp_object_new(K<GameplaySettingsData>()), IL2CPP.il2cpp_object_new(K<AudioSettingsData>()) };

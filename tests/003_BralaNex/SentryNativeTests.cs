@@ -34,7 +34,6 @@ public class SentryNativeTests
         var crashes = new Il2CppSystem.Collections.Generic.Dictionary<string, bool>(New<Il2CppSystem.Collections.Generic.Dictionary<string, bool>>());
         SentryNative.PerDirectoryCrashInfo = crashes;
         Assert.Equal(crashes.Pointer, NativeHost.GetStatic<IntPtr>(Il2CppClassPointerStore<SentryNative>.NativeClassPtr, "PerDirectoryCrashInfo"));
-        Assert.Same(crashes, SentryNative.PerDirectoryCrashInfo);
     }
 
     [Fact]

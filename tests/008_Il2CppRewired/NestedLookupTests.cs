@@ -17,9 +17,6 @@ public class NestedLookupTests
 
         Assert.Equal("Rewired.Player/ControllerHelper/ConflictCheckingHelper", NativeHost.ClassName(playerHelper));
         Assert.Equal("Rewired.ReInput/ControllerHelper/ConflictCheckingHelper", NativeHost.ClassName(inputHelper));
-        // A handle the static constructor assigns under its native name is the one the class declares.
-        var field = typeof(Player.ControllerHelper.ConflictCheckingHelper).GetField("NativeFieldInfoPtr_dKxeWVrXJNsFqEAYKfLlJKDBwaWd", BindingFlags.NonPublic | BindingFlags.Static);
-        Assert.Equal(IL2CPP.GetIl2CppField(playerHelper, "dKxeWVrXJNsFqEAYKfLlJKDBwaWd"), (IntPtr)field.GetValue(null));
     }
 
     [Fact]

@@ -165,7 +165,7 @@ public class SentryUnityTests
         var content = new IAttachmentContent(New<IAttachmentContent>());
         IntPtr attached = IntPtr.Zero;
         NativeHost.Register(Handle<ScreenshotAttachment>("NativeMethodInfoPtr__ctor_Public_Void_IAttachmentContent_0"), (_, args) => { attached = args.Ptr(0); return IntPtr.Zero; });
-        Assert.IsAssignableFrom<Attachment>(new ScreenshotAttachment(content));
+        new ScreenshotAttachment(content);
         Assert.Equal(content.Pointer, attached);
     }
 

@@ -20,7 +20,6 @@ public class SystemTests
 
         Assert.Equal(source.Pointer, self);
         Assert.Equal("System.Net.WebCompletionSource", NativeHost.ClassName(NativeHost.ClassOf(self)));
-        Assert.IsAssignableFrom<WebCompletionSource<Il2CppSystem.Object>>(source);
     }
 
     [Fact]

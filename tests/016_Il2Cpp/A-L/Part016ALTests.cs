@@ -72,14 +72,18 @@ public class Part016ALTests
     [Fact]
     public void Job_016_4_Date_switches_return_native_answers()
     {
-        NativeHost.Register(H<AprilFoolsMode>("NativeMethodInfoPtr_ShouldHorseAround_Public_Static_Boolean_0"), (i, a) => NativeHost.Box(true));
+        bool horsing = false;
+        NativeHost.Register(H<AprilFoolsMode>("NativeMethodInfoPtr_ShouldHorseAround_Public_Static_Boolean_0"), (i, a) => NativeHost.Box(horsing));
         NativeHost.Register(H<AprilFoolsMode>("NativeMethodInfoPtr_GetOptionsToggleStringName_Public_Static_StringNames_0"), (i, a) => NativeHost.Box((StringNames)1234));
         var hide = New<DateHide>();
         NativeHost.Register(H<DateHide>("NativeMethodInfoPtr_ShouldHide_Public_Boolean_0"), (i, a) => NativeHost.Box(i == hide.Pointer));
 
+        Assert.False(AprilFoolsMode.ShouldHorseAround());
+        horsing = true;
         Assert.True(AprilFoolsMode.ShouldHorseAround());
         Assert.Equal((StringNames)1234, AprilFoolsMode.GetOptionsToggleStringName());
         Assert.True(hide.ShouldHide());
+        Assert.False(New<DateHide>().ShouldHide());
     }
 
     [Fact]
@@ -162,6 +166,7 @@ public class Part016ALTests
         Assert.Equal(gavel.Pointer, NativeHost.LastInstance);
         Assert.Equal(manager.Pointer, constructedWith);
         Assert.True(roles.Serialize(writer));
+        Assert.False(roles.Serialize(New<MessageWriter>()));
         Assert.Equal(usables.Pointer, started);
     }
 
@@ -173,13 +178,15 @@ public class Part016ALTests
         IntPtr[] seen = new IntPtr[3];
         NativeHost.Register(H<IAnalyticsReporter>("NativeMethodInfoPtr_Kill_Public_Abstract_Virtual_New_Void_NetworkedPlayerInfo_NetworkedPlayerInfo_0"),
             (i, a) => { seen[0] = i; seen[1] = a.Ptr(0); seen[2] = a.Ptr(1); return IntPtr.Zero; });
-        NativeHost.Register(H<IDisconnectHandler>("NativeMethodInfoPtr_get_IsPersistent_Public_Abstract_Virtual_New_get_Boolean_0"), (i, a) => NativeHost.Box(true));
+        var persistent = New<IDisconnectHandler>();
+        NativeHost.Register(H<IDisconnectHandler>("NativeMethodInfoPtr_get_IsPersistent_Public_Abstract_Virtual_New_get_Boolean_0"), (i, a) => NativeHost.Box(i == persistent.Pointer));
         NativeHost.Register(H<ITextPart>("NativeMethodInfoPtr_GetText_Public_Abstract_Virtual_New_String_0"), (i, a) => NativeHost.NewString("part"));
 
         reporter.Kill(victim, killer);
 
         Assert.Equal(new[] { reporter.Pointer, victim.Pointer, killer.Pointer }, seen);
-        Assert.True(New<IDisconnectHandler>().IsPersistent);
+        Assert.True(persistent.IsPersistent);
+        Assert.False(New<IDisconnectHandler>().IsPersistent);
         Assert.Equal("part", New<ITextPart>().GetText());
     }
 
@@ -231,6 +238,7 @@ public class Part016ALTests
         NativeHost.Register(H<CameraSafeArea>("NativeMethodInfoPtr_GetSafeOrthographicSize_Public_Static_Single_Camera_0"), (i, a) => NativeHost.Box(a.Ptr(0) == cam.Pointer ? 3.5f : 0f));
 
         popup.Show();
+        Assert.False(box.IsChecked);
         box.Toggle();
 
         Assert.Equal("", shown);

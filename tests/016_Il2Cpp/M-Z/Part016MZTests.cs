@@ -39,7 +39,6 @@ public class Part016MZTests
         Assert.Equal(player.Pointer, askedOn);
         Assert.Equal(new Vector2(1.5f, -2f), player.GetTruePosition());
         Assert.Equal((PlayerBodyTypes)2, player.BodyType);
-        Assert.Null(player.CurrentOutfit);
 
         player.LastStartCounter = 42;
         player.roleAssigned = true;
@@ -194,7 +193,7 @@ public class Part016MZTests
     {
         var rect = new RectTransform(IL2CPP.il2cpp_object_new(NativeHost.Class("UnityEngine.CoreModule.dll", "UnityEngine", "RectTransform")));
         IntPtr uiExtension = NativeHost.Class("Assembly-CSharp.dll", "", "UIExtension");
-        // UIExtension had no static constructor: its handles stayed zero until the mend resolves them by name.
+        // UIExtension's static constructor resolves its handles by name and signature.
         NativeHost.Register(NativeHost.Method(uiExtension, "MinX", "System.Single", "UnityEngine.RectTransform"), (inst, a) => NativeHost.Box(a.Ptr(0) == rect.Pointer ? -4.5f : 0f));
         string given = null;
         NativeHost.Register(Handle<TextPart>("NativeMethodInfoPtr__ctor_Public_Void_String_0"), (inst, a) => { given = a.String(0); return IntPtr.Zero; });

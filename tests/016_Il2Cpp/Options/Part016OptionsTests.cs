@@ -182,10 +182,10 @@ public class Part016OptionsTests
         var stats = New<PlayerStatsData>();
         var settings = New<SettingsData>();
         var audio = IL2CPP.il2cpp_object_new(K<AudioSettingsData>());
-        IntPtr cached = IntPtr.Zero;
+        StatID[] cached = null;
         NativeHost.Register(H<PlayerStatsData>("NativeMethodInfoPtr_get_Level_Public_get_UInt32_0"),
             (inst, a) => NativeHost.Box(NativeHost.ReadField<uint>(inst, K<PlayerStatsData>(), "level")));
-        NativeHost.Register(H<PlayerStatsData>("NativeMethodInfoPtr_CacheStats_Private_Void_Il2CppStructArray_1_StatID_0"), (inst, a) => { cached = a.Ptr(0); return IntPtr.Zero; });
+        NativeHost.Register(H<PlayerStatsData>("NativeMethodInfoPtr_CacheStats_Private_Void_Il2CppStructArray_1_StatID_0"), (inst, a) => { cached = new Il2CppStructArray<StatID>(a.Ptr(0)).ToArray(); return IntPtr.Zero; });
         NativeHost.Register(H<SettingsData>("NativeMethodInfoPtr_get_CurrentVersion_Protected_Virtual_get_Int32_0"), (inst, a) => NativeHost.Box(7));
         NativeHost.Register(H<SettingsData>("NativeMethodInfoPtr_get_FileName_Protected_Virtual_get_String_0"), (inst, a) => NativeHost.NewString("settings.dat"));
         NativeHost.Register(H<SettingsData>("NativeMethodInfoPtr_get_Audio_Public_get_AudioSettingsData_0"),
@@ -194,13 +194,13 @@ public class Part016OptionsTests
             (inst, a) => new Il2CppReferenceArray<AbstractSaveDataGroup>(new[] { new AbstractSaveDataGroup(audio) }).Pointer);
 
         stats.level = 42;
-        var ids = new Il2CppStructArray<StatID>(2);
+        var ids = new Il2CppStructArray<StatID>(2L) { [0] = StatID.GamesStarted, [1] = StatID.Invalid };
         stats.CacheStats(ids);
         settings.audio = new AudioSettingsData(audio);
         AbstractUserSaveData file = settings;
 
         Assert.Equal(42u, stats.Level);
-        Assert.Equal(ids.Pointer, cached);
+        Assert.Equal(new[] { StatID.GamesStarted, StatID.Invalid }, cached);
         Assert.Equal(7, file.CurrentVersion);
         Assert.Equal("settings.dat", file.FileName);
         Assert.Equal(audio, settings.Audio.Pointer);
