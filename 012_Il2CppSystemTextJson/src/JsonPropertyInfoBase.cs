@@ -13,31 +13,31 @@ using IntPtr = System.IntPtr;
 /// </summary>
 public class JsonPropertyInfo : Il2CppSystem.Object
 {
-	private static readonly IntPtr NativeMethodInfoPtr_get_ConverterBase;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ConverterBase_Public_Abstract_Virtual_New_get_JsonConverter_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_set_ConverterBase;
+	private static readonly IntPtr NativeMethodInfoPtr_set_ConverterBase_Public_Abstract_Virtual_New_set_Void_JsonConverter_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_GetValueAsObject;
+	private static readonly IntPtr NativeMethodInfoPtr_GetValueAsObject_Public_Abstract_Virtual_New_Object_Object_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_GetMemberAndWriteJson;
+	private static readonly IntPtr NativeMethodInfoPtr_GetMemberAndWriteJson_Public_Abstract_Virtual_New_Boolean_Object_byref_WriteStack_Utf8JsonWriter_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_GetMemberAndWriteJsonExtensionData;
+	private static readonly IntPtr NativeMethodInfoPtr_GetMemberAndWriteJsonExtensionData_Public_Abstract_Virtual_New_Boolean_Object_byref_WriteStack_Utf8JsonWriter_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_ReadJsonAndSetMember;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadJsonAndSetMember_Public_Abstract_Virtual_New_Boolean_Object_byref_ReadStack_byref_Utf8JsonReader_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_SetExtensionDictionaryAsObject;
+	private static readonly IntPtr NativeMethodInfoPtr_SetExtensionDictionaryAsObject_Public_Abstract_Virtual_New_Void_Object_Object_0;
 
 	static JsonPropertyInfo()
 	{
 		Il2CppClassPointerStore<JsonPropertyInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.System.Text.Json.dll", "System.Text.Json", "JsonPropertyInfo");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JsonPropertyInfo>.NativeClassPtr);
-		NativeMethodInfoPtr_get_ConverterBase = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonPropertyInfo>.NativeClassPtr, false, "get_ConverterBase", "System.Text.Json.Serialization.JsonConverter");
-		NativeMethodInfoPtr_set_ConverterBase = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonPropertyInfo>.NativeClassPtr, false, "set_ConverterBase", "System.Void", "System.Text.Json.Serialization.JsonConverter");
-		NativeMethodInfoPtr_GetValueAsObject = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonPropertyInfo>.NativeClassPtr, false, "GetValueAsObject", "System.Object", "System.Object");
-		NativeMethodInfoPtr_GetMemberAndWriteJson = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonPropertyInfo>.NativeClassPtr, false, "GetMemberAndWriteJson", "System.Boolean", "System.Object", "System.Text.Json.WriteStack&", "System.Text.Json.Utf8JsonWriter");
-		NativeMethodInfoPtr_GetMemberAndWriteJsonExtensionData = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonPropertyInfo>.NativeClassPtr, false, "GetMemberAndWriteJsonExtensionData", "System.Boolean", "System.Object", "System.Text.Json.WriteStack&", "System.Text.Json.Utf8JsonWriter");
-		NativeMethodInfoPtr_ReadJsonAndSetMember = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonPropertyInfo>.NativeClassPtr, false, "ReadJsonAndSetMember", "System.Boolean", "System.Object", "System.Text.Json.ReadStack&", "System.Text.Json.Utf8JsonReader&");
-		NativeMethodInfoPtr_SetExtensionDictionaryAsObject = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonPropertyInfo>.NativeClassPtr, false, "SetExtensionDictionaryAsObject", "System.Void", "System.Object", "System.Object");
+		NativeMethodInfoPtr_get_ConverterBase_Public_Abstract_Virtual_New_get_JsonConverter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonPropertyInfo>.NativeClassPtr, false, "get_ConverterBase", "System.Text.Json.Serialization.JsonConverter");
+		NativeMethodInfoPtr_set_ConverterBase_Public_Abstract_Virtual_New_set_Void_JsonConverter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonPropertyInfo>.NativeClassPtr, false, "set_ConverterBase", "System.Void", "System.Text.Json.Serialization.JsonConverter");
+		NativeMethodInfoPtr_GetValueAsObject_Public_Abstract_Virtual_New_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonPropertyInfo>.NativeClassPtr, false, "GetValueAsObject", "System.Object", "System.Object");
+		NativeMethodInfoPtr_GetMemberAndWriteJson_Public_Abstract_Virtual_New_Boolean_Object_byref_WriteStack_Utf8JsonWriter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonPropertyInfo>.NativeClassPtr, false, "GetMemberAndWriteJson", "System.Boolean", "System.Object", "System.Text.Json.WriteStack&", "System.Text.Json.Utf8JsonWriter");
+		NativeMethodInfoPtr_GetMemberAndWriteJsonExtensionData_Public_Abstract_Virtual_New_Boolean_Object_byref_WriteStack_Utf8JsonWriter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonPropertyInfo>.NativeClassPtr, false, "GetMemberAndWriteJsonExtensionData", "System.Boolean", "System.Object", "System.Text.Json.WriteStack&", "System.Text.Json.Utf8JsonWriter");
+		NativeMethodInfoPtr_ReadJsonAndSetMember_Public_Abstract_Virtual_New_Boolean_Object_byref_ReadStack_byref_Utf8JsonReader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonPropertyInfo>.NativeClassPtr, false, "ReadJsonAndSetMember", "System.Boolean", "System.Object", "System.Text.Json.ReadStack&", "System.Text.Json.Utf8JsonReader&");
+		NativeMethodInfoPtr_SetExtensionDictionaryAsObject_Public_Abstract_Virtual_New_Void_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonPropertyInfo>.NativeClassPtr, false, "SetExtensionDictionaryAsObject", "System.Void", "System.Object", "System.Object");
 	}
 
 	public unsafe virtual Il2CppSystem.Text.Json.Serialization.JsonConverter ConverterBase
@@ -46,7 +46,7 @@ public class JsonPropertyInfo : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ConverterBase), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ConverterBase_Public_Abstract_Virtual_New_get_JsonConverter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Text.Json.Serialization.JsonConverter>(intPtr) : null;
 		}
@@ -56,7 +56,7 @@ public class JsonPropertyInfo : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_ConverterBase), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_ConverterBase_Public_Abstract_Virtual_New_set_Void_JsonConverter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -67,7 +67,7 @@ public class JsonPropertyInfo : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValueAsObject), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValueAsObject_Public_Abstract_Virtual_New_Object_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
 	}
@@ -80,7 +80,7 @@ public class JsonPropertyInfo : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(writer);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMemberAndWriteJson), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMemberAndWriteJson_Public_Abstract_Virtual_New_Boolean_Object_byref_WriteStack_Utf8JsonWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -93,7 +93,7 @@ public class JsonPropertyInfo : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(writer);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMemberAndWriteJsonExtensionData), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMemberAndWriteJsonExtensionData_Public_Abstract_Virtual_New_Boolean_Object_byref_WriteStack_Utf8JsonWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -106,7 +106,7 @@ public class JsonPropertyInfo : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadJsonAndSetMember), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadJsonAndSetMember_Public_Abstract_Virtual_New_Boolean_Object_byref_ReadStack_byref_Utf8JsonReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -118,7 +118,7 @@ public class JsonPropertyInfo : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(extensionDict);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetExtensionDictionaryAsObject), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetExtensionDictionaryAsObject_Public_Abstract_Virtual_New_Void_Object_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -97,7 +97,7 @@ public unsafe class JsonTests
         var options = new JsonSerializerOptions(New<JsonSerializerOptions>());
         IntPtr seenOptions = IntPtr.Zero;
         NativeHost.Register(Handle<EnumConverterFactory>("NativeMethodInfoPtr_CreateConverter_Public_Virtual_JsonConverter_Type_JsonSerializerOptions_0"), (_, args) => { seenOptions = args.Ptr(1); return made; });
-        NativeHost.Register(Handle<JsonConverter>("NativeMethodInfoPtr_CanConvert"), (self, _) => NativeHost.Box(self == made));
+        NativeHost.Register(Handle<JsonConverter>("NativeMethodInfoPtr_CanConvert_Public_Abstract_Virtual_New_Boolean_Type_0"), (self, _) => NativeHost.Box(self == made));
 
         JsonConverter converter = new EnumConverterFactory().CreateConverter(null, options);
 

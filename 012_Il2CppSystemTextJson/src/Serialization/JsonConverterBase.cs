@@ -14,49 +14,49 @@ using IntPtr = System.IntPtr;
 /// </summary>
 public class JsonConverter : Il2CppSystem.Object
 {
-	private static readonly IntPtr NativeMethodInfoPtr_ReadCoreAsObject;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadCoreAsObject_Internal_Abstract_Virtual_New_Object_byref_Utf8JsonReader_JsonSerializerOptions_byref_ReadStack_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_WriteCoreAsObject;
+	private static readonly IntPtr NativeMethodInfoPtr_WriteCoreAsObject_Internal_Abstract_Virtual_New_Boolean_Utf8JsonWriter_Object_JsonSerializerOptions_byref_WriteStack_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_TryWriteAsObject;
+	private static readonly IntPtr NativeMethodInfoPtr_TryWriteAsObject_Internal_Abstract_Virtual_New_Boolean_Utf8JsonWriter_Object_JsonSerializerOptions_byref_WriteStack_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_WriteWithQuotesAsObject;
+	private static readonly IntPtr NativeMethodInfoPtr_WriteWithQuotesAsObject_Internal_Abstract_Virtual_New_Void_Utf8JsonWriter_Object_JsonSerializerOptions_byref_WriteStack_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_CanConvert;
+	private static readonly IntPtr NativeMethodInfoPtr_CanConvert_Public_Abstract_Virtual_New_Boolean_Type_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_get_ClassType;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ClassType_Internal_Abstract_Virtual_New_get_ClassType_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_get_ElementType;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ElementType_Internal_Abstract_Virtual_New_get_Type_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_get_TypeToConvert;
+	private static readonly IntPtr NativeMethodInfoPtr_get_TypeToConvert_Internal_Abstract_Virtual_New_get_Type_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_get_RuntimeType;
+	private static readonly IntPtr NativeMethodInfoPtr_get_RuntimeType_Internal_Virtual_New_get_Type_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_get_CanHaveIdMetadata;
+	private static readonly IntPtr NativeMethodInfoPtr_get_CanHaveIdMetadata_Internal_Virtual_New_get_Boolean_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_CreateJsonPropertyInfo;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateJsonPropertyInfo_Internal_Abstract_Virtual_New_JsonPropertyInfo_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_CreateJsonParameterInfo;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateJsonParameterInfo_Internal_Abstract_Virtual_New_JsonParameterInfo_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_CreateInstanceForReferenceResolver;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateInstanceForReferenceResolver_Internal_Virtual_New_Void_byref_Utf8JsonReader_byref_ReadStack_JsonSerializerOptions_0;
 
 	static JsonConverter()
 	{
 		Il2CppClassPointerStore<JsonConverter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.System.Text.Json.dll", "System.Text.Json.Serialization", "JsonConverter");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr);
-		NativeMethodInfoPtr_ReadCoreAsObject = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "ReadCoreAsObject", "System.Object", "System.Text.Json.Utf8JsonReader&", "System.Text.Json.JsonSerializerOptions", "System.Text.Json.ReadStack&");
-		NativeMethodInfoPtr_WriteCoreAsObject = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "WriteCoreAsObject", "System.Boolean", "System.Text.Json.Utf8JsonWriter", "System.Object", "System.Text.Json.JsonSerializerOptions", "System.Text.Json.WriteStack&");
-		NativeMethodInfoPtr_TryWriteAsObject = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "TryWriteAsObject", "System.Boolean", "System.Text.Json.Utf8JsonWriter", "System.Object", "System.Text.Json.JsonSerializerOptions", "System.Text.Json.WriteStack&");
-		NativeMethodInfoPtr_WriteWithQuotesAsObject = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "WriteWithQuotesAsObject", "System.Void", "System.Text.Json.Utf8JsonWriter", "System.Object", "System.Text.Json.JsonSerializerOptions", "System.Text.Json.WriteStack&");
-		NativeMethodInfoPtr_CanConvert = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "CanConvert", "System.Boolean", "System.Type");
-		NativeMethodInfoPtr_get_ClassType = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "get_ClassType", "System.Text.Json.ClassType");
-		NativeMethodInfoPtr_get_ElementType = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "get_ElementType", "System.Type");
-		NativeMethodInfoPtr_get_TypeToConvert = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "get_TypeToConvert", "System.Type");
-		NativeMethodInfoPtr_get_RuntimeType = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "get_RuntimeType", "System.Type");
-		NativeMethodInfoPtr_get_CanHaveIdMetadata = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "get_CanHaveIdMetadata", "System.Boolean");
-		NativeMethodInfoPtr_CreateJsonPropertyInfo = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "CreateJsonPropertyInfo", "System.Text.Json.JsonPropertyInfo");
-		NativeMethodInfoPtr_CreateJsonParameterInfo = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "CreateJsonParameterInfo", "System.Text.Json.JsonParameterInfo");
-		NativeMethodInfoPtr_CreateInstanceForReferenceResolver = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "CreateInstanceForReferenceResolver", "System.Void", "System.Text.Json.Utf8JsonReader&", "System.Text.Json.ReadStack&", "System.Text.Json.JsonSerializerOptions");
+		NativeMethodInfoPtr_ReadCoreAsObject_Internal_Abstract_Virtual_New_Object_byref_Utf8JsonReader_JsonSerializerOptions_byref_ReadStack_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "ReadCoreAsObject", "System.Object", "System.Text.Json.Utf8JsonReader&", "System.Text.Json.JsonSerializerOptions", "System.Text.Json.ReadStack&");
+		NativeMethodInfoPtr_WriteCoreAsObject_Internal_Abstract_Virtual_New_Boolean_Utf8JsonWriter_Object_JsonSerializerOptions_byref_WriteStack_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "WriteCoreAsObject", "System.Boolean", "System.Text.Json.Utf8JsonWriter", "System.Object", "System.Text.Json.JsonSerializerOptions", "System.Text.Json.WriteStack&");
+		NativeMethodInfoPtr_TryWriteAsObject_Internal_Abstract_Virtual_New_Boolean_Utf8JsonWriter_Object_JsonSerializerOptions_byref_WriteStack_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "TryWriteAsObject", "System.Boolean", "System.Text.Json.Utf8JsonWriter", "System.Object", "System.Text.Json.JsonSerializerOptions", "System.Text.Json.WriteStack&");
+		NativeMethodInfoPtr_WriteWithQuotesAsObject_Internal_Abstract_Virtual_New_Void_Utf8JsonWriter_Object_JsonSerializerOptions_byref_WriteStack_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "WriteWithQuotesAsObject", "System.Void", "System.Text.Json.Utf8JsonWriter", "System.Object", "System.Text.Json.JsonSerializerOptions", "System.Text.Json.WriteStack&");
+		NativeMethodInfoPtr_CanConvert_Public_Abstract_Virtual_New_Boolean_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "CanConvert", "System.Boolean", "System.Type");
+		NativeMethodInfoPtr_get_ClassType_Internal_Abstract_Virtual_New_get_ClassType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "get_ClassType", "System.Text.Json.ClassType");
+		NativeMethodInfoPtr_get_ElementType_Internal_Abstract_Virtual_New_get_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "get_ElementType", "System.Type");
+		NativeMethodInfoPtr_get_TypeToConvert_Internal_Abstract_Virtual_New_get_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "get_TypeToConvert", "System.Type");
+		NativeMethodInfoPtr_get_RuntimeType_Internal_Virtual_New_get_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "get_RuntimeType", "System.Type");
+		NativeMethodInfoPtr_get_CanHaveIdMetadata_Internal_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "get_CanHaveIdMetadata", "System.Boolean");
+		NativeMethodInfoPtr_CreateJsonPropertyInfo_Internal_Abstract_Virtual_New_JsonPropertyInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "CreateJsonPropertyInfo", "System.Text.Json.JsonPropertyInfo");
+		NativeMethodInfoPtr_CreateJsonParameterInfo_Internal_Abstract_Virtual_New_JsonParameterInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "CreateJsonParameterInfo", "System.Text.Json.JsonParameterInfo");
+		NativeMethodInfoPtr_CreateInstanceForReferenceResolver_Internal_Virtual_New_Void_byref_Utf8JsonReader_byref_ReadStack_JsonSerializerOptions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, false, "CreateInstanceForReferenceResolver", "System.Void", "System.Text.Json.Utf8JsonReader&", "System.Text.Json.ReadStack&", "System.Text.Json.JsonSerializerOptions");
 	}
 
 	[CallerCount(0)]
@@ -67,7 +67,7 @@ public class JsonConverter : Il2CppSystem.Object
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 		ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadCoreAsObject), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadCoreAsObject_Internal_Abstract_Virtual_New_Object_byref_Utf8JsonReader_JsonSerializerOptions_byref_ReadStack_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
 	}
@@ -81,7 +81,7 @@ public class JsonConverter : Il2CppSystem.Object
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
 		ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WriteCoreAsObject), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WriteCoreAsObject_Internal_Abstract_Virtual_New_Boolean_Utf8JsonWriter_Object_JsonSerializerOptions_byref_WriteStack_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -95,7 +95,7 @@ public class JsonConverter : Il2CppSystem.Object
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
 		ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryWriteAsObject), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryWriteAsObject_Internal_Abstract_Virtual_New_Boolean_Utf8JsonWriter_Object_JsonSerializerOptions_byref_WriteStack_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -109,7 +109,7 @@ public class JsonConverter : Il2CppSystem.Object
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
 		ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WriteWithQuotesAsObject), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WriteWithQuotesAsObject_Internal_Abstract_Virtual_New_Void_Utf8JsonWriter_Object_JsonSerializerOptions_byref_WriteStack_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -119,7 +119,7 @@ public class JsonConverter : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(typeToConvert);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanConvert), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanConvert_Public_Abstract_Virtual_New_Boolean_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -130,7 +130,7 @@ public class JsonConverter : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ClassType), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ClassType_Internal_Abstract_Virtual_New_get_ClassType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ClassType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -142,7 +142,7 @@ public class JsonConverter : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ElementType), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ElementType_Internal_Abstract_Virtual_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Type>(intPtr) : null;
 		}
@@ -154,7 +154,7 @@ public class JsonConverter : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TypeToConvert), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TypeToConvert_Internal_Abstract_Virtual_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Type>(intPtr) : null;
 		}
@@ -166,7 +166,7 @@ public class JsonConverter : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RuntimeType), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RuntimeType_Internal_Virtual_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Type>(intPtr) : null;
 		}
@@ -178,7 +178,7 @@ public class JsonConverter : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CanHaveIdMetadata), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CanHaveIdMetadata_Internal_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -188,7 +188,7 @@ public class JsonConverter : Il2CppSystem.Object
 	public unsafe virtual JsonPropertyInfo CreateJsonPropertyInfo()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateJsonPropertyInfo), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateJsonPropertyInfo_Internal_Abstract_Virtual_New_JsonPropertyInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<JsonPropertyInfo>(intPtr) : null;
 	}
@@ -197,7 +197,7 @@ public class JsonConverter : Il2CppSystem.Object
 	public unsafe virtual JsonParameterInfo CreateJsonParameterInfo()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateJsonParameterInfo), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateJsonParameterInfo_Internal_Abstract_Virtual_New_JsonParameterInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<JsonParameterInfo>(intPtr) : null;
 	}
@@ -210,7 +210,7 @@ public class JsonConverter : Il2CppSystem.Object
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateInstanceForReferenceResolver), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateInstanceForReferenceResolver_Internal_Virtual_New_Void_byref_Utf8JsonReader_byref_ReadStack_JsonSerializerOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

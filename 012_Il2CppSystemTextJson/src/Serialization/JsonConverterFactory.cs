@@ -12,13 +12,13 @@ using IntPtr = System.IntPtr;
 /// </summary>
 public class JsonConverterFactory : JsonConverter
 {
-	private static readonly IntPtr NativeMethodInfoPtr_CreateConverter;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateConverter_Public_Abstract_Virtual_New_JsonConverter_Type_JsonSerializerOptions_0;
 
 	static JsonConverterFactory()
 	{
 		Il2CppClassPointerStore<JsonConverterFactory>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.System.Text.Json.dll", "System.Text.Json.Serialization", "JsonConverterFactory");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JsonConverterFactory>.NativeClassPtr);
-		NativeMethodInfoPtr_CreateConverter = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterFactory>.NativeClassPtr, false, "CreateConverter", "System.Text.Json.Serialization.JsonConverter", "System.Type", "System.Text.Json.JsonSerializerOptions");
+		NativeMethodInfoPtr_CreateConverter_Public_Abstract_Virtual_New_JsonConverter_Type_JsonSerializerOptions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterFactory>.NativeClassPtr, false, "CreateConverter", "System.Text.Json.Serialization.JsonConverter", "System.Type", "System.Text.Json.JsonSerializerOptions");
 	}
 
 	[CallerCount(0)]
@@ -29,7 +29,7 @@ public class JsonConverterFactory : JsonConverter
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(typeToConvert);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 		// Abstract in native code: dispatched on the factory's own native class.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateConverter), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateConverter_Public_Abstract_Virtual_New_JsonConverter_Type_JsonSerializerOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<JsonConverter>(intPtr) : null;
 	}

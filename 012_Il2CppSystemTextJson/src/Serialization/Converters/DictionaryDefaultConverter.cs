@@ -13,7 +13,7 @@ using IntPtr = System.IntPtr;
 /// </summary>
 public class DictionaryDefaultConverter<TCollection, TKey, TValue> : JsonDictionaryConverter<TCollection>
 {
-	private static readonly IntPtr NativeMethodInfoPtr_CreateCollection;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateCollection_Protected_Virtual_New_Void_byref_Utf8JsonReader_byref_ReadStack_0;
 
 	static DictionaryDefaultConverter()
 	{
@@ -25,7 +25,7 @@ public class DictionaryDefaultConverter<TCollection, TKey, TValue> : JsonDiction
 				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr))
 			})).TypeHandle.value);
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DictionaryDefaultConverter<TCollection, TKey, TValue>>.NativeClassPtr);
-		NativeMethodInfoPtr_CreateCollection = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DictionaryDefaultConverter<TCollection, TKey, TValue>>.NativeClassPtr, false, "CreateCollection", "System.Void", "System.Text.Json.Utf8JsonReader&", "System.Text.Json.ReadStack&");
+		NativeMethodInfoPtr_CreateCollection_Protected_Virtual_New_Void_byref_Utf8JsonReader_byref_ReadStack_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DictionaryDefaultConverter<TCollection, TKey, TValue>>.NativeClassPtr, false, "CreateCollection", "System.Void", "System.Text.Json.Utf8JsonReader&", "System.Text.Json.ReadStack&");
 	}
 
 	[CallerCount(0)]
@@ -35,7 +35,7 @@ public class DictionaryDefaultConverter<TCollection, TKey, TValue> : JsonDiction
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateCollection), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateCollection_Protected_Virtual_New_Void_byref_Utf8JsonReader_byref_ReadStack_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -65,7 +65,8 @@ public sealed partial class InterpolatedStringHandlerArgumentAttribute : Attribu
 	}
 
 	/// <summary>
-	/// Copies the managed strings into a new native string array, then wraps that array's pointer.
+	/// Copies the managed strings into a new native string array, then hands that array to the native
+	/// constructor.
 	/// </summary>
 	public InterpolatedStringHandlerArgumentAttribute(params string[] arguments)
 		: this(new Il2CppStringArray(arguments))
