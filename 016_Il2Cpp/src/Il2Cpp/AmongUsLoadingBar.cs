@@ -9,6 +9,7 @@ namespace Il2Cpp
         static AmongUsLoadingBar()
         {
             Il2CppClassPointerStore<AmongUsLoadingBar>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AmongUsLoadingBar");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AmongUsLoadingBar>.NativeClassPtr);
         }
 
         public AmongUsLoadingBar(IntPtr pointer) : base(pointer)

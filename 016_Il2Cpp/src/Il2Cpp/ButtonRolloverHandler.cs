@@ -9,6 +9,7 @@ namespace Il2Cpp
         static ButtonRolloverHandler()
         {
             Il2CppClassPointerStore<ButtonRolloverHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ButtonRolloverHandler");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ButtonRolloverHandler>.NativeClassPtr);
         }
 
         public ButtonRolloverHandler(IntPtr pointer) : base(pointer)

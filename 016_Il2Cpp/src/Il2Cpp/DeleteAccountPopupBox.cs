@@ -9,6 +9,7 @@ namespace Il2Cpp
         static DeleteAccountPopupBox()
         {
             Il2CppClassPointerStore<DeleteAccountPopupBox>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DeleteAccountPopupBox");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DeleteAccountPopupBox>.NativeClassPtr);
         }
 
         public DeleteAccountPopupBox(IntPtr pointer) : base(pointer)

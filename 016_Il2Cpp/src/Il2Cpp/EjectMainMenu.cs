@@ -9,6 +9,7 @@ namespace Il2Cpp
         static EjectMainMenu()
         {
             Il2CppClassPointerStore<EjectMainMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EjectMainMenu");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EjectMainMenu>.NativeClassPtr);
         }
 
         public EjectMainMenu(IntPtr pointer) : base(pointer)

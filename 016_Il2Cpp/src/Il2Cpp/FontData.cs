@@ -9,6 +9,7 @@ namespace Il2Cpp
         static FontData()
         {
             Il2CppClassPointerStore<FontData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FontData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FontData>.NativeClassPtr);
         }
 
         public FontData(IntPtr pointer) : base(pointer)

@@ -9,6 +9,7 @@ namespace Il2Cpp
         static FontExtensionData()
         {
             Il2CppClassPointerStore<FontExtensionData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FontExtensionData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FontExtensionData>.NativeClassPtr);
         }
 
         public FontExtensionData(IntPtr pointer) : base(pointer)

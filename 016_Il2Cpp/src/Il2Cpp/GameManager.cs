@@ -9,6 +9,7 @@ namespace Il2Cpp
         static GameManager()
         {
             Il2CppClassPointerStore<GameManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameManager>.NativeClassPtr);
         }
 
         public GameManager(IntPtr pointer) : base(pointer)

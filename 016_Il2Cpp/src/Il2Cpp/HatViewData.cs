@@ -9,6 +9,7 @@ namespace Il2Cpp
         static HatViewData()
         {
             Il2CppClassPointerStore<HatViewData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "HatViewData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HatViewData>.NativeClassPtr);
         }
 
         public HatViewData(IntPtr pointer) : base(pointer)

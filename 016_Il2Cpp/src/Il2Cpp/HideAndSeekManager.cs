@@ -9,6 +9,7 @@ namespace Il2Cpp
         static HideAndSeekManager()
         {
             Il2CppClassPointerStore<HideAndSeekManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "HideAndSeekManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HideAndSeekManager>.NativeClassPtr);
         }
 
         public HideAndSeekManager(IntPtr pointer) : base(pointer)

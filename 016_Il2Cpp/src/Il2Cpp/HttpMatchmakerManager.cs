@@ -10,6 +10,7 @@ namespace Il2Cpp
         static HttpMatchmakerManager()
         {
             Il2CppClassPointerStore<HttpMatchmakerManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "HttpMatchmakerManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HttpMatchmakerManager>.NativeClassPtr);
         }
 
         public HttpMatchmakerManager(IntPtr pointer) : base(pointer)
@@ -21,6 +22,7 @@ namespace Il2Cpp
             static FindGamesListFilteredResponse()
             {
                 Il2CppClassPointerStore<FindGamesListFilteredResponse>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HttpMatchmakerManager>.NativeClassPtr, "FindGamesListFilteredResponse");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FindGamesListFilteredResponse>.NativeClassPtr);
             }
 
             public FindGamesListFilteredResponse(IntPtr pointer) : base(pointer)

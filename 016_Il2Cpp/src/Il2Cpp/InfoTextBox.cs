@@ -9,6 +9,7 @@ namespace Il2Cpp
         static InfoTextBox()
         {
             Il2CppClassPointerStore<InfoTextBox>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "InfoTextBox");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InfoTextBox>.NativeClassPtr);
         }
 
         public InfoTextBox(IntPtr pointer) : base(pointer)

@@ -9,6 +9,7 @@ namespace Il2Cpp
         static LanguageButton()
         {
             Il2CppClassPointerStore<LanguageButton>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LanguageButton");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LanguageButton>.NativeClassPtr);
         }
 
         public LanguageButton(IntPtr pointer) : base(pointer)

@@ -9,6 +9,7 @@ namespace Il2Cpp
         static LetterTree()
         {
             Il2CppClassPointerStore<LetterTree>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LetterTree");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LetterTree>.NativeClassPtr);
         }
 
         public LetterTree(IntPtr pointer) : base(pointer)

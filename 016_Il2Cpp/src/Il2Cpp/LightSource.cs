@@ -9,6 +9,7 @@ namespace Il2Cpp
         static LightSource()
         {
             Il2CppClassPointerStore<LightSource>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LightSource");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LightSource>.NativeClassPtr);
         }
 
         public LightSource(IntPtr pointer) : base(pointer)

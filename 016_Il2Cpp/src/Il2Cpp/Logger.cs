@@ -9,6 +9,7 @@ namespace Il2Cpp
         static Logger()
         {
             Il2CppClassPointerStore<Logger>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Logger");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Logger>.NativeClassPtr);
         }
 
         public Logger(IntPtr pointer) : base(pointer)

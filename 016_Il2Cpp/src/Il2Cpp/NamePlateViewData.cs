@@ -9,6 +9,7 @@ namespace Il2Cpp
         static NamePlateViewData()
         {
             Il2CppClassPointerStore<NamePlateViewData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NamePlateViewData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NamePlateViewData>.NativeClassPtr);
         }
 
         public NamePlateViewData(IntPtr pointer) : base(pointer)

@@ -10,6 +10,7 @@ namespace Il2Cpp
         static NetworkedPlayerInfo()
         {
             Il2CppClassPointerStore<NetworkedPlayerInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NetworkedPlayerInfo");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NetworkedPlayerInfo>.NativeClassPtr);
         }
 
         public NetworkedPlayerInfo(IntPtr pointer) : base(pointer)
@@ -21,6 +22,7 @@ namespace Il2Cpp
             static PlayerOutfit()
             {
                 Il2CppClassPointerStore<PlayerOutfit>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NetworkedPlayerInfo>.NativeClassPtr, "PlayerOutfit");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerOutfit>.NativeClassPtr);
             }
 
             public PlayerOutfit(IntPtr pointer) : base(pointer)
@@ -33,6 +35,7 @@ namespace Il2Cpp
             static TaskInfo()
             {
                 Il2CppClassPointerStore<TaskInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NetworkedPlayerInfo>.NativeClassPtr, "TaskInfo");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TaskInfo>.NativeClassPtr);
             }
 
             public TaskInfo(IntPtr pointer) : base(pointer)

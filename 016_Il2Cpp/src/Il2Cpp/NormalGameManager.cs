@@ -9,6 +9,7 @@ namespace Il2Cpp
         static NormalGameManager()
         {
             Il2CppClassPointerStore<NormalGameManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NormalGameManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NormalGameManager>.NativeClassPtr);
         }
 
         public NormalGameManager(IntPtr pointer) : base(pointer)

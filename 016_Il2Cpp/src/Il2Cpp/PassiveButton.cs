@@ -9,6 +9,7 @@ namespace Il2Cpp
         static PassiveButton()
         {
             Il2CppClassPointerStore<PassiveButton>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PassiveButton");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PassiveButton>.NativeClassPtr);
         }
 
         public PassiveButton(IntPtr pointer) : base(pointer)

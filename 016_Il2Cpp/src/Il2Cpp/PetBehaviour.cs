@@ -9,6 +9,7 @@ namespace Il2Cpp
         static PetBehaviour()
         {
             Il2CppClassPointerStore<PetBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PetBehaviour");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PetBehaviour>.NativeClassPtr);
         }
 
         public PetBehaviour(IntPtr pointer) : base(pointer)

@@ -9,6 +9,7 @@ namespace Il2Cpp
         static PlainDoor()
         {
             Il2CppClassPointerStore<PlainDoor>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlainDoor");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlainDoor>.NativeClassPtr);
         }
 
         public PlainDoor(IntPtr pointer) : base(pointer)

@@ -23,6 +23,7 @@ namespace Il2Cpp
             static Properties()
             {
                 Il2CppClassPointerStore<Properties>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerMaterial>.NativeClassPtr, "Properties");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Properties>.NativeClassPtr);
             }
         }
     }

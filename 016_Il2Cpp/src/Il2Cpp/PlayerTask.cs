@@ -9,6 +9,7 @@ namespace Il2Cpp
         static PlayerTask()
         {
             Il2CppClassPointerStore<PlayerTask>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerTask");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerTask>.NativeClassPtr);
         }
 
         public PlayerTask(IntPtr pointer) : base(pointer)

@@ -9,6 +9,7 @@ namespace Il2Cpp
         static Scroller()
         {
             Il2CppClassPointerStore<Scroller>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Scroller");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Scroller>.NativeClassPtr);
         }
 
         public Scroller(IntPtr pointer) : base(pointer)

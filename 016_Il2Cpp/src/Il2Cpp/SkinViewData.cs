@@ -9,6 +9,7 @@ namespace Il2Cpp
         static SkinViewData()
         {
             Il2CppClassPointerStore<SkinViewData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SkinViewData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SkinViewData>.NativeClassPtr);
         }
 
         public SkinViewData(IntPtr pointer) : base(pointer)

@@ -9,6 +9,7 @@ namespace Il2Cpp
         static TextBoxTMP()
         {
             Il2CppClassPointerStore<TextBoxTMP>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TextBoxTMP");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TextBoxTMP>.NativeClassPtr);
         }
 
         public TextBoxTMP(IntPtr pointer) : base(pointer)

@@ -9,6 +9,7 @@ namespace Il2Cpp
         static TextTranslatorTMP()
         {
             Il2CppClassPointerStore<TextTranslatorTMP>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TextTranslatorTMP");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TextTranslatorTMP>.NativeClassPtr);
         }
 
         public TextTranslatorTMP(IntPtr pointer) : base(pointer)

@@ -9,6 +9,7 @@ namespace Il2Cpp
         static TransitionOpen()
         {
             Il2CppClassPointerStore<TransitionOpen>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TransitionOpen");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TransitionOpen>.NativeClassPtr);
         }
 
         public TransitionOpen(IntPtr pointer) : base(pointer)

@@ -9,6 +9,7 @@ namespace Il2Cpp
         static TranslatedImageSet()
         {
             Il2CppClassPointerStore<TranslatedImageSet>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TranslatedImageSet");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TranslatedImageSet>.NativeClassPtr);
         }
 
         public TranslatedImageSet(IntPtr pointer) : base(pointer)

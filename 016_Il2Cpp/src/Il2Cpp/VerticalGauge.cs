@@ -9,6 +9,7 @@ namespace Il2Cpp
         static VerticalGauge()
         {
             Il2CppClassPointerStore<VerticalGauge>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "VerticalGauge");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VerticalGauge>.NativeClassPtr);
         }
 
         public VerticalGauge(IntPtr pointer) : base(pointer)

@@ -9,6 +9,7 @@ namespace Il2Cpp
         static VisorViewData()
         {
             Il2CppClassPointerStore<VisorViewData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "VisorViewData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VisorViewData>.NativeClassPtr);
         }
 
         public VisorViewData(IntPtr pointer) : base(pointer)

@@ -10,6 +10,7 @@ namespace Il2CppInnerNet
         static InnerNetClient()
         {
             Il2CppClassPointerStore<InnerNetClient>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "InnerNet", "InnerNetClient");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InnerNetClient>.NativeClassPtr);
         }
 
         public InnerNetClient(IntPtr pointer) : base(pointer)
@@ -21,6 +22,7 @@ namespace Il2CppInnerNet
             static TotalGameData()
             {
                 Il2CppClassPointerStore<TotalGameData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InnerNetClient>.NativeClassPtr, "TotalGameData");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TotalGameData>.NativeClassPtr);
             }
 
             public TotalGameData(IntPtr pointer) : base(pointer)

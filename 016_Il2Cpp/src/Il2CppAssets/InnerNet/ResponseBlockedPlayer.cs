@@ -9,6 +9,7 @@ namespace Il2CppAssets.InnerNet
         static ResponseBlockedPlayer()
         {
             Il2CppClassPointerStore<ResponseBlockedPlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Assets.InnerNet", "ResponseBlockedPlayer");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ResponseBlockedPlayer>.NativeClassPtr);
         }
 
         public ResponseBlockedPlayer(IntPtr pointer) : base(pointer)

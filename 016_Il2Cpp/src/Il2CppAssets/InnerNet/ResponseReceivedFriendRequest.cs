@@ -9,6 +9,7 @@ namespace Il2CppAssets.InnerNet
         static ResponseReceivedFriendRequest()
         {
             Il2CppClassPointerStore<ResponseReceivedFriendRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Assets.InnerNet", "ResponseReceivedFriendRequest");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ResponseReceivedFriendRequest>.NativeClassPtr);
         }
 
         public ResponseReceivedFriendRequest(IntPtr pointer) : base(pointer)
