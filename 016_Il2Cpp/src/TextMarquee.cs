@@ -83,7 +83,7 @@ public class TextMarquee : MonoBehaviour
         while (Target != null)
         {
             float timer = 0.0f;
-            // A text change ends the pause early so the restarted pass takes over.
+            // A text change ends the pause early; Update restarts the pass unless IgnoreTextChanges is set.
             while (timer <= PauseTime && Target != null && targetText == Target.text)
             {
                 timer += Time.deltaTime;
@@ -112,6 +112,9 @@ public class TextMarquee : MonoBehaviour
                 }
                 if (targetText != Target.text)
                 {
+                    // Waits a frame first, so a changed text that starts no new pass does not cycle
+                    // within one frame.
+                    yield return null;
                     break;
                 }
                 // x moves on by i steps of the speed; z keeps the area width.

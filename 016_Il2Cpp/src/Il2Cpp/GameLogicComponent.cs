@@ -33,31 +33,50 @@ namespace Il2Cpp
         {
         }
 
-        public virtual void OnGameStart() => Invoke(NativeMethodInfoPtr_OnGameStart_Public_Virtual_New_Void_0, IntPtr.Zero, false);
+        // Each member calls the virtual slot on the native object, so a native subclass's override runs.
+        public virtual unsafe void OnGameStart()
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnGameStart_Public_Virtual_New_Void_0), self, null, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
 
-        public virtual void OnGameEnd() => Invoke(NativeMethodInfoPtr_OnGameEnd_Public_Virtual_New_Void_0, IntPtr.Zero, false);
+        public virtual unsafe void OnGameEnd()
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnGameEnd_Public_Virtual_New_Void_0), self, null, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
 
-        public virtual void FixedUpdate() => Invoke(NativeMethodInfoPtr_FixedUpdate_Public_Virtual_New_Void_0, IntPtr.Zero, false);
+        public virtual unsafe void FixedUpdate()
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_FixedUpdate_Public_Virtual_New_Void_0), self, null, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
 
-        public virtual void OnDestroy() => Invoke(NativeMethodInfoPtr_OnDestroy_Public_Virtual_New_Void_0, IntPtr.Zero, false);
+        public virtual unsafe void OnDestroy()
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnDestroy_Public_Virtual_New_Void_0), self, null, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
 
         public unsafe virtual bool Serialize(MessageWriter writer)
         {
-            IntPtr result = Invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_New_Boolean_MessageWriter_0, IL2CPP.Il2CppObjectBaseToPtr(writer), true);
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(writer) };
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_Serialize_Public_Virtual_New_Boolean_MessageWriter_0), self, (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
-        public virtual void Deserialize(MessageReader reader) => Invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_New_Void_MessageReader_0, IL2CPP.Il2CppObjectBaseToPtr(reader), true);
-
-        // Calls the virtual slot on the native object with no argument or one, so a native
-        // subclass's override runs.
-        private unsafe IntPtr Invoke(IntPtr method, IntPtr arg, bool hasArg)
+        public virtual unsafe void Deserialize(MessageReader reader)
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* args = stackalloc IntPtr[1] { arg };
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, method), self, hasArg ? (void**)args : null, out IntPtr exc);
+            IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(reader) };
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_Deserialize_Public_Virtual_New_Void_MessageReader_0), self, (void**)args, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return result;
         }
     }
 }

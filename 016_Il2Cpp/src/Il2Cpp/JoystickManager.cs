@@ -30,26 +30,27 @@ namespace Il2Cpp
         public unsafe void SetDefaultButton(UiElement button)
         {
             IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(button) };
-            Invoke(NativeMethodInfoPtr_SetDefaultButton_Public_Void_UiElement_0, args);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDefaultButton_Public_Void_UiElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public unsafe void SetButtonAxisNeighbor(UiElement button, int direction, UiElement neighbor)
         {
             IntPtr* args = stackalloc IntPtr[3] { IL2CPP.Il2CppObjectBaseToPtr(button), (IntPtr)(&direction), IL2CPP.Il2CppObjectBaseToPtr(neighbor) };
-            Invoke(NativeMethodInfoPtr_SetButtonAxisNeighbor_Public_Void_UiElement_Int32_UiElement_0, args);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetButtonAxisNeighbor_Public_Void_UiElement_Int32_UiElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
-        public unsafe void SetSelectedButtons() => Invoke(NativeMethodInfoPtr_SetSelectedButtons_Public_Void_0, null);
+        public unsafe void SetSelectedButtons()
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSelectedButtons_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
 
         public unsafe void AddBackButtonToCurrentGroup(UiElement backButton)
         {
             IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(backButton) };
-            Invoke(NativeMethodInfoPtr_AddBackButtonToCurrentGroup_Public_Void_UiElement_0, args);
-        }
-
-        private unsafe void Invoke(IntPtr method, IntPtr* args)
-        {
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddBackButtonToCurrentGroup_Public_Void_UiElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

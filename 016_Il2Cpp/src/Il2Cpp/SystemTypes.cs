@@ -2,6 +2,7 @@ namespace Il2Cpp
 {
     // The game's native enum SystemTypes (Assembly-CSharp.dll). No file of the repository names its members;
     // the values travel as the native ones.
+    [Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "", "SystemTypes")]
     public enum SystemTypes
     {
     }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 using HostStandIn;
 using Il2CppAmongUs.HTTP;
 using Il2CppAmongUs.InnerNet.GameDataMessages;
@@ -192,7 +193,7 @@ public class Part016MiscTests
         var prefab = new GameObject("prefab");
         var provider = New<IAddressableAssetProvider<GameObject>>();
         IntPtr nativePrefab = NewNative<GameObject>();
-        NativeHost.Register(H<IAddressableAssetProvider<GameObject>>("NativeMethodInfoPtr_get_Asset"), (i, a) => nativePrefab);
+        NativeHost.Register(H<IAddressableAssetProvider<GameObject>>("NativeMethodInfoPtr_get_Asset_Public_Abstract_Virtual_New_get_T_0"), (i, a) => nativePrefab);
         var asset = New<AddressableAsset>();
         var startup = new GameObject("loader").AddComponent<BaseAssetAsyncStartup>();
         startup.assetGroup = new AddressableAssetGroup();
@@ -264,6 +265,11 @@ public class Part016MiscTests
         Assert.Equal(1500, render.sortingOrder);
         // Frame i of a pass moves x on by i * ScrollSpeed * deltaTime (here i units).
         Assert.Equal(new[] { 1f, 3f, 6f }, xs.SkipWhile(x => x == 0f).Take(3));
+
+        // A text change that starts no new pass still lets the frame return.
+        marquee.IgnoreTextChanges = true;
+        marquee.Target.text = "Now playing: Mira HQ";
+        Assert.True(Task.Run(() => Engine.Frame(0.1f)).Wait(TimeSpan.FromSeconds(5)));
     }
 
     [Fact]

@@ -13,15 +13,15 @@ namespace Il2CppSolvedex.Assets;
 /// </summary>
 public class IAddressableAssetProvider<T> : Il2CppObjectBase where T : UnityEngine.Object
 {
-    private static readonly IntPtr NativeMethodInfoPtr_Load;
+    private static readonly IntPtr NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_IEnumerator_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_get_Asset;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Asset_Public_Abstract_Virtual_New_get_T_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Unload;
+    private static readonly IntPtr NativeMethodInfoPtr_Unload_Public_Abstract_Virtual_New_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_LoadAssetAsync_MonoBehaviour;
+    private static readonly IntPtr NativeMethodInfoPtr_LoadAssetAsync_Public_Abstract_Virtual_New_Void_MonoBehaviour_Action_1_T_Action_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_LoadAssetAsync_GameObject;
+    private static readonly IntPtr NativeMethodInfoPtr_LoadAssetAsync_Public_Abstract_Virtual_New_Void_GameObject_Action_1_T_Action_0;
 
     static IAddressableAssetProvider()
     {
@@ -30,11 +30,11 @@ public class IAddressableAssetProvider<T> : Il2CppObjectBase where T : UnityEngi
             Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
         })).TypeHandle.value);
         IntPtr klass = Il2CppClassPointerStore<IAddressableAssetProvider<T>>.NativeClassPtr;
-        NativeMethodInfoPtr_Load = IL2CPP.GetIl2CppMethod(klass, false, "Load", "System.Collections.IEnumerator");
-        NativeMethodInfoPtr_get_Asset = IL2CPP.GetIl2CppMethod(klass, false, "get_Asset", "T");
-        NativeMethodInfoPtr_Unload = IL2CPP.GetIl2CppMethod(klass, false, "Unload", "System.Void");
-        NativeMethodInfoPtr_LoadAssetAsync_MonoBehaviour = IL2CPP.GetIl2CppMethod(klass, false, "LoadAssetAsync", "System.Void", "UnityEngine.MonoBehaviour", "System.Action<T>", "System.Action");
-        NativeMethodInfoPtr_LoadAssetAsync_GameObject = IL2CPP.GetIl2CppMethod(klass, false, "LoadAssetAsync", "System.Void", "UnityEngine.GameObject", "System.Action<T>", "System.Action");
+        NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(klass, false, "Load", "System.Collections.IEnumerator");
+        NativeMethodInfoPtr_get_Asset_Public_Abstract_Virtual_New_get_T_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_Asset", "T");
+        NativeMethodInfoPtr_Unload_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "Unload", "System.Void");
+        NativeMethodInfoPtr_LoadAssetAsync_Public_Abstract_Virtual_New_Void_MonoBehaviour_Action_1_T_Action_0 = IL2CPP.GetIl2CppMethod(klass, false, "LoadAssetAsync", "System.Void", "UnityEngine.MonoBehaviour", "System.Action<T>", "System.Action");
+        NativeMethodInfoPtr_LoadAssetAsync_Public_Abstract_Virtual_New_Void_GameObject_Action_1_T_Action_0 = IL2CPP.GetIl2CppMethod(klass, false, "LoadAssetAsync", "System.Void", "UnityEngine.GameObject", "System.Action<T>", "System.Action");
     }
 
     public IAddressableAssetProvider(IntPtr pointer) : base(pointer)
@@ -45,7 +45,7 @@ public class IAddressableAssetProvider<T> : Il2CppObjectBase where T : UnityEngi
     public unsafe Il2CppSystem.Collections.IEnumerator Load()
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_Load), self, null, out IntPtr exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_IEnumerator_0), self, null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
     }
@@ -56,7 +56,7 @@ public class IAddressableAssetProvider<T> : Il2CppObjectBase where T : UnityEngi
         get
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_get_Asset), self, null, out IntPtr exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_get_Asset_Public_Abstract_Virtual_New_get_T_0), self, null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<T>(result);
         }
@@ -65,7 +65,7 @@ public class IAddressableAssetProvider<T> : Il2CppObjectBase where T : UnityEngi
     public unsafe void Unload()
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_Unload), self, null, out IntPtr exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_Unload_Public_Abstract_Virtual_New_Void_0), self, null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -74,7 +74,7 @@ public class IAddressableAssetProvider<T> : Il2CppObjectBase where T : UnityEngi
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* args = stackalloc IntPtr[3] { IL2CPP.Il2CppObjectBaseToPtr(behavior), IL2CPP.Il2CppObjectBaseToPtr(onSuccess), IL2CPP.Il2CppObjectBaseToPtr(onError) };
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_LoadAssetAsync_MonoBehaviour), self, (void**)args, out IntPtr exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_LoadAssetAsync_Public_Abstract_Virtual_New_Void_MonoBehaviour_Action_1_T_Action_0), self, (void**)args, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -83,7 +83,7 @@ public class IAddressableAssetProvider<T> : Il2CppObjectBase where T : UnityEngi
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* args = stackalloc IntPtr[3] { IL2CPP.Il2CppObjectBaseToPtr(gameObject), IL2CPP.Il2CppObjectBaseToPtr(onSuccess), IL2CPP.Il2CppObjectBaseToPtr(onError) };
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_LoadAssetAsync_GameObject), self, (void**)args, out IntPtr exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_LoadAssetAsync_Public_Abstract_Virtual_New_Void_GameObject_Action_1_T_Action_0), self, (void**)args, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

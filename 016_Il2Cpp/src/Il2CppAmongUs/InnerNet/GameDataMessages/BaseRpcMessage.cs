@@ -8,16 +8,16 @@ namespace Il2CppAmongUs.InnerNet.GameDataMessages
     // RpcExitVentMessage. No token is known for its members: they are resolved by name and signature.
     public class BaseRpcMessage : Il2CppSystem.Object
     {
-        private static readonly IntPtr NativeMethodInfoPtr_get_RpcType;
+        private static readonly IntPtr NativeMethodInfoPtr_get_RpcType_Public_Abstract_Virtual_New_get_RpcCalls_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_SerializeRpcValues;
+        private static readonly IntPtr NativeMethodInfoPtr_SerializeRpcValues_Protected_Abstract_Virtual_New_Void_MessageWriter_0;
 
         static BaseRpcMessage()
         {
             Il2CppClassPointerStore<BaseRpcMessage>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AmongUs.InnerNet.GameDataMessages", "BaseRpcMessage");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseRpcMessage>.NativeClassPtr);
-            NativeMethodInfoPtr_get_RpcType = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseRpcMessage>.NativeClassPtr, false, "get_RpcType", "RpcCalls");
-            NativeMethodInfoPtr_SerializeRpcValues = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseRpcMessage>.NativeClassPtr, false, "SerializeRpcValues", "System.Void", "Hazel.MessageWriter");
+            NativeMethodInfoPtr_get_RpcType_Public_Abstract_Virtual_New_get_RpcCalls_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseRpcMessage>.NativeClassPtr, false, "get_RpcType", "RpcCalls");
+            NativeMethodInfoPtr_SerializeRpcValues_Protected_Abstract_Virtual_New_Void_MessageWriter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseRpcMessage>.NativeClassPtr, false, "SerializeRpcValues", "System.Void", "Hazel.MessageWriter");
         }
 
         public BaseRpcMessage(IntPtr pointer) : base(pointer)
@@ -29,8 +29,9 @@ namespace Il2CppAmongUs.InnerNet.GameDataMessages
         {
             get
             {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RpcType), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RpcType_Public_Abstract_Virtual_New_get_RpcCalls_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(Il2Cpp.RpcCalls*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -38,10 +39,11 @@ namespace Il2CppAmongUs.InnerNet.GameDataMessages
 
         public virtual unsafe void SerializeRpcValues(MessageWriter msg)
         {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(msg);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SerializeRpcValues), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SerializeRpcValues_Protected_Abstract_Virtual_New_Void_MessageWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
