@@ -105,7 +105,7 @@ namespace UnityEngine
             components.Add(component);
             if (component is Behaviour b && activeInHierarchy)
             {
-                Engine.Call(b, "Awake");
+                Engine.Awake(b);
                 if (b.enabled) Engine.Call(b, "OnEnable");
             }
             return component;
@@ -231,7 +231,7 @@ namespace UnityEngine
             }
         }
 
-        internal bool started;
+        internal bool awoken, started;
     }
 
     public partial class MonoBehaviour : Behaviour
@@ -336,12 +336,20 @@ namespace HostStandIn
             }
         }
 
+        /// <summary>Awake, once in a behaviour's life.</summary>
+        internal static void Awake(Behaviour b)
+        {
+            if (b.awoken) return;
+            b.awoken = true;
+            Call(b, "Awake");
+        }
+
         internal static void ActivationChanged(GameObject go, bool nowActive)
         {
             foreach (var b in go.components.OfType<Behaviour>().ToArray())
             {
                 if (!b.enabled) continue;
-                if (nowActive && !b.started) Call(b, "Awake");
+                if (nowActive) Awake(b);
                 Call(b, nowActive ? "OnEnable" : "OnDisable");
                 if (!nowActive && b is MonoBehaviour mb) mb.StopAllCoroutines();
             }

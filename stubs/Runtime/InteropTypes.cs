@@ -71,8 +71,8 @@ namespace Il2CppInterop.Runtime
                 return;
             }
             RuntimeHelpers.RunClassConstructor(type.TypeHandle);
-            if (NativeClassPtr != IntPtr.Zero || !type.IsValueType) return;
-            // A C# struct or enum that mirrors a native value type: resolved by its native name.
+            if (NativeClassPtr != IntPtr.Zero || !type.IsValueType && !IsEngineStandIn(type)) return;
+            // A C# struct or enum that mirrors a native value type, or an engine stand-in: resolved by its native name.
             var original = type.GetCustomAttribute<OriginalNameAttribute>();
             if (original != null)
                 NativeClassPtr = IL2CPP.GetIl2CppClass(original.AssemblyName, original.Namespace, original.Name);
@@ -84,8 +84,12 @@ namespace Il2CppInterop.Runtime
                 if (ns.StartsWith("Il2Cpp")) ns = ns.Substring(6);
                 NativeClassPtr = IL2CPP.GetIl2CppClass(type.Assembly.GetName().Name + ".dll", ns, type.Name);
             }
-            NativeHost.SetValueSize(NativeClassPtr, Unsafe.SizeOf<T>());
+            if (type.IsValueType) NativeHost.SetValueSize(NativeClassPtr, Unsafe.SizeOf<T>());
         }
+
+        /// <summary>An engine class of the host stand-in (every base-library stand-in resolves its class itself).</summary>
+        private static bool IsEngineStandIn(Type type) =>
+            type.Assembly == typeof(IL2CPP).Assembly && !type.Namespace.StartsWith("Il2CppInterop");
 
         private static IntPtr ClassOf(Type type) =>
             (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetField(nameof(NativeClassPtr)).GetValue(null);
@@ -182,6 +186,11 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
     public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
     {
+        static Il2CppStructArray()
+        {
+            Il2CppClassPointerStore<Il2CppStructArray<T>>.NativeClassPtr = NativeHost.ArrayClass(Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
+
         public Il2CppStructArray(IntPtr pointer) : base(pointer) { }
 
         public Il2CppStructArray(long size) : base(NativeHost.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, size, sizeof(T))) { }
@@ -202,6 +211,11 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
     public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
     {
+        static Il2CppReferenceArray()
+        {
+            Il2CppClassPointerStore<Il2CppReferenceArray<T>>.NativeClassPtr = NativeHost.ArrayClass(Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
+
         public Il2CppReferenceArray(IntPtr pointer) : base(pointer) { }
 
         public Il2CppReferenceArray(long size) : base(NativeHost.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, size, IntPtr.Size)) { }
@@ -222,6 +236,11 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
     public unsafe class Il2CppStringArray : Il2CppArrayBase<string>
     {
+        static Il2CppStringArray()
+        {
+            Il2CppClassPointerStore<Il2CppStringArray>.NativeClassPtr = NativeHost.ArrayClass(Il2CppClassPointerStore<string>.NativeClassPtr);
+        }
+
         public Il2CppStringArray(IntPtr pointer) : base(pointer) { }
 
         public Il2CppStringArray(long size) : base(NativeHost.NewArray(Il2CppClassPointerStore<string>.NativeClassPtr, size, IntPtr.Size)) { }

@@ -88,6 +88,10 @@ public unsafe class JsonTests
         Assert.Equal(converter.Pointer, NativeHost.LastInstance);
         Assert.Equal(writer.Pointer, writtenTo);
         Assert.True(written);
+
+        NativeHost.Register(Handle<ByteArrayConverter>("NativeMethodInfoPtr_Read_Public_Virtual_Il2CppStructArray_1_Byte_byref_Utf8JsonReader_Type_JsonSerializerOptions_0"),
+            (_, _) => new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>(new byte[] { 1, 2 }).Pointer);
+        Assert.Equal(new byte[] { 1, 2 }, new ByteArrayConverter().Read(ref reader, null, null));
     }
 
     [Fact]

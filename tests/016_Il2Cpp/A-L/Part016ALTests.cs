@@ -269,6 +269,7 @@ public class Part016ALTests
 
         native.Menu.Open();
 
+        Assert.Equal(1, native.Initialized);
         var live = native.Buttons.Select(b => b.GetComponentInChildren<UiElement>().Pointer).ToHashSet();
         Assert.Equal(native.Buttons.Count, native.Menu.controllerSelectable.Count);
         Assert.All(native.Neighbors, n => Assert.True(live.Contains(n.button) && live.Contains(n.neighbor)));
@@ -284,6 +285,7 @@ public class Part016ALTests
         public readonly List<IntPtr> BackButtons = new();
         public IntPtr DefaultButton;
         public GameModes Chosen;
+        public int Initialized;
 
         public GameModeMenuNative()
         {
@@ -313,6 +315,7 @@ public class Part016ALTests
             NativeHost.Register(H<JoystickManager>("NativeMethodInfoPtr_AddBackButtonToCurrentGroup_Public_Void_UiElement_0"), (i, a) => { BackButtons.Add(a.Ptr(0)); return IntPtr.Zero; });
             var translations = new GameObject("translations").AddComponent<TranslationController>();
             NativeHost.Register(H<DestroyableSingleton<TranslationController>>("NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0"), (i, a) => translations.Pointer);
+            NativeHost.Register(H<TranslationController>("NativeMethodInfoPtr_Initialize_Public_Void_0"), (i, a) => { Initialized++; return IntPtr.Zero; });
             var picker = new GameObject("picker").AddComponent<CreateOptionsPicker>();
             NativeHost.Register(H<CreateOptionsPicker>("NativeMethodInfoPtr_SetGameMode_Public_Void_GameModes_0"), (i, a) => { Chosen = a.Value<GameModes>(0); return IntPtr.Zero; });
 

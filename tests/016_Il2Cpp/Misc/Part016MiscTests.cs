@@ -151,7 +151,7 @@ public class Part016MiscTests
         IntPtr refKlass = NativeHost.Class("Unity.Addressables.dll", "UnityEngine.AddressableAssets", "AssetReference");
         var reference = new AssetReference(IL2CPP.il2cpp_object_new(refKlass));
         IntPtr[] typeArgs = null;
-        IntPtr loaded = NewNative<AddressableAsset<GameObject>>(), referenceSeen = IntPtr.Zero;
+        IntPtr loaded = NewNative<AddressableAsset<Sprite>>(), referenceSeen = IntPtr.Zero;
         NativeHost.Register(H<AddressableAssetGroup>("NativeMethodInfoPtr_AddReference_Public_AddressableAsset_1_T_AssetReference_0"), (i, a) =>
         {
             typeArgs = NativeHost.GetMethod(NativeHost.LastMethod.Handle).TypeArguments;
@@ -167,13 +167,13 @@ public class Part016MiscTests
         bool succeeded = false;
         var group = new AddressableAssetGroup();
 
-        var asset = group.AddReference<GameObject>(reference);
+        var asset = group.AddReference<Sprite>(reference);
         group.LoadAsync((Action)(() => succeeded = true));
 
-        Assert.IsType<AddressableAsset<GameObject>>(asset);
+        Assert.IsType<AddressableAsset<Sprite>>(asset);
         Assert.Equal(loaded, asset.Pointer);
         Assert.Equal(reference.Pointer, referenceSeen);
-        Assert.Equal(new[] { Il2CppClassPointerStore<GameObject>.NativeClassPtr }, typeArgs);
+        Assert.Equal(new[] { NativeHost.Class("UnityEngine.CoreModule.dll", "UnityEngine", "Sprite") }, typeArgs);
         Assert.True(succeeded);
         Assert.Equal(2, group.NumAssetsLoading());
     }
