@@ -45,24 +45,28 @@ public sealed class SentryCliOptions : ScriptableObject
     /// Sentry CLI option: a URL to override the base URL for all API HTTP requests.
     /// https://docs.sentry.io/cli/configuration/#overriding-the-sentry-url
     /// </summary>
+    [field: SerializeField]
     public string? UrlOverride { get; set; }
 
     /// <summary>
     /// Sentry CLI option: the auth token used for authentication with the Sentry API.
     /// https://docs.sentry.io/cli/configuration/#auth-token
     /// </summary>
+    [field: SerializeField]
     public string? Auth { get; set; }
 
     /// <summary>
     /// Sentry CLI option: the default organization to use.
     /// https://docs.sentry.io/cli/configuration/#default-values-for-organization--project
     /// </summary>
+    [field: SerializeField]
     public string? Organization { get; set; }
 
     /// <summary>
     /// Sentry CLI option: the default project to use.
     /// https://docs.sentry.io/cli/configuration/#default-values-for-organization--project
     /// </summary>
+    [field: SerializeField]
     public string? Project { get; set; }
 
     /// <summary>
