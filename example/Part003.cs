@@ -1,9 +1,9 @@
 // Part 003 (Sentry.Unity.Native.dll): the native-SDK bridge, used as a mod would, with the native side played by bodies
 // registered on the host stand-in.
 using System;
-using BralaNex;
-using BralaNex.Unity;
-using BralaNex.Unity.Native;
+using Sentry;
+using Sentry.Unity;
+using Sentry.Unity.Native;
 using HostStandIn;
 using Il2CppInterop.Runtime;
 
@@ -38,7 +38,7 @@ static class Part003
         // 003-3: the device/app/GPU/Unity context is pushed to the native layer.
         string pushed = null;
         NativeHost.Register(Handle<NativeContextWriter>("NativeMethodInfoPtr_WriteScope_"), (_, args) => { pushed = $"{args.String(2)}, {args.Value<int>(3)} cores, GPU {args.String(14)}, Unity {args.String(28)}"; return IntPtr.Zero; });
-        BralaNex.Unity.ContextWriter writer = new NativeContextWriter();
+        Sentry.Unity.ContextWriter writer = new NativeContextWriter();
         writer.WriteScope("2024-04-01", "release", "Windows 11", Boxed(8), "x64", "UTC", Boxed(false), "PC", Boxed(false), "id", "Desktop", "Model",
             Boxed(16384L), Boxed(1), "GeForce", "NVIDIA", Boxed(8192), "Full", "4.6", "Direct3D11", Boxed(16384), Boxed(true), Boxed(true), Boxed(true),
             Boxed(true), "0x10de", Boxed(true), "50", "2022.3", "Store", "60", "Basic", "MultiThreaded");

@@ -3,11 +3,11 @@
 using System;
 using System.Reflection;
 using System.Text.Json;
-using BralaNex;
-using BralaNex.Protocol.Envelopes;
-using BralaNex.Unity;
-using BralaNex.Unity.Extensions;
-using BralaNex.Unity.Integrations;
+using Sentry;
+using Sentry.Protocol.Envelopes;
+using Sentry.Unity;
+using Sentry.Unity.Extensions;
+using Sentry.Unity.Integrations;
 using HostStandIn;
 using Il2CppInterop.Runtime;
 
@@ -72,8 +72,8 @@ static class Part013
 
         // 013-6: the app context goes to the native writer.
         string app = null;
-        NativeHost.Register(Handle<BralaNex.Unity.NativeUtils.ContextWriter>("NativeMethodInfoPtr_WriteApp_Internal_Static_Void_String_String_0"), (_, args) => { app = args.String(0) + " / " + args.String(1); return IntPtr.Zero; });
-        BralaNex.Unity.NativeUtils.ContextWriter.WriteApp("2024-04-01T00:00:00Z", "release");
+        NativeHost.Register(Handle<Sentry.Unity.NativeUtils.ContextWriter>("NativeMethodInfoPtr_WriteApp_Internal_Static_Void_String_String_0"), (_, args) => { app = args.String(0) + " / " + args.String(1); return IntPtr.Zero; });
+        Sentry.Unity.NativeUtils.ContextWriter.WriteApp("2024-04-01T00:00:00Z", "release");
         Console.WriteLine($"   013-6 WriteApp reached native with {app}");
 
         // 013-7: managed rate-limit filter and JSON lookups.

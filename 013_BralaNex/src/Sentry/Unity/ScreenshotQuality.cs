@@ -1,9 +1,0 @@
-namespace BralaNex.Unity;
-
-public enum ScreenshotQuality
-{
-    /// <summary>
-    /// Declared best to worst, so Full is 0 and Low is 3.
-    /// </summary>
-    Full, High, Medium, Low
-}
