@@ -1,36 +1,3 @@
-namespace Il2CppQRCoder
-{
-    public partial class QRCodeGenerator : global::Il2CppSystem.Object
-    {
-        [global::Il2CppInterop.Common.Attributes.OriginalName("QRCoder.dll", "", "EciMode")]
-        public enum EciMode : int
-        {
-            /// <summary>
-            /// Values are passed unchanged to native code, so they must stay equal to the native
-            /// enum values.
-            /// </summary>
-            Default = 0,
-            Iso8859_1 = 3,
-            Iso8859_2 = 4,
-            Utf8 = 26
-        }
-
-        [global::Il2CppInterop.Common.Attributes.OriginalName("QRCoder.dll", "", "EncodingMode")]
-        public enum EncodingMode : int
-        {
-            Numeric = 1,
-            Alphanumeric = 2,
-            Byte = 4,
-            Kanji = 8,
-            /// <summary>
-            /// ECI is numbered 7, not the next bit after Kanji, so these values are not a sequence
-            /// of flags.
-            /// </summary>
-            ECI = 7
-        }
-    }
-}
-
 namespace Il2CppQRCoder.Unity
 {
     public class UnityQRCode : global::Il2CppQRCoder.AbstractQRCode
@@ -81,28 +48,6 @@ namespace Il2CppQRCoder.Unity
         /// code hands back an instance.
         /// </summary>
         public UnityQRCode(global::System.IntPtr pointer) : base(pointer)
-        {
-        }
-    }
-}
-
-namespace Il2CppQRCoder.Exceptions
-{
-    public class DataTooLongException : global::Il2CppSystem.Exception
-    {
-        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_String_Int32_0;
-
-        static DataTooLongException()
-        {
-            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppQRCoder.Exceptions.DataTooLongException>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("QRCoder.dll", "QRCoder.Exceptions", "DataTooLongException");
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppQRCoder.Exceptions.DataTooLongException>.NativeClassPtr);
-            global::Il2CppQRCoder.Exceptions.DataTooLongException.NativeMethodInfoPtr__ctor_Public_Void_String_String_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppQRCoder.Exceptions.DataTooLongException>.NativeClassPtr, 100663461U);
-        }
-
-        /// <summary>
-        /// Wraps a native exception object; no managed constructor takes message arguments.
-        /// </summary>
-        public DataTooLongException(global::System.IntPtr pointer) : base(pointer)
         {
         }
     }
