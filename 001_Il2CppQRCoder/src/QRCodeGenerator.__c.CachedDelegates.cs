@@ -22,7 +22,7 @@ namespace Il2CppQRCoder
                     Il2CppSystem.Func<Il2Cpp.__f__AnonymousType1<int, char>, int> result;
                     // A zero pointer means no cached delegate, and it maps to null rather than to
                     // a wrapper around nothing.
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -53,7 +53,7 @@ namespace Il2CppQRCoder
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__28_3, (void*)(&value));
                     IntPtr intPtr = value;
                     Il2CppSystem.Func<Il2Cpp.__f__AnonymousType1<int, char>, string> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -79,7 +79,7 @@ namespace Il2CppQRCoder
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__28_2, (void*)(&value));
                     IntPtr intPtr = value;
                     Il2CppSystem.Func<IGrouping<int, Il2Cpp.__f__AnonymousType1<int, char>>, string> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -104,7 +104,7 @@ namespace Il2CppQRCoder
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__29_0, (void*)(&value));
                     IntPtr intPtr = value;
                     Il2CppSystem.Func<string, int> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -130,7 +130,7 @@ namespace Il2CppQRCoder
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__45_0, (void*)(&value));
                     IntPtr intPtr = value;
                     Il2CppSystem.Func<QRCodeGenerator.PolynomItem, int> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -156,7 +156,7 @@ namespace Il2CppQRCoder
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__45_1, (void*)(&value));
                     IntPtr intPtr = value;
                     Il2CppSystem.Func<IGrouping<int, QRCodeGenerator.PolynomItem>, bool> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -180,7 +180,7 @@ namespace Il2CppQRCoder
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__45_2, (void*)(&value));
                     IntPtr intPtr = value;
                     Il2CppSystem.Func<IGrouping<int, QRCodeGenerator.PolynomItem>, int> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -205,7 +205,7 @@ namespace Il2CppQRCoder
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__45_6, (void*)(&value));
                     IntPtr intPtr = value;
                     Il2CppSystem.Func<int, QRCodeGenerator.PolynomItem, int> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -229,7 +229,7 @@ namespace Il2CppQRCoder
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__45_4, (void*)(&value));
                     IntPtr intPtr = value;
                     Il2CppSystem.Func<QRCodeGenerator.PolynomItem, int> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -255,7 +255,7 @@ namespace Il2CppQRCoder
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__46_1, (void*)(&value));
                     IntPtr intPtr = value;
                     Il2CppSystem.Func<QRCodeGenerator.Antilog, int> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -279,7 +279,7 @@ namespace Il2CppQRCoder
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__47_1, (void*)(&value));
                     IntPtr intPtr = value;
                     Il2CppSystem.Func<QRCodeGenerator.Antilog, int> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
