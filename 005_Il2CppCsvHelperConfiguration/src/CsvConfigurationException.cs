@@ -21,7 +21,7 @@ public class CsvConfigurationException : CsvHelperException
     {
         // The class pointer must be resolved and the native class initialized before the method
         // lookup below, which searches that class.
-        Il2CppClassPointerStore<CsvConfigurationException>.NativeClassPtr = (IntPtr) IL2CPP.GetIl2CppClass("CsvHelper.dll", "CsvHelper.Configuration", "CsvConfigurationException");
+        Il2CppClassPointerStore<CsvConfigurationException>.NativeClassPtr = IL2CPP.GetIl2CppClass("CsvHelper.dll", "CsvHelper.Configuration", "CsvConfigurationException");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CsvConfigurationException>.NativeClassPtr);
         CsvConfigurationException.NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CsvConfigurationException>.NativeClassPtr, 100663468);
         
