@@ -22,7 +22,7 @@ namespace Il2CppRewired
                     Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppRewired.Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppRewired.Player.ControllerHelper>.NativeClassPtr, "ConflictCheckingHelper");
                     // The native static initializer must run before any field or method handle of
                     // this class is used. It has to come after the class pointer is stored,
-                    // because it reads that pointer. Moving it above line 17 would pass an empty
+                    // because it reads that pointer. Moving it above that store would pass an empty
                     // pointer.
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppRewired.Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr);
                     // Native fields are looked up by their exact native names, not by token. A
@@ -117,7 +117,7 @@ namespace Il2CppRewired
                     NativeMethodInfoPtr_GJYtCPSLocSWqMUbYlhKSHFcJtrs_Private_Boolean_Int32_CustomControllerMap_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppRewired.Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, 100667539);
                     NativeMethodInfoPtr_GJYtCPSLocSWqMUbYlhKSHFcJtrs_Private_Boolean_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppRewired.Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, 100667540);
                     NativeMethodInfoPtr_GJYtCPSLocSWqMUbYlhKSHFcJtrs_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppRewired.Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, 100667541);
-                    // These four groups mirror the Boolean-returning groups from lines 59 to 70 in
+                    // These four groups mirror the private Boolean-returning groups above, in
                     // the same joystick, keyboard, mouse, custom order, but they return an
                     // IEnumerable of ElementAssignmentConflictInfo.
                     NativeMethodInfoPtr_TBDIhkiVdtnmJYInyqJrVSCCdxlz_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppRewired.Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, 100667542);
