@@ -5,7 +5,8 @@ using Il2CppInterop.Runtime;
 namespace Sentry;
 
 // Head piece of SentryOptions: the class lookup and the field and method handles that the other
-// pieces (SentryOptions.cs, .2 … .7) use. No tokens are known for these members, so fields are
+// pieces (SentryOptions.cs, .Properties, .ConstructorAndFields, .Fields, .FieldsAndLambdas,
+// .Lambdas, .Integrations) use. No tokens are known for these members, so fields are
 // found by name and methods by name and signature.
 public partial class SentryOptions : Il2CppSystem.Object
 {
