@@ -213,9 +213,9 @@ namespace Il2CppSystem.Text.Json
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
                 IntPtr* intPtr = null;
-                IntPtr il2CPP = IL2CPP.il2cpp_runtime_invoke(Utf8JsonReader.NativeMethodInfoPtr_get_CurrentState_Public_get_JsonReaderState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Utf8JsonReader.NativeMethodInfoPtr_get_CurrentState_Public_get_JsonReaderState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return new JsonReaderState(il2CPP);
+                return new JsonReaderState(ptr);
             }
         }
 

@@ -23,18 +23,18 @@ public class NetworkConnectionListener : ConnectionListener
             // Rethrows any native exception as a managed one before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr ptr = intPtr;
-            IPEndPoint intPtr2;
+            IPEndPoint result;
             // A native null maps to managed null instead of a wrapper.
             if (intPtr == IntPtr.Zero)
             {
                 Il2CppSystem.Net.IPEndPoint intPtr3 = null;
-                intPtr2 = intPtr3;
+                result = intPtr3;
             }
             else
             {
-                intPtr2 = Il2CppObjectPool.Get<Il2CppSystem.Net.IPEndPoint>(ptr);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Net.IPEndPoint>(ptr);
             }
-            return intPtr2;
+            return result;
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

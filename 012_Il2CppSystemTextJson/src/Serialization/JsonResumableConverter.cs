@@ -24,7 +24,7 @@ public class JsonResumableConverter<T> : JsonConverter<T>
 		// Throws on a wrapper with no native object before any argument is marshalled.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-		var __retval = JsonResumableConverter<T>.NativeMethodInfoPtr_Read_Public_Virtual_Final_T_byref_Utf8JsonReader_Type_JsonSerializerOptions_0;
+		var __method = JsonResumableConverter<T>.NativeMethodInfoPtr_Read_Public_Virtual_Final_T_byref_Utf8JsonReader_Type_JsonSerializerOptions_0;
 		// Slot order must match the native signature: reader, type, options.
 		nint* __args = stackalloc nint[3];
 		__args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
@@ -34,7 +34,7 @@ public class JsonResumableConverter<T> : JsonConverter<T>
 		__args[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
 
 		nint __exc = default;
-		var __result = IL2CPP.il2cpp_runtime_invoke(__retval, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exc);
+		var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exc);
 		// A native exception is rethrown here, before the result pointer is read.
 		Il2CppException.RaiseExceptionIfNecessary(__exc);
 
@@ -46,10 +46,10 @@ public class JsonResumableConverter<T> : JsonConverter<T>
 		[CallerCount(304), CachedScanResults(RefRangeStart = 16650, RefRangeEnd = 16954, XrefRangeStart = 16650, XrefRangeEnd = 16954, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			var __retval = JsonResumableConverter<T>.NativeMethodInfoPtr_get_HandleNull_Public_Virtual_Final_get_Boolean_0;
+			var __method = JsonResumableConverter<T>.NativeMethodInfoPtr_get_HandleNull_Public_Virtual_Final_get_Boolean_0;
 			nint* __args = null;
 			nint __exc = default;
-			var __result = IL2CPP.il2cpp_runtime_invoke(__retval, Pointer, (void**)__args, out __exc);
+			var __result = IL2CPP.il2cpp_runtime_invoke(__method, Pointer, (void**)__args, out __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 			// The runtime hands back the bool boxed, so it is unboxed before being dereferenced.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -62,10 +62,10 @@ public class JsonResumableConverter<T> : JsonConverter<T>
 	{
 		// The chained constructor has already allocated the native object. This call runs the
 		// native constructor on it, and without it that constructor never runs.
-		var __retval = JsonResumableConverter<T>.NativeMethodInfoPtr__ctor_Protected_Void_0;
+		var __method = JsonResumableConverter<T>.NativeMethodInfoPtr__ctor_Protected_Void_0;
 		nint* __args = null;
 		nint __exc = default;
-		var __result = IL2CPP.il2cpp_runtime_invoke(__retval, Pointer, (void**)__args, out __exc);
+		var __result = IL2CPP.il2cpp_runtime_invoke(__method, Pointer, (void**)__args, out __exc);
 		Il2CppException.RaiseExceptionIfNecessary(__exc);
 	}
 

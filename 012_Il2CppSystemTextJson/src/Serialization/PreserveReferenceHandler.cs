@@ -19,10 +19,10 @@ public sealed class PreserveReferenceHandler : ReferenceHandler
 	[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 713736, XrefRangeEnd = 713741, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe ReferenceResolver CreateResolver()
 	{
-		var __retval = PreserveReferenceHandler.NativeMethodInfoPtr_CreateResolver_Public_Virtual_ReferenceResolver_0;
+		var __method = PreserveReferenceHandler.NativeMethodInfoPtr_CreateResolver_Public_Virtual_ReferenceResolver_0;
 		nint* __args = null;
 		nint __exc = default;
-		var __result = IL2CPP.il2cpp_runtime_invoke(__retval, Pointer, (void**)__args, out __exc);
+		var __result = IL2CPP.il2cpp_runtime_invoke(__method, Pointer, (void**)__args, out __exc);
 		Il2CppException.RaiseExceptionIfNecessary(__exc);
 		// A zero result maps to null. Any other pointer is wrapped through the object pool rather
 		// than constructed directly.
@@ -35,10 +35,10 @@ public sealed class PreserveReferenceHandler : ReferenceHandler
 	{
 		// Allocation happens in the chained constructor. This runs the native constructor on that
 		// object, and skipping it leaves the constructor body unrun.
-		var __retval = PreserveReferenceHandler.NativeMethodInfoPtr__ctor_Public_Void_0;
+		var __method = PreserveReferenceHandler.NativeMethodInfoPtr__ctor_Public_Void_0;
 		nint* __args = null;
 		nint __exc = default;
-		var __result = IL2CPP.il2cpp_runtime_invoke(__retval, Pointer, (void**)__args, out __exc);
+		var __result = IL2CPP.il2cpp_runtime_invoke(__method, Pointer, (void**)__args, out __exc);
 		Il2CppException.RaiseExceptionIfNecessary(__exc);
 	}
 

@@ -22,11 +22,11 @@ public class ReferenceHandler : Il2CppSystem.Object
 		[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 713822, XrefRangeEnd = 713826, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			var __retval = ReferenceHandler.NativeMethodInfoPtr_get_Preserve_Public_Static_get_ReferenceHandler_0;
+			var __method = ReferenceHandler.NativeMethodInfoPtr_get_Preserve_Public_Static_get_ReferenceHandler_0;
 			nint* __args = null;
 			nint __exc = default;
 			// Static getter, so zero is passed as the instance.
-			var __result = IL2CPP.il2cpp_runtime_invoke(__retval, System.IntPtr.Zero, (void**)__args, out __exc);
+			var __result = IL2CPP.il2cpp_runtime_invoke(__method, System.IntPtr.Zero, (void**)__args, out __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 			return __result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<ReferenceHandler>(__result);
 		}
@@ -39,10 +39,10 @@ public class ReferenceHandler : Il2CppSystem.Object
 		var __thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Picks the override from the native object's actual class, so a wrapper typed as the base
 		// still reaches a subclass's CreateResolver.
-		var __retval = IL2CPP.il2cpp_object_get_virtual_method(Pointer, ReferenceHandler.NativeMethodInfoPtr_CreateResolver_Public_Abstract_Virtual_New_ReferenceResolver_0);
+		var __method = IL2CPP.il2cpp_object_get_virtual_method(Pointer, ReferenceHandler.NativeMethodInfoPtr_CreateResolver_Public_Abstract_Virtual_New_ReferenceResolver_0);
 		nint* __args = null;
 		nint __exc = default;
-		var __result = IL2CPP.il2cpp_runtime_invoke(__retval, __thisPtr, (void**)__args, out __exc);
+		var __result = IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**)__args, out __exc);
 		Il2CppException.RaiseExceptionIfNecessary(__exc);
 		return __result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<ReferenceResolver>(__result);
 	}
@@ -71,10 +71,10 @@ public class ReferenceHandler : Il2CppSystem.Object
 	{
 		// The chained constructor allocates the object, and this runs the native constructor on
 		// it.
-		var __retval = ReferenceHandler.NativeMethodInfoPtr__ctor_Protected_Void_0;
+		var __method = ReferenceHandler.NativeMethodInfoPtr__ctor_Protected_Void_0;
 		nint* __args = null;
 		nint __exc = default;
-		var __result = IL2CPP.il2cpp_runtime_invoke(__retval, Pointer, (void**)__args, out __exc);
+		var __result = IL2CPP.il2cpp_runtime_invoke(__method, Pointer, (void**)__args, out __exc);
 		Il2CppException.RaiseExceptionIfNecessary(__exc);
 	}
 

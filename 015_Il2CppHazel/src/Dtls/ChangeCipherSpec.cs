@@ -33,12 +33,12 @@ public struct ChangeCipherSpec
         IntPtr exceptionPtr = default(IntPtr);
         IntPtr* param = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(span)) };
         // Static native method, so no instance pointer is passed.
-        IntPtr gCHandle_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_Boolean_ByteSpan_0, IntPtr.Zero, (void**)param, out exceptionPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_Boolean_ByteSpan_0, IntPtr.Zero, (void**)param, out exceptionPtr);
         // Rethrows any native exception before the result is unboxed, so a failed call never reads
         // its return value.
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // The native bool comes back boxed and is unboxed to read it.
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(gCHandle_);
+        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]
@@ -47,7 +47,7 @@ public struct ChangeCipherSpec
         IntPtr exceptionPtr = default(IntPtr);
         IntPtr* param = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(span)) };
         // Encode returns nothing, so the invoke result is not used.
-        IntPtr gCHandle_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Encode_Public_Static_Void_ByteSpan_0, IntPtr.Zero, (void**)param, out exceptionPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Encode_Public_Static_Void_ByteSpan_0, IntPtr.Zero, (void**)param, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 }

@@ -184,8 +184,8 @@ public sealed class DefaultJavaScriptEncoderBasicLatin : JavaScriptEncoder
     public unsafe DefaultJavaScriptEncoderBasicLatin() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DefaultJavaScriptEncoderBasicLatin>.NativeClassPtr))
     {
         var il2cpp_runtime_invoke_exc = (IntPtr) 0;
-        void* il2cpp_runtime_invoke_exc_param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_runtime_invoke_exc_param, out il2cpp_runtime_invoke_exc);
+        void* il2cpp_runtime_invoke_args = null;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_runtime_invoke_args, out il2cpp_runtime_invoke_exc);
         // A native exception comes back as a pointer in the out slot; this rethrows it as a
         // managed exception, so a failed constructor never returns silently.
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_runtime_invoke_exc);
@@ -205,9 +205,9 @@ public sealed class DefaultJavaScriptEncoderBasicLatin : JavaScriptEncoder
         var il2cpp_runtime_invoke_exc = (IntPtr) 0;
         // The native invoke takes an array of argument pointers; one slot is enough because the
         // span is the only parameter.
-        var il2cpp_runtime_invoke_exc_param = stackalloc IntPtr[1];
-        *il2cpp_runtime_invoke_exc_param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(utf8Text));
-        var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindFirstCharacterToEncodeUtf8_Public_Virtual_Int32_ReadOnlySpan_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_runtime_invoke_exc_param, out il2cpp_runtime_invoke_exc);
+        var il2cpp_runtime_invoke_args = stackalloc IntPtr[1];
+        *il2cpp_runtime_invoke_args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(utf8Text));
+        var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindFirstCharacterToEncodeUtf8_Public_Virtual_Int32_ReadOnlySpan_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_runtime_invoke_args, out il2cpp_runtime_invoke_exc);
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_runtime_invoke_exc);
         // The native call returns the int boxed, so it is unboxed and read before being returned.
         var __returnValue = *(int*) IL2CPP.il2cpp_object_unbox(__result);
@@ -224,8 +224,8 @@ public sealed class DefaultJavaScriptEncoderBasicLatin : JavaScriptEncoder
         get
         {
             var il2cpp_runtime_invoke_exc = (IntPtr) 0;
-            void* il2cpp_runtime_invoke_exc_param = null;
-            var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowList_Private_Static_get_ReadOnlySpan_1_Byte_0, IntPtr.Zero, (void**) il2cpp_runtime_invoke_exc_param, out il2cpp_runtime_invoke_exc);
+            void* il2cpp_runtime_invoke_args = null;
+            var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowList_Private_Static_get_ReadOnlySpan_1_Byte_0, IntPtr.Zero, (void**) il2cpp_runtime_invoke_args, out il2cpp_runtime_invoke_exc);
             Il2CppException.RaiseExceptionIfNecessary(il2cpp_runtime_invoke_exc);
             // The span is built straight from the returned pointer, so its contents depend on how
             // the native result is laid out; treat it as read-only view data.

@@ -26,8 +26,8 @@ public class HtmlEncoder : TextEncoder
     public unsafe HtmlEncoder() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HtmlEncoder>.NativeClassPtr))
     {
         var il2cpp_runtime_invoke_exc = (IntPtr) 0;
-        void* il2cpp_runtime_invoke_exc_param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_runtime_invoke_exc_param, out il2cpp_runtime_invoke_exc);
+        void* il2cpp_runtime_invoke_args = null;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_runtime_invoke_args, out il2cpp_runtime_invoke_exc);
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_runtime_invoke_exc);
     }
 

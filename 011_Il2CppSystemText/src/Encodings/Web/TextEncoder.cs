@@ -77,15 +77,15 @@ namespace Il2CppSystem.Text.Encodings.Web
             // Fails early if this wrapper has no native object behind it. The pointer is fetched
             // again for the actual call.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ret = default;
+            System.IntPtr exc = default;
             void** args = stackalloc void*[1];
             *args = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(text));
             // This is a private, non-virtual native method, so it is invoked directly with no
             // virtual lookup.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindFirstCharacterToEncode_Private_Int32_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
-            // A native exception comes back through ret and is rethrown here as a managed
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindFirstCharacterToEncode_Private_Int32_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+            // A native exception comes back through exc and is rethrown here as a managed
             // exception before the result is touched.
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The invoke returns a boxed Int32, which must be unboxed before it is read.
             System.Int32 __unboxed_result = *(System.Int32*) IL2CPP.il2cpp_object_unbox(__result);
             return __unboxed_result;
@@ -96,13 +96,13 @@ namespace Il2CppSystem.Text.Encodings.Web
         public unsafe virtual System.Int32 FindFirstCharacterToEncodeUtf8(Il2CppSystem.ReadOnlySpan<byte> utf8Text)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ret = default;
+            System.IntPtr exc = default;
             void** args = stackalloc void*[1];
             *args = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(utf8Text));
             // This method is virtual, so the implementation is looked up on the native instance.
             // That way a subclass override runs instead of the base method.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FindFirstCharacterToEncodeUtf8_Public_Virtual_New_Int32_ReadOnlySpan_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FindFirstCharacterToEncodeUtf8_Public_Virtual_New_Int32_ReadOnlySpan_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             System.Int32 __unboxed_result = *(System.Int32*) IL2CPP.il2cpp_object_unbox(__result);
             return __unboxed_result;
         }
@@ -112,11 +112,11 @@ namespace Il2CppSystem.Text.Encodings.Web
         public unsafe void InitializeAsciiCache()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ret = default;
+            System.IntPtr exc = default;
             // The native method takes no parameters, so no argument array is passed.
             void** args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeAsciiCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeAsciiCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -127,10 +127,10 @@ namespace Il2CppSystem.Text.Encodings.Web
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 696340, XrefRangeEnd = 696345, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe TextEncoder() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<TextEncoder>.NativeClassPtr))
         {
-            System.IntPtr ret = default;
+            System.IntPtr exc = default;
             void** args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
