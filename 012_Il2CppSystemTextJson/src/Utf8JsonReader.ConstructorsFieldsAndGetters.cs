@@ -138,14 +138,14 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         // The call passes the unboxed address of this value type as the instance, so the native
         // method runs on the struct data inside this boxed object and any position it advances is
         // kept here.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetUInt32_Public_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUInt32_Public_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         // Rethrows a native exception as a managed one before the result is read, because the
         // result pointer is not usable after a failed call.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
         // The native call returns the value boxed, so the number is read through the unboxed
         // pointer; a uint token that does not fit raises in the call above and never reaches this
         // read.
-        return *(uint*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(uint*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
 
@@ -155,9 +155,9 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         global::System.IntPtr __exceptionPtr;
         // Same call pattern as GetUInt32, but bound to the internal native method for the quoted
         // form of the token.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetUInt32WithQuotes_Internal_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUInt32WithQuotes_Internal_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-        return *(uint*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(uint*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
     /// <summary>
@@ -170,9 +170,9 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         global::System.IntPtr __exceptionPtr;
         // Every getter below follows the same sequence: invoke on the unboxed instance, raise any
         // native exception, then unbox the boxed result as the declared type.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetUInt64_Public_UInt64_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUInt64_Public_UInt64_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-        return *(ulong*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(ulong*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
 
@@ -181,9 +181,9 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         global::System.IntPtr* __args = stackalloc global::System.IntPtr[0];
         global::System.IntPtr __exceptionPtr;
         // Calls the internal native variant for a number written inside quotes.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetUInt64WithQuotes_Internal_UInt64_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUInt64WithQuotes_Internal_UInt64_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-        return *(ulong*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(ulong*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
     /// <summary>
@@ -196,9 +196,9 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         global::System.IntPtr __exceptionPtr;
         // Any range or format failure in the native parse comes back as the exception pointer and
         // is raised on the next line.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetSingle_Public_Single_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSingle_Public_Single_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-        return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
 
@@ -207,9 +207,9 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         global::System.IntPtr* __args = stackalloc global::System.IntPtr[0];
         global::System.IntPtr __exceptionPtr;
         // Calls the internal native variant for a quoted single-precision value.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetSingleWithQuotes_Internal_Single_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSingleWithQuotes_Internal_Single_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-        return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
 
@@ -219,9 +219,9 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         global::System.IntPtr __exceptionPtr;
         // Calls the internal native method for a named floating-point constant as a
         // single-precision value.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetSingleFloatingPointConstant_Internal_Single_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSingleFloatingPointConstant_Internal_Single_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-        return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
     /// <summary>
@@ -234,9 +234,9 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         global::System.IntPtr __exceptionPtr;
         // The result is read as 8 bytes through the unboxed pointer, which matches the width of
         // double.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetDouble_Public_Double_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDouble_Public_Double_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-        return *(double*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(double*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
 
@@ -245,9 +245,9 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         global::System.IntPtr* __args = stackalloc global::System.IntPtr[0];
         global::System.IntPtr __exceptionPtr;
         // Calls the internal native variant for a quoted double-precision value.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetDoubleWithQuotes_Internal_Double_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDoubleWithQuotes_Internal_Double_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-        return *(double*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(double*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
 
@@ -257,9 +257,9 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         global::System.IntPtr __exceptionPtr;
         // Calls the internal native method for a named floating-point constant as a
         // double-precision value.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetDoubleFloatingPointConstant_Internal_Double_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDoubleFloatingPointConstant_Internal_Double_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-        return *(double*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(double*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
     /// <summary>
@@ -272,9 +272,9 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         global::System.IntPtr __exceptionPtr;
         // Decimal is copied out of the boxed result by value through the pointer cast, so its
         // layout must be the same as the native decimal.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetDecimal_Public_Decimal_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDecimal_Public_Decimal_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-        return *(Il2CppSystem.Decimal*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(Il2CppSystem.Decimal*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
 
@@ -283,9 +283,9 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         global::System.IntPtr* __args = stackalloc global::System.IntPtr[0];
         global::System.IntPtr __exceptionPtr;
         // Calls the internal native variant for a quoted decimal.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetDecimalWithQuotes_Internal_Decimal_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDecimalWithQuotes_Internal_Decimal_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-        return *(Il2CppSystem.Decimal*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(Il2CppSystem.Decimal*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
     /// <summary>
@@ -297,9 +297,9 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         global::System.IntPtr* __args = stackalloc global::System.IntPtr[0];
         global::System.IntPtr __exceptionPtr;
         // DateTime is returned as the runtime's own struct, copied from the boxed result.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetDateTime_Public_DateTime_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDateTime_Public_DateTime_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-        return *(Il2CppSystem.DateTime*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(Il2CppSystem.DateTime*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
 
@@ -309,9 +309,9 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         global::System.IntPtr __exceptionPtr;
         // Calls the internal native variant that skips validation, so the token is expected to be
         // already checked before this call.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetDateTimeNoValidation_Internal_DateTime_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDateTimeNoValidation_Internal_DateTime_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-        return *(Il2CppSystem.DateTime*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(Il2CppSystem.DateTime*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
     /// <summary>
@@ -324,9 +324,9 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         global::System.IntPtr __exceptionPtr;
         // The offset-bearing struct is copied whole from the boxed result, date-time and offset
         // together.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetDateTimeOffset_Public_DateTimeOffset_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDateTimeOffset_Public_DateTimeOffset_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-        return *(Il2CppSystem.DateTimeOffset*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(Il2CppSystem.DateTimeOffset*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
 
@@ -336,9 +336,9 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         global::System.IntPtr __exceptionPtr;
         // Calls the internal variant that skips validation; the caller must know the token is
         // already valid.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetDateTimeOffsetNoValidation_Internal_DateTimeOffset_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDateTimeOffsetNoValidation_Internal_DateTimeOffset_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-        return *(Il2CppSystem.DateTimeOffset*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(Il2CppSystem.DateTimeOffset*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
     /// <summary>
@@ -350,9 +350,9 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         global::System.IntPtr* __args = stackalloc global::System.IntPtr[0];
         global::System.IntPtr __exceptionPtr;
         // Guid is copied out as 16 bytes from the unboxed result.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetGuid_Public_Guid_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGuid_Public_Guid_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-        return *(Il2CppSystem.Guid*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(Il2CppSystem.Guid*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 
 
@@ -362,8 +362,8 @@ public sealed partial class Utf8JsonReader : global::Il2CppSystem.ValueType
         global::System.IntPtr __exceptionPtr;
         // Calls the internal variant that skips validation; the token must already be known to be
         // valid.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_GetGuidNoValidation_Internal_Guid_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGuidNoValidation_Internal_Guid_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-        return *(Il2CppSystem.Guid*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)__result);
+        return *(Il2CppSystem.Guid*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
 }

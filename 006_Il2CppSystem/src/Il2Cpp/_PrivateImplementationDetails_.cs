@@ -30,7 +30,7 @@ namespace Il2Cpp
 			// holds one slot per parameter, and the order must match the native signature. A
 			// string is a reference type, so its slot holds the native object pointer itself, not
 			// a pointer to it.
-			var intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)_PrivateImplementationDetails_.NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0, IntPtr.Zero, (void**)array, out il2cppException);
+			var intPtr = IL2CPP.il2cpp_runtime_invoke(_PrivateImplementationDetails_.NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0, IntPtr.Zero, (void**)array, out il2cppException);
 			// This check must run before the result is touched. When the native call throws, the
 			// returned pointer is not a valid boxed value, and unboxing it would read invalid
 			// memory. Here the native exception is rethrown as a managed one instead.

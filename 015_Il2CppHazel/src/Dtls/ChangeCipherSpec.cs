@@ -38,7 +38,7 @@ public struct ChangeCipherSpec
         // its return value.
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // The native bool comes back boxed and is unboxed to read it.
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]

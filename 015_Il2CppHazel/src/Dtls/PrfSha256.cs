@@ -37,7 +37,7 @@ namespace Il2CppHazel.Dtls
             ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(label));
             ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(initialSeed));
             // The method is static, so the instance pointer is zero.
-            IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_ExpandSecret_Public_Static_Void_ByteSpan_ByteSpan_ByteSpan_ByteSpan_0, IntPtr.Zero, (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExpandSecret_Public_Static_Void_ByteSpan_ByteSpan_ByteSpan_ByteSpan_0, IntPtr.Zero, (void**)ptr, out exc);
             // Rethrows a native exception reported through exc as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

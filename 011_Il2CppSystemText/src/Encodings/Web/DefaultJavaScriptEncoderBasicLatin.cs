@@ -207,7 +207,7 @@ public sealed class DefaultJavaScriptEncoderBasicLatin : JavaScriptEncoder
         // span is the only parameter.
         var il2cpp_runtime_invoke_args = stackalloc IntPtr[1];
         *il2cpp_runtime_invoke_args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(utf8Text));
-        var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindFirstCharacterToEncodeUtf8_Public_Virtual_Int32_ReadOnlySpan_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_runtime_invoke_args, out il2cpp_runtime_invoke_exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindFirstCharacterToEncodeUtf8_Public_Virtual_Int32_ReadOnlySpan_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_runtime_invoke_args, out il2cpp_runtime_invoke_exc);
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_runtime_invoke_exc);
         // The native call returns the int boxed, so it is unboxed and read before being returned.
         var __returnValue = *(int*) IL2CPP.il2cpp_object_unbox(__result);
@@ -225,7 +225,7 @@ public sealed class DefaultJavaScriptEncoderBasicLatin : JavaScriptEncoder
         {
             var il2cpp_runtime_invoke_exc = (IntPtr) 0;
             void* il2cpp_runtime_invoke_args = null;
-            var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowList_Private_Static_get_ReadOnlySpan_1_Byte_0, IntPtr.Zero, (void**) il2cpp_runtime_invoke_args, out il2cpp_runtime_invoke_exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowList_Private_Static_get_ReadOnlySpan_1_Byte_0, IntPtr.Zero, (void**) il2cpp_runtime_invoke_args, out il2cpp_runtime_invoke_exc);
             Il2CppException.RaiseExceptionIfNecessary(il2cpp_runtime_invoke_exc);
             // The span is built straight from the returned pointer, so its contents depend on how
             // the native result is laid out; treat it as read-only view data.
