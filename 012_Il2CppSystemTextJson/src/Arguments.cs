@@ -50,7 +50,7 @@ namespace Il2CppSystem.Text.Json
             nint exc;
             // The native constructor takes no parameters, so a null argument array is passed.
             nint* voidPP_args = (nint*) null;
-            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Arguments<TArg0, TArg1, TArg2, TArg3>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)), (void**) voidPP_args, out exc);
+            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Arguments<TArg0, TArg1, TArg2, TArg3>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPP_args, out exc);
             // A native exception comes back through exc and is rethrown here as a managed one.
             // Without this call, a failed constructor would go unnoticed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -68,7 +68,7 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Arguments<TArg0, TArg1, TArg2, TArg3>.NativeFieldInfoPtr_Arg0));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Arguments<TArg0, TArg1, TArg2, TArg3>.NativeFieldInfoPtr_Arg0));
                 // The pointer passed is the address of the field inside the object, not of a
                 // separate value.
                 return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TArg0>(num, true, false);
@@ -79,7 +79,7 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Arguments<TArg0, TArg1, TArg2, TArg3>.NativeFieldInfoPtr_Arg1));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Arguments<TArg0, TArg1, TArg2, TArg3>.NativeFieldInfoPtr_Arg1));
                 return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TArg1>(num, true, false);
             }
         }
@@ -88,7 +88,7 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Arguments<TArg0, TArg1, TArg2, TArg3>.NativeFieldInfoPtr_Arg2));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Arguments<TArg0, TArg1, TArg2, TArg3>.NativeFieldInfoPtr_Arg2));
                 return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TArg2>(num, true, false);
             }
         }
@@ -97,7 +97,7 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Arguments<TArg0, TArg1, TArg2, TArg3>.NativeFieldInfoPtr_Arg3));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Arguments<TArg0, TArg1, TArg2, TArg3>.NativeFieldInfoPtr_Arg3));
                 return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TArg3>(num, true, false);
             }
         }

@@ -197,7 +197,7 @@ public abstract class JsonSerializer : Il2CppSystem.Object
     {
         nint exc;
         nint* intPtr = stackalloc nint[3];
-        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)reader));
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
         intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
         // A reference argument may be null. Il2CppObjectBaseToPtr gives 0 in that case, and the
         // native method receives null.
@@ -219,7 +219,7 @@ public abstract class JsonSerializer : Il2CppSystem.Object
     {
         nint exc;
         nint* intPtr = stackalloc nint[3];
-        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)reader));
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
         intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
         intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
         nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ResolveMetadataForJsonArray_Internal_Static_Boolean_byref_Utf8JsonReader_byref_ReadStack_JsonSerializerOptions_0<T>.Pointer, 0, (void**)intPtr, out exc);
@@ -233,7 +233,7 @@ public abstract class JsonSerializer : Il2CppSystem.Object
     {
         nint exc;
         nint* intPtr = stackalloc nint[1];
-        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)propertyName));
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(propertyName));
         nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMetadataPropertyName_Internal_Static_MetadataPropertyName_ReadOnlySpan_1_Byte_0, 0, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The enum result comes back boxed and is read directly at its unboxed address.
@@ -263,7 +263,7 @@ public abstract class JsonSerializer : Il2CppSystem.Object
         nint exc;
         nint* intPtr = stackalloc nint[3];
         *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-        intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)reader));
+        intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
         intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
         nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyName_Internal_Static_ReadOnlySpan_1_Byte_byref_ReadStack_byref_Utf8JsonReader_JsonSerializerOptions_0, 0, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -290,7 +290,7 @@ public abstract class JsonSerializer : Il2CppSystem.Object
     {
         nint exc;
         nint* intPtr = stackalloc nint[3];
-        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)reader));
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(returnType);
         intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
         nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ReadCore_Private_Static_TValue_byref_Utf8JsonReader_Type_JsonSerializerOptions_0<TValue>.Pointer, 0, (void**)intPtr, out exc);
@@ -308,7 +308,7 @@ public abstract class JsonSerializer : Il2CppSystem.Object
         nint exc;
         nint* intPtr = stackalloc nint[4];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(jsonConverter);
-        intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)reader));
+        intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
         intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
         // State is passed last here to match this overload's native parameter order, which differs
         // from the reader-first overload.

@@ -13,14 +13,14 @@ namespace Il2CppSystem.Text.Json
             {
                 // Only the field handle is cached; the offset is fetched from the runtime again on
                 // every access.
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__numberFormat));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__numberFormat));
                 // A C# char is two bytes, so this reads and writes exactly two bytes of the native
                 // field.
                 return *(char*) num;
             }
             set
             {
-                *(char*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__numberFormat)) = value;
+                *(char*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__numberFormat)) = value;
             }
         }
         
@@ -32,12 +32,12 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__tokenType));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__tokenType));
                 return *(JsonTokenType*) num;
             }
             set
             {
-                *(JsonTokenType*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__tokenType)) = value;
+                *(JsonTokenType*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__tokenType)) = value;
             }
         }
         
@@ -45,12 +45,12 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__previousTokenType));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__previousTokenType));
                 return *(JsonTokenType*) num;
             }
             set
             {
-                *(JsonTokenType*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__previousTokenType)) = value;
+                *(JsonTokenType*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__previousTokenType)) = value;
             }
         }
         
@@ -58,7 +58,7 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__readerOptions));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__readerOptions));
                 // The options struct is copied bit for bit in one read. The setter overwrites
                 // every member at once, so to change one option, read it, modify the copy and
                 // write it back.
@@ -66,7 +66,7 @@ namespace Il2CppSystem.Text.Json
             }
             set
             {
-                *(JsonReaderOptions*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__readerOptions)) = value;
+                *(JsonReaderOptions*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__readerOptions)) = value;
             }
         }
         
@@ -78,7 +78,7 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__bitStack));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__bitStack));
                 // il2cpp_value_box copies the field's bytes into a new boxed object, so the
                 // returned BitStack is a snapshot. Changing it leaves the reader untouched.
                 return new BitStack(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<BitStack>.NativeClassPtr, num));
@@ -89,12 +89,12 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__totalConsumed));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__totalConsumed));
                 return *(long*) num;
             }
             set
             {
-                *(long*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__totalConsumed)) = value;
+                *(long*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__totalConsumed)) = value;
             }
         }
         
@@ -102,13 +102,13 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__isLastSegment));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__isLastSegment));
                 // Read and written as a single byte.
                 return *(bool*) num;
             }
             set
             {
-                *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__isLastSegment)) = value;
+                *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__isLastSegment)) = value;
             }
         }
         
@@ -116,12 +116,12 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__stringHasEscaping));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__stringHasEscaping));
                 return *(bool*) num;
             }
             set
             {
-                *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__stringHasEscaping)) = value;
+                *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__stringHasEscaping)) = value;
             }
         }
         
@@ -129,12 +129,12 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__isMultiSegment));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__isMultiSegment));
                 return *(bool*) num;
             }
             set
             {
-                *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__isMultiSegment)) = value;
+                *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__isMultiSegment)) = value;
             }
         }
         
@@ -142,12 +142,12 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__trailingCommaBeforeComment));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__trailingCommaBeforeComment));
                 return *(bool*) num;
             }
             set
             {
-                *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__trailingCommaBeforeComment)) = value;
+                *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__trailingCommaBeforeComment)) = value;
             }
         }
         
@@ -155,7 +155,7 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__nextPosition));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__nextPosition));
                 // Boxed copy, as with _bitStack. A position read before the reader advances keeps
                 // its old value afterwards.
                 return new Il2CppSystem.SequencePosition(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.SequencePosition>.NativeClassPtr, num));
@@ -166,7 +166,7 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__currentPosition));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__currentPosition));
                 return new Il2CppSystem.SequencePosition(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.SequencePosition>.NativeClassPtr, num));
             }
         }
@@ -175,7 +175,7 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__sequence));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__sequence));
                 // The struct is copied, but any object references inside it still point at the
                 // same native objects.
                 return new Il2CppSystem.Buffers.ReadOnlySequence<byte>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Buffers.ReadOnlySequence<byte>>.NativeClassPtr, num));
@@ -186,7 +186,7 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__ValueSpan_k__BackingField));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__ValueSpan_k__BackingField));
                 // The span's own pointer and length are copied, not the bytes they refer to.
                 return new Il2CppSystem.ReadOnlySpan<byte>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.ReadOnlySpan<byte>>.NativeClassPtr, num));
             }
@@ -200,12 +200,12 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__TokenStartIndex_k__BackingField));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__TokenStartIndex_k__BackingField));
                 return *(long*) num;
             }
             set
             {
-                *(long*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__TokenStartIndex_k__BackingField)) = value;
+                *(long*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__TokenStartIndex_k__BackingField)) = value;
             }
         }
         
@@ -217,12 +217,12 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__HasValueSequence_k__BackingField));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__HasValueSequence_k__BackingField));
                 return *(bool*) num;
             }
             set
             {
-                *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__HasValueSequence_k__BackingField)) = value;
+                *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__HasValueSequence_k__BackingField)) = value;
             }
         }
         
@@ -230,7 +230,7 @@ namespace Il2CppSystem.Text.Json
         {
             get
             {
-                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__ValueSequence_k__BackingField));
+                nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.NativeFieldInfoPtr__ValueSequence_k__BackingField));
                 return new Il2CppSystem.Buffers.ReadOnlySequence<byte>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Buffers.ReadOnlySequence<byte>>.NativeClassPtr, num));
             }
         }
@@ -301,12 +301,12 @@ namespace Il2CppSystem.Text.Json
             {
                 get
                 {
-                    nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.PartialStateForRollback.NativeFieldInfoPtr__prevTotalConsumed));
+                    nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.PartialStateForRollback.NativeFieldInfoPtr__prevTotalConsumed));
                     return *(long*) num;
                 }
                 set
                 {
-                    *(long*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.PartialStateForRollback.NativeFieldInfoPtr__prevTotalConsumed)) = value;
+                    *(long*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.PartialStateForRollback.NativeFieldInfoPtr__prevTotalConsumed)) = value;
                 }
             }
             
@@ -314,12 +314,12 @@ namespace Il2CppSystem.Text.Json
             {
                 get
                 {
-                    nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.PartialStateForRollback.NativeFieldInfoPtr__prevBytePositionInLine));
+                    nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.PartialStateForRollback.NativeFieldInfoPtr__prevBytePositionInLine));
                     return *(long*) num;
                 }
                 set
                 {
-                    *(long*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.PartialStateForRollback.NativeFieldInfoPtr__prevBytePositionInLine)) = value;
+                    *(long*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.PartialStateForRollback.NativeFieldInfoPtr__prevBytePositionInLine)) = value;
                 }
             }
             
@@ -327,12 +327,12 @@ namespace Il2CppSystem.Text.Json
             {
                 get
                 {
-                    nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.PartialStateForRollback.NativeFieldInfoPtr__prevConsumed));
+                    nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.PartialStateForRollback.NativeFieldInfoPtr__prevConsumed));
                     return *(int*) num;
                 }
                 set
                 {
-                    *(int*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.PartialStateForRollback.NativeFieldInfoPtr__prevConsumed)) = value;
+                    *(int*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.PartialStateForRollback.NativeFieldInfoPtr__prevConsumed)) = value;
                 }
             }
             
@@ -340,7 +340,7 @@ namespace Il2CppSystem.Text.Json
             {
                 get
                 {
-                    nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.PartialStateForRollback.NativeFieldInfoPtr__prevCurrentPosition));
+                    nint num = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Utf8JsonReader.PartialStateForRollback.NativeFieldInfoPtr__prevCurrentPosition));
                     // Boxed copy with no setter, so the saved position can only be read through
                     // this wrapper.
                     return new Il2CppSystem.SequencePosition(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.SequencePosition>.NativeClassPtr, num));

@@ -15,10 +15,10 @@ public sealed partial class Utf8JsonReader : Il2CppSystem.ValueType
     /// </summary>
     private unsafe nint InvokeOnNativeValue(nint methodInfo, void** arguments)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Unboxing gives the address of the struct's fields inside the boxed object. Passing the
         // box itself would make the native method read the object header as reader state.
-        nint self = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this));
+        nint self = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
         // A non-zero exception pointer means the native call threw, and the result must not be
         // used.
         nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, arguments, out nint exception);
@@ -86,13 +86,13 @@ public sealed partial class Utf8JsonReader : Il2CppSystem.ValueType
     [CachedScanResults(RefRangeStart = 704594, RefRangeEnd = 704595, XrefRangeStart = 704542, XrefRangeEnd = 704594, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe bool SkipMultiLineCommentMultiSegment(Il2CppSystem.ReadOnlySpan<byte> localBuffer)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // There is one slot per native parameter. The stack memory only lives until this method
         // returns, which covers the synchronous invoke.
         nint* arguments = stackalloc nint[1];
         // The span is a value type too, so the argument slot holds a pointer to its unboxed fields
         // rather than the box.
-        arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)localBuffer));
+        arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(localBuffer));
         return UnboxValue<bool>(InvokeOnNativeValue(NativeMethodInfoPtr_SkipMultiLineCommentMultiSegment_Private_Boolean_ReadOnlySpan_1_Byte_0, (void**)arguments));
     }
 

@@ -20,16 +20,16 @@ namespace Il2CppSystem.Text.Json.Serialization.Converters
         {
             // Throws before any argument is marshalled if this wrapper has no native object behind
             // it.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Two argument slots, one per by-reference parameter, in the native parameter order:
             // reader first, then state.
             IntPtr* ptr = stackalloc IntPtr[2];
-            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)reader));
-            *(IntPtr*)(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)state));
+            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
+            *(IntPtr*)(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             // The native method takes the reader and state by reference, so the unboxed value
             // addresses are passed. Any changes the native side makes are written to those native
             // values, not to copies.
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCollection_Protected_Virtual_Void_byref_Utf8JsonReader_byref_ReadStack_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out var ___exception);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCollection_Protected_Virtual_Void_byref_Utf8JsonReader_byref_ReadStack_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
             // Rethrows a native exception as a managed one. Without this call a failure inside the
             // native method would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -40,7 +40,7 @@ namespace Il2CppSystem.Text.Json.Serialization.Converters
         {
             // The base constructor has already allocated the native object. This call runs the
             // native parameterless constructor on that object.
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var ___exception);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
         /// <summary>

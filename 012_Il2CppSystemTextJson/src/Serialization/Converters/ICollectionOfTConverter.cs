@@ -18,15 +18,15 @@ namespace Il2CppSystem.Text.Json.Serialization.Converters
         public override unsafe void CreateCollection(ref Il2CppSystem.Text.Json.Utf8JsonReader reader, ref Il2CppSystem.Text.Json.ReadStack state, Il2CppSystem.Text.Json.JsonSerializerOptions options)
         {
             // Throws if the native object is missing, before the argument slots are filled.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Three slots in native parameter order: reader, state, options.
             IntPtr* ptr = stackalloc IntPtr[3];
-            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)reader));
-            *(IntPtr*)(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)state));
-            *(IntPtr*)(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)options);
+            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
+            *(IntPtr*)(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
+            *(IntPtr*)(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(options);
             // The reader and state go by address, so changes the native side makes land in their
             // native storage.
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCollection_Protected_Virtual_Void_byref_Utf8JsonReader_byref_ReadStack_JsonSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out var ___exception);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCollection_Protected_Virtual_Void_byref_Utf8JsonReader_byref_ReadStack_JsonSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
             // Surfaces any exception thrown inside the native method.
             Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
@@ -40,9 +40,9 @@ namespace Il2CppSystem.Text.Json.Serialization.Converters
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 714238, XrefRangeEnd = 714245, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Null arguments: the getter takes no parameters beyond the instance.
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RuntimeType_Internal_Virtual_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var ___exception);
+                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RuntimeType_Internal_Virtual_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
                 Il2CppException.RaiseExceptionIfNecessary(___exception);
                 // A zero result maps to null. Otherwise the pool returns the managed wrapper for
                 // that native Type.
@@ -57,7 +57,7 @@ namespace Il2CppSystem.Text.Json.Serialization.Converters
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe ICollectionOfTConverter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ICollectionOfTConverter<TCollection, TElement>>.NativeClassPtr))
         {
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var ___exception);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
         /// <summary>

@@ -23,7 +23,7 @@ namespace Il2CppSystem.Text.Json.Serialization.Converters
         {
             // One slot, holding the options pointer.
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)options);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(options);
             var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObjectKeyConverter_Private_Static_JsonConverter_1_Object_JsonSerializerOptions_0, IntPtr.Zero, (void**)ptr, out var ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
             // A zero return becomes null instead of a wrapper around a null pointer.
@@ -34,14 +34,14 @@ namespace Il2CppSystem.Text.Json.Serialization.Converters
         public override unsafe void CreateCollection(ref Il2CppSystem.Text.Json.Utf8JsonReader reader, ref Il2CppSystem.Text.Json.ReadStack state)
         {
             // Fails early if this wrapper is not bound to a native object.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Two by-reference slots: the reader, then the state.
             IntPtr* ptr = stackalloc IntPtr[2];
-            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)reader));
-            *(IntPtr*)(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)state));
+            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
+            *(IntPtr*)(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             // Passes the addresses of the reader and state values, so the native side reads and
             // updates them in place.
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCollection_Protected_Virtual_Void_byref_Utf8JsonReader_byref_ReadStack_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out var ___exception);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCollection_Protected_Virtual_Void_byref_Utf8JsonReader_byref_ReadStack_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
         /// <summary>
@@ -53,18 +53,18 @@ namespace Il2CppSystem.Text.Json.Serialization.Converters
             get
             {
                 // The field offset is looked up on every access instead of being cached.
-                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__objectConverter);
+                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__objectConverter);
                 // A zero field value reads as null.
                 return *(IntPtr*) ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Text.Json.Serialization.JsonConverter<Il2CppSystem.Object>>(*(IntPtr*) ptr);
             }
             set
             {
-                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the GC write barrier so the collector sees the new
                 // reference. A raw pointer write here could let the referenced converter be
                 // collected or moved without the field being tracked. Assigning null stores a zero
                 // pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__objectConverter)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__objectConverter)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         /// <summary>
@@ -76,8 +76,8 @@ namespace Il2CppSystem.Text.Json.Serialization.Converters
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 714363, XrefRangeEnd = 714381, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RuntimeType_Internal_Virtual_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var ___exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RuntimeType_Internal_Virtual_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
                 Il2CppException.RaiseExceptionIfNecessary(___exception);
                 // A zero result gives null; otherwise the pool returns the cached wrapper for that
                 // native Type.
@@ -92,7 +92,7 @@ namespace Il2CppSystem.Text.Json.Serialization.Converters
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 714381, XrefRangeEnd = 714386, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe IDictionaryConverter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IDictionaryConverter<TCollection>>.NativeClassPtr))
         {
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var ___exception);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
         /// <summary>
