@@ -131,13 +131,13 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 42403, RefRangeEnd = 42512, XrefRangeStart = 42403, XrefRangeEnd = 42512, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
 			// Instance methods on a value type expect a pointer to the struct data, not to the box
 			// header, so the wrapper's pointer is unboxed before the invoke. A getter takes no
 			// arguments, which is why the argument array stays a null pointer.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_Reserved_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_Reserved_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			// A native exception arrives through the out parameter instead of unwinding. This call
 			// rethrows it as a managed exception, so nothing after it runs when the getter failed.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -156,10 +156,10 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 42397, RefRangeEnd = 42398, XrefRangeStart = 42397, XrefRangeEnd = 42398, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_ProductId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_ProductId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = result;
 			// A zero result means the native string reference is null, and it maps to a managed
@@ -171,13 +171,13 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 42399, RefRangeEnd = 42400, XrefRangeStart = 42399, XrefRangeEnd = 42400, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			// One stack slot holds the setter's single argument. It only needs to live for the
 			// duration of the invoke.
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_ProductId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			*intPtr = value?.Pointer ?? IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_ProductId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -188,10 +188,10 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 16538, RefRangeEnd = 16551, XrefRangeStart = 16538, XrefRangeEnd = 16551, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_SandboxId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_SandboxId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = result;
 			return (Utf8String)((intPtr2 != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr2)) : null);
@@ -200,11 +200,11 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 41437, RefRangeEnd = 41439, XrefRangeStart = 41437, XrefRangeEnd = 41439, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_SandboxId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			*intPtr = value?.Pointer ?? IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_SandboxId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -214,10 +214,10 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_ClientCredentials_Public_get_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_ClientCredentials_Public_get_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The struct comes back already boxed by the runtime. The wrapper is built around that
 			// new box, so editing the returned credentials does not change this options instance;
@@ -228,11 +228,11 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_ClientCredentials_Public_set_Void_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_ClientCredentials_Public_set_Void_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -246,10 +246,10 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_IsServer_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_IsServer_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The byte read from the unboxed result is normalized to a strict true or false, so
 			// any nonzero byte reads as true.
@@ -263,10 +263,10 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 64159, RefRangeEnd = 64173, XrefRangeStart = 64159, XrefRangeEnd = 64173, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_EncryptionKey_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_EncryptionKey_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = result;
 			return (Utf8String)((intPtr2 != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr2)) : null);
@@ -275,11 +275,11 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 41800, RefRangeEnd = 41801, XrefRangeStart = 41800, XrefRangeEnd = 41801, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_EncryptionKey_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			*intPtr = value?.Pointer ?? IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_EncryptionKey_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -290,10 +290,10 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 58492, RefRangeEnd = 58499, XrefRangeStart = 58492, XrefRangeEnd = 58499, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_OverrideCountryCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_OverrideCountryCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = result;
 			return (Utf8String)((intPtr2 != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr2)) : null);
@@ -302,11 +302,11 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_OverrideCountryCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			*intPtr = value?.Pointer ?? IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_OverrideCountryCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -317,10 +317,10 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 58500, RefRangeEnd = 58501, XrefRangeStart = 58500, XrefRangeEnd = 58501, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_OverrideLocaleCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_OverrideLocaleCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = result;
 			return (Utf8String)((intPtr2 != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr2)) : null);
@@ -329,11 +329,11 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_OverrideLocaleCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			*intPtr = value?.Pointer ?? IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_OverrideLocaleCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -343,10 +343,10 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_DeploymentId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_DeploymentId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = result;
 			return (Utf8String)((intPtr2 != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr2)) : null);
@@ -355,11 +355,11 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_DeploymentId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			*intPtr = value?.Pointer ?? IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_DeploymentId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -374,10 +374,10 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 41558, RefRangeEnd = 41562, XrefRangeStart = 41558, XrefRangeEnd = 41562, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_Flags_Public_get_PlatformFlags_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_Flags_Public_get_PlatformFlags_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// PlatformFlags is read straight from the unboxed result. The managed enum's size has
 			// to match the native one, or this read picks up the wrong bytes.
@@ -391,10 +391,10 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 41563, RefRangeEnd = 41567, XrefRangeStart = 41563, XrefRangeEnd = 41567, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_CacheDirectory_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_CacheDirectory_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = result;
 			return (Utf8String)((intPtr2 != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr2)) : null);
@@ -403,11 +403,11 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 41568, RefRangeEnd = 41575, XrefRangeStart = 41568, XrefRangeEnd = 41575, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_CacheDirectory_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			*intPtr = value?.Pointer ?? IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_CacheDirectory_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -421,10 +421,10 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_TickBudgetInMilliseconds_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_TickBudgetInMilliseconds_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The tick budget arrives boxed as a 32-bit unsigned value and is read directly from
 			// the unboxed data.
@@ -441,10 +441,10 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_RTCOptions_Public_get_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_RTCOptions_Public_get_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns a boxed Nullable. Wrapping it gives a managed handle to that
 			// box, and HasValue and Value are read through it, not through this options instance.
@@ -453,11 +453,11 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CallerCount(0)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_RTCOptions_Public_set_Void_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_RTCOptions_Public_set_Void_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -467,10 +467,10 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_IntegratedPlatformOptionsContainerHandle_Public_get_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_IntegratedPlatformOptionsContainerHandle_Public_get_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = result;
 			// The integrated-platform container is a reference type, so a zero pointer maps to
@@ -481,11 +481,11 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_IntegratedPlatformOptionsContainerHandle_Public_set_Void_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			*intPtr = value?.Pointer ?? IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_IntegratedPlatformOptionsContainerHandle_Public_set_Void_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -495,10 +495,10 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_SystemSpecificOptions_Public_get_Nullable_1_XSXOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_SystemSpecificOptions_Public_get_Nullable_1_XSXOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// This follows the same boxed-Nullable pattern as RTCOptions. The result reflects the
 			// native value at the time of the call.
@@ -507,11 +507,11 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CallerCount(0)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_SystemSpecificOptions_Public_set_Void_Nullable_1_XSXOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_SystemSpecificOptions_Public_set_Void_Nullable_1_XSXOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -521,10 +521,10 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = default(IntPtr*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_TaskNetworkTimeoutSeconds_Public_get_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_get_TaskNetworkTimeoutSeconds_Public_get_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Timeout seconds come back as a boxed Nullable<double>. When HasValue is false, no
 			// timeout has been configured on the native side.
@@ -533,11 +533,11 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		[CallerCount(0)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
-			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_TaskNetworkTimeoutSeconds_Public_set_Void_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)(nint)intPtr, out exception);
+			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+			IL2CPP.il2cpp_runtime_invoke(XSXOptions.NativeMethodInfoPtr_set_TaskNetworkTimeoutSeconds_Public_set_Void_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)(nint)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -551,12 +551,12 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		{
 			// Direct field access skips the native getter entirely. The address is the object
 			// pointer plus the field offset that the runtime reported for this field.
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__Reserved_k__BackingField);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__Reserved_k__BackingField);
 			return *(IntPtr*)(void*)value;
 		}
 		set
 		{
-			*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__Reserved_k__BackingField)) = value;
+			*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__Reserved_k__BackingField)) = value;
 		}
 	}
 
@@ -564,7 +564,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__ProductId_k__BackingField);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__ProductId_k__BackingField);
 			// The stored reference is read raw. A zero value becomes a managed null, as in the
 			// property getters.
 			IntPtr intPtr = *(IntPtr*)(void*)value;
@@ -572,12 +572,12 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = pointer + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__ProductId_k__BackingField);
 			// A reference stored into native memory has to go through the GC write barrier. A
 			// plain pointer store could leave the collector unaware of the new reference and let
 			// the string be collected while still in use.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -585,15 +585,15 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__SandboxId_k__BackingField);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__SandboxId_k__BackingField);
 			IntPtr intPtr = *(IntPtr*)(void*)value;
 			return (Utf8String)((intPtr != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr)) : null);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = pointer + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__SandboxId_k__BackingField);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -601,7 +601,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__ClientCredentials_k__BackingField);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__ClientCredentials_k__BackingField);
 			// The field's bytes are copied into a fresh box of ClientCredentials. The returned
 			// wrapper is a snapshot, so modifying it never writes back into this field, and this
 			// backing property has no setter.
@@ -613,14 +613,14 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__IsServer_k__BackingField);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__IsServer_k__BackingField);
 			// A bool field holds no GC reference, so it is read and written in place without a
 			// barrier. Any nonzero byte reads as true.
 			return (*(bool*)(void*)value) ? true : false;
 		}
 		set
 		{
-			*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__IsServer_k__BackingField)) = value;
+			*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__IsServer_k__BackingField)) = value;
 		}
 	}
 
@@ -628,15 +628,15 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__EncryptionKey_k__BackingField);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__EncryptionKey_k__BackingField);
 			IntPtr intPtr = *(IntPtr*)(void*)value;
 			return (Utf8String)((intPtr != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr)) : null);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = pointer + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__EncryptionKey_k__BackingField);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -644,15 +644,15 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__OverrideCountryCode_k__BackingField);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__OverrideCountryCode_k__BackingField);
 			IntPtr intPtr = *(IntPtr*)(void*)value;
 			return (Utf8String)((intPtr != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr)) : null);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = pointer + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__OverrideCountryCode_k__BackingField);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -660,15 +660,15 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__OverrideLocaleCode_k__BackingField);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__OverrideLocaleCode_k__BackingField);
 			IntPtr intPtr = *(IntPtr*)(void*)value;
 			return (Utf8String)((intPtr != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr)) : null);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = pointer + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__OverrideLocaleCode_k__BackingField);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -676,15 +676,15 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__DeploymentId_k__BackingField);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__DeploymentId_k__BackingField);
 			IntPtr intPtr = *(IntPtr*)(void*)value;
 			return (Utf8String)((intPtr != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr)) : null);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = pointer + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__DeploymentId_k__BackingField);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -692,14 +692,14 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__Flags_k__BackingField);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__Flags_k__BackingField);
 			// Flags are a plain value and can be assigned directly at the field offset. This
 			// bypasses any logic the native setter may contain.
 			return *(PlatformFlags*)(void*)value;
 		}
 		set
 		{
-			*(PlatformFlags*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__Flags_k__BackingField)) = value;
+			*(PlatformFlags*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__Flags_k__BackingField)) = value;
 		}
 	}
 
@@ -707,15 +707,15 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__CacheDirectory_k__BackingField);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__CacheDirectory_k__BackingField);
 			IntPtr intPtr = *(IntPtr*)(void*)value;
 			return (Utf8String)((intPtr != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<Utf8String>(intPtr)) : null);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = pointer + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__CacheDirectory_k__BackingField);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -723,14 +723,14 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__TickBudgetInMilliseconds_k__BackingField);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__TickBudgetInMilliseconds_k__BackingField);
 			// The 32-bit budget is copied in and out of the field directly. The uint type keeps
 			// the full range from 0 to 4294967295 with no sign conversion.
 			return *(uint*)(void*)value;
 		}
 		set
 		{
-			*(uint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__TickBudgetInMilliseconds_k__BackingField)) = value;
+			*(uint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__TickBudgetInMilliseconds_k__BackingField)) = value;
 		}
 	}
 
@@ -738,7 +738,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__RTCOptions_k__BackingField);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__RTCOptions_k__BackingField);
 			// The Nullable field is copied into a new box, so the result is detached from this
 			// struct. These Nullable backing properties are read-only for that reason.
 			return new Il2CppSystem.Nullable<RTCOptions>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<RTCOptions>>.NativeClassPtr, value));
@@ -749,18 +749,18 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__IntegratedPlatformOptionsContainerHandle_k__BackingField);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__IntegratedPlatformOptionsContainerHandle_k__BackingField);
 			IntPtr intPtr = *(IntPtr*)(void*)value;
 			// The container reference is resolved through the object pool, and zero maps to null.
 			return (IntegratedPlatformOptionsContainer)((intPtr != IntPtr.Zero) ? ((object)Il2CppObjectPool.Get<IntegratedPlatformOptionsContainer>(intPtr)) : null);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = pointer + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__IntegratedPlatformOptionsContainerHandle_k__BackingField);
 			// Storing the container reference needs the write barrier, for the same reason as the
 			// string fields.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldPtr, value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -768,7 +768,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__SystemSpecificOptions_k__BackingField);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__SystemSpecificOptions_k__BackingField);
 			// This is a boxed copy of the system-specific Nullable. Changes to the returned value
 			// stay local to that copy.
 			return new Il2CppSystem.Nullable<XSXOptionsSystemSpecificOptions>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<XSXOptionsSystemSpecificOptions>>.NativeClassPtr, value));
@@ -779,7 +779,7 @@ public sealed class XSXOptions : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__TaskNetworkTimeoutSeconds_k__BackingField);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XSXOptions.NativeFieldInfoPtr__TaskNetworkTimeoutSeconds_k__BackingField);
 			// This is a boxed copy of the timeout Nullable, read at the moment of the call.
 			return new Il2CppSystem.Nullable<double>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<double>>.NativeClassPtr, value));
 		}

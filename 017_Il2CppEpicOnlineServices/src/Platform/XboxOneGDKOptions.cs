@@ -71,11 +71,11 @@ namespace Il2CppEpic.OnlineServices.Platform
       {
         // Throws when the wrapper has no native object, before any native call is made; the call's
         // result is not used.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // Property getters call the native accessor methods rather than reading fields directly;
         // the struct is passed unboxed as the instance, and no arguments are needed.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_Reserved_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_Reserved_Public_get_IntPtr_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
         // Turns a native exception reported through exc into a managed one, so a failed call never
         // returns a garbage value.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -91,9 +91,9 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CachedScanResults(RefRangeStart = 42397, RefRangeEnd = 42398, XrefRangeStart = 42397, XrefRangeEnd = 42398, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_ProductId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_ProductId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr num2 = num1;
         // A zero pointer means the native property holds no string and maps to null; otherwise the
@@ -104,12 +104,12 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CachedScanResults(RefRangeStart = 42399, RefRangeEnd = 42400, XrefRangeStart = 42399, XrefRangeEnd = 42400, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // A single argument slot holds the pointer to the new value for the native setter.
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_ProductId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) args, out exc);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_ProductId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
     }
@@ -120,9 +120,9 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CachedScanResults(RefRangeStart = 16538, RefRangeEnd = 16551, XrefRangeStart = 16538, XrefRangeEnd = 16551, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_SandboxId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_SandboxId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr num2 = num1;
         return num2 == IntPtr.Zero ? (Utf8String) null : Il2CppObjectPool.Get<Utf8String>(num2);
@@ -131,11 +131,11 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CachedScanResults(RefRangeStart = 41437, RefRangeEnd = 41439, XrefRangeStart = 41437, XrefRangeEnd = 41439, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_SandboxId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) args, out exc);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_SandboxId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
     }
@@ -145,9 +145,9 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CallerCount(0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_ClientCredentials_Public_get_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_ClientCredentials_Public_get_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The returned pointer is a boxed struct, wrapped directly without unboxing; the wrapper
         // refers to that box, not to this object's field.
@@ -157,11 +157,11 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) value));
-        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_ClientCredentials_Public_set_Void_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) args, out exc);
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_ClientCredentials_Public_set_Void_ClientCredentials_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
     }
@@ -171,9 +171,9 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CallerCount(0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_IsServer_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_IsServer_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Read-only here: no managed setter is exposed, though the setter method pointer is still
         // resolved in the static constructor.
@@ -187,9 +187,9 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CachedScanResults(RefRangeStart = 64159, RefRangeEnd = 64173, XrefRangeStart = 64159, XrefRangeEnd = 64173, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_EncryptionKey_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_EncryptionKey_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr num2 = num1;
         return num2 == IntPtr.Zero ? (Utf8String) null : Il2CppObjectPool.Get<Utf8String>(num2);
@@ -198,11 +198,11 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CachedScanResults(RefRangeStart = 41800, RefRangeEnd = 41801, XrefRangeStart = 41800, XrefRangeEnd = 41801, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_EncryptionKey_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) args, out exc);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_EncryptionKey_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
     }
@@ -213,9 +213,9 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CachedScanResults(RefRangeStart = 58492, RefRangeEnd = 58499, XrefRangeStart = 58492, XrefRangeEnd = 58499, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_OverrideCountryCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_OverrideCountryCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr num2 = num1;
         return num2 == IntPtr.Zero ? (Utf8String) null : Il2CppObjectPool.Get<Utf8String>(num2);
@@ -224,11 +224,11 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_OverrideCountryCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) args, out exc);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_OverrideCountryCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
     }
@@ -239,9 +239,9 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CachedScanResults(RefRangeStart = 58500, RefRangeEnd = 58501, XrefRangeStart = 58500, XrefRangeEnd = 58501, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_OverrideLocaleCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_OverrideLocaleCode_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr num2 = num1;
         return num2 == IntPtr.Zero ? (Utf8String) null : Il2CppObjectPool.Get<Utf8String>(num2);
@@ -250,11 +250,11 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_OverrideLocaleCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) args, out exc);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_OverrideLocaleCode_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
     }
@@ -264,9 +264,9 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CallerCount(0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_DeploymentId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_DeploymentId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr num2 = num1;
         return num2 == IntPtr.Zero ? (Utf8String) null : Il2CppObjectPool.Get<Utf8String>(num2);
@@ -275,11 +275,11 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_DeploymentId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) args, out exc);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_DeploymentId_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
     }
@@ -290,9 +290,9 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CachedScanResults(RefRangeStart = 41558, RefRangeEnd = 41562, XrefRangeStart = 41558, XrefRangeEnd = 41562, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_Flags_Public_get_PlatformFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_Flags_Public_get_PlatformFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Read-only here, like IsServer; the value is set through the backing field property or by
         // native code.
@@ -306,9 +306,9 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CachedScanResults(RefRangeStart = 41563, RefRangeEnd = 41567, XrefRangeStart = 41563, XrefRangeEnd = 41567, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_CacheDirectory_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_CacheDirectory_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr num2 = num1;
         return num2 == IntPtr.Zero ? (Utf8String) null : Il2CppObjectPool.Get<Utf8String>(num2);
@@ -317,11 +317,11 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CachedScanResults(RefRangeStart = 41568, RefRangeEnd = 41575, XrefRangeStart = 41568, XrefRangeEnd = 41575, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_CacheDirectory_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) args, out exc);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_CacheDirectory_Public_set_Void_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
     }
@@ -331,9 +331,9 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CallerCount(0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_TickBudgetInMilliseconds_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_TickBudgetInMilliseconds_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Read-only here; the value is an unsigned millisecond count, so it can never be negative.
         return *(uint*) IL2CPP.il2cpp_object_unbox(num);
@@ -345,9 +345,9 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CallerCount(0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_RTCOptions_Public_get_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_RTCOptions_Public_get_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The result is a boxed nullable; check HasValue on the wrapper before reading the
         // options.
@@ -356,11 +356,11 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CallerCount(0)]
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) value));
-        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_RTCOptions_Public_set_Void_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) args, out exc);
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_RTCOptions_Public_set_Void_Nullable_1_RTCOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
     }
@@ -370,9 +370,9 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CallerCount(0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_IntegratedPlatformOptionsContainerHandle_Public_get_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_IntegratedPlatformOptionsContainerHandle_Public_get_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr num2 = num1;
         // Zero maps to null, meaning no container is attached; otherwise the pooled wrapper for
@@ -383,11 +383,11 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_IntegratedPlatformOptionsContainerHandle_Public_set_Void_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) args, out exc);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_IntegratedPlatformOptionsContainerHandle_Public_set_Void_IntegratedPlatformOptionsContainer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
     }
@@ -397,20 +397,20 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CallerCount(0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_SystemSpecificOptions_Public_get_Nullable_1_XboxOneGDKOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_SystemSpecificOptions_Public_get_Nullable_1_XboxOneGDKOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new Il2CppSystem.Nullable<XboxOneGDKOptionsSystemSpecificOptions>(num);
       }
       [CallerCount(0)]
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) value));
-        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_SystemSpecificOptions_Public_set_Void_Nullable_1_XboxOneGDKOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) args, out exc);
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_SystemSpecificOptions_Public_set_Void_Nullable_1_XboxOneGDKOptionsSystemSpecificOptions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
     }
@@ -420,9 +420,9 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CallerCount(0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_TaskNetworkTimeoutSeconds_Public_get_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_get_TaskNetworkTimeoutSeconds_Public_get_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A boxed nullable double; when it has no value the timeout is left unset for native code
         // to handle.
@@ -431,11 +431,11 @@ namespace Il2CppEpic.OnlineServices.Platform
       [CallerCount(0)]
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) value));
-        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_TaskNetworkTimeoutSeconds_Public_set_Void_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) args, out exc);
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+        IL2CPP.il2cpp_runtime_invoke(XboxOneGDKOptions.NativeMethodInfoPtr_set_TaskNetworkTimeoutSeconds_Public_set_Void_Nullable_1_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
     }
@@ -529,12 +529,12 @@ namespace Il2CppEpic.OnlineServices.Platform
         // The field is reached by adding the native field offset to the boxed object pointer; the
         // offset is read from the runtime on every access, so layout changes in the native type
         // are followed without edits here.
-        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__Reserved_k__BackingField));
+        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__Reserved_k__BackingField));
         return *(IntPtr*) (void*) num;
       }
       set
       {
-        *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__Reserved_k__BackingField)) = value;
+        *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__Reserved_k__BackingField)) = value;
       }
     }
 
@@ -542,17 +542,17 @@ namespace Il2CppEpic.OnlineServices.Platform
     {
       get
       {
-        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__ProductId_k__BackingField));
+        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__ProductId_k__BackingField));
         IntPtr num2 = *(IntPtr*) (void*) num1;
         return num2 == IntPtr.Zero ? (Utf8String) null : Il2CppObjectPool.Get<Utf8String>(num2);
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Reference fields are written through the GC write barrier so the native collector sees
         // the new reference; a plain pointer store here could let the referenced string be
         // collected while still held.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (void*) num + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__ProductId_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (void*) num + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__ProductId_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -560,14 +560,14 @@ namespace Il2CppEpic.OnlineServices.Platform
     {
       get
       {
-        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__SandboxId_k__BackingField));
+        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__SandboxId_k__BackingField));
         IntPtr num2 = *(IntPtr*) (void*) num1;
         return num2 == IntPtr.Zero ? (Utf8String) null : Il2CppObjectPool.Get<Utf8String>(num2);
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (void*) num + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__SandboxId_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (void*) num + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__SandboxId_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -575,7 +575,7 @@ namespace Il2CppEpic.OnlineServices.Platform
     {
       get
       {
-        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__ClientCredentials_k__BackingField));
+        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__ClientCredentials_k__BackingField));
         // The struct field is boxed into a new native object, so the wrapper returned holds a
         // copy; changing it does not change this object's field, and there is no setter for this
         // field.
@@ -587,13 +587,13 @@ namespace Il2CppEpic.OnlineServices.Platform
     {
       get
       {
-        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__IsServer_k__BackingField));
+        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__IsServer_k__BackingField));
         // Reads a single byte as a bool; any nonzero byte written by native code reads as true.
         return *(bool*) (void*) num;
       }
       set
       {
-        *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__IsServer_k__BackingField)) = value;
+        *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__IsServer_k__BackingField)) = value;
       }
     }
 
@@ -601,14 +601,14 @@ namespace Il2CppEpic.OnlineServices.Platform
     {
       get
       {
-        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__EncryptionKey_k__BackingField));
+        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__EncryptionKey_k__BackingField));
         IntPtr num2 = *(IntPtr*) (void*) num1;
         return num2 == IntPtr.Zero ? (Utf8String) null : Il2CppObjectPool.Get<Utf8String>(num2);
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (void*) num + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__EncryptionKey_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (void*) num + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__EncryptionKey_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -616,14 +616,14 @@ namespace Il2CppEpic.OnlineServices.Platform
     {
       get
       {
-        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__OverrideCountryCode_k__BackingField));
+        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__OverrideCountryCode_k__BackingField));
         IntPtr num2 = *(IntPtr*) (void*) num1;
         return num2 == IntPtr.Zero ? (Utf8String) null : Il2CppObjectPool.Get<Utf8String>(num2);
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (void*) num + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__OverrideCountryCode_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (void*) num + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__OverrideCountryCode_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -631,14 +631,14 @@ namespace Il2CppEpic.OnlineServices.Platform
     {
       get
       {
-        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__OverrideLocaleCode_k__BackingField));
+        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__OverrideLocaleCode_k__BackingField));
         IntPtr num2 = *(IntPtr*) (void*) num1;
         return num2 == IntPtr.Zero ? (Utf8String) null : Il2CppObjectPool.Get<Utf8String>(num2);
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (void*) num + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__OverrideLocaleCode_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (void*) num + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__OverrideLocaleCode_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -646,14 +646,14 @@ namespace Il2CppEpic.OnlineServices.Platform
     {
       get
       {
-        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__DeploymentId_k__BackingField));
+        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__DeploymentId_k__BackingField));
         IntPtr num2 = *(IntPtr*) (void*) num1;
         return num2 == IntPtr.Zero ? (Utf8String) null : Il2CppObjectPool.Get<Utf8String>(num2);
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (void*) num + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__DeploymentId_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (void*) num + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__DeploymentId_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -661,12 +661,12 @@ namespace Il2CppEpic.OnlineServices.Platform
     {
       get
       {
-        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__Flags_k__BackingField));
+        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__Flags_k__BackingField));
         return *(PlatformFlags*) (void*) num;
       }
       set
       {
-        *(PlatformFlags*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__Flags_k__BackingField)) = value;
+        *(PlatformFlags*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__Flags_k__BackingField)) = value;
       }
     }
 
@@ -674,14 +674,14 @@ namespace Il2CppEpic.OnlineServices.Platform
     {
       get
       {
-        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__CacheDirectory_k__BackingField));
+        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__CacheDirectory_k__BackingField));
         IntPtr num2 = *(IntPtr*) (void*) num1;
         return num2 == IntPtr.Zero ? (Utf8String) null : Il2CppObjectPool.Get<Utf8String>(num2);
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (void*) num + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__CacheDirectory_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (void*) num + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__CacheDirectory_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -689,12 +689,12 @@ namespace Il2CppEpic.OnlineServices.Platform
     {
       get
       {
-        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__TickBudgetInMilliseconds_k__BackingField));
+        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__TickBudgetInMilliseconds_k__BackingField));
         return *(uint*) (void*) num;
       }
       set
       {
-        *(uint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__TickBudgetInMilliseconds_k__BackingField)) = value;
+        *(uint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__TickBudgetInMilliseconds_k__BackingField)) = value;
       }
     }
 
@@ -702,7 +702,7 @@ namespace Il2CppEpic.OnlineServices.Platform
     {
       get
       {
-        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__RTCOptions_k__BackingField));
+        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__RTCOptions_k__BackingField));
         // Boxing copies the nullable value out of the field; edits to the returned wrapper are not
         // written back, which is why only a getter is offered.
         return new Il2CppSystem.Nullable<RTCOptions>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<RTCOptions>>.NativeClassPtr, num));
@@ -713,15 +713,15 @@ namespace Il2CppEpic.OnlineServices.Platform
     {
       get
       {
-        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__IntegratedPlatformOptionsContainerHandle_k__BackingField));
+        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__IntegratedPlatformOptionsContainerHandle_k__BackingField));
         IntPtr num2 = *(IntPtr*) (void*) num1;
         // Zero pointer means no container is attached and is returned as null.
         return num2 == IntPtr.Zero ? (IntegratedPlatformOptionsContainer) null : Il2CppObjectPool.Get<IntegratedPlatformOptionsContainer>(num2);
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (void*) num + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__IntegratedPlatformOptionsContainerHandle_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (void*) num + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__IntegratedPlatformOptionsContainerHandle_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -729,7 +729,7 @@ namespace Il2CppEpic.OnlineServices.Platform
     {
       get
       {
-        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__SystemSpecificOptions_k__BackingField));
+        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__SystemSpecificOptions_k__BackingField));
         // Returns a boxed copy of the nullable struct; to change the stored value, go through the
         // SystemSpecificOptions property setter instead.
         return new Il2CppSystem.Nullable<XboxOneGDKOptionsSystemSpecificOptions>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<XboxOneGDKOptionsSystemSpecificOptions>>.NativeClassPtr, num));
@@ -740,7 +740,7 @@ namespace Il2CppEpic.OnlineServices.Platform
     {
       get
       {
-        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__TaskNetworkTimeoutSeconds_k__BackingField));
+        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XboxOneGDKOptions.NativeFieldInfoPtr__TaskNetworkTimeoutSeconds_k__BackingField));
         // Returns a boxed copy; writes must go through TaskNetworkTimeoutSeconds, which passes the
         // unboxed value to the native setter.
         return new Il2CppSystem.Nullable<double>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<double>>.NativeClassPtr, num));
