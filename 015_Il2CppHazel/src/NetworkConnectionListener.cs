@@ -27,8 +27,7 @@ public class NetworkConnectionListener : ConnectionListener
             // A native null maps to managed null instead of a wrapper.
             if (intPtr == IntPtr.Zero)
             {
-                Il2CppSystem.Net.IPEndPoint intPtr3 = null;
-                result = intPtr3;
+                result = null;
             }
             else
             {
@@ -129,8 +128,7 @@ public class NetworkConnectionListener : ConnectionListener
             IPEndPoint result;
             if (intPtr2 == IntPtr.Zero)
             {
-                Il2CppSystem.Net.IPEndPoint intPtr3 = null;
-                result = intPtr3;
+                result = null;
             }
             else
             {

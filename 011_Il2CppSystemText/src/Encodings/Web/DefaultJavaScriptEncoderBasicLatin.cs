@@ -210,8 +210,7 @@ public sealed class DefaultJavaScriptEncoderBasicLatin : JavaScriptEncoder
         var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindFirstCharacterToEncodeUtf8_Public_Virtual_Int32_ReadOnlySpan_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_runtime_invoke_args, out il2cpp_runtime_invoke_exc);
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_runtime_invoke_exc);
         // The native call returns the int boxed, so it is unboxed and read before being returned.
-        var __returnValue = *(int*) IL2CPP.il2cpp_object_unbox(__result);
-        return __returnValue;
+        return *(int*) IL2CPP.il2cpp_object_unbox(__result);
     }
 
     /// <summary>
@@ -229,8 +228,7 @@ public sealed class DefaultJavaScriptEncoderBasicLatin : JavaScriptEncoder
             Il2CppException.RaiseExceptionIfNecessary(il2cpp_runtime_invoke_exc);
             // The span is built straight from the returned pointer, so its contents depend on how
             // the native result is laid out; treat it as read-only view data.
-            var __returnValue = new ReadOnlySpan<byte>(__result);
-            return __returnValue;
+            return new ReadOnlySpan<byte>(__result);
         }
     }
 

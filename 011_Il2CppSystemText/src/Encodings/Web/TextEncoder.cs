@@ -87,8 +87,7 @@ namespace Il2CppSystem.Text.Encodings.Web
             // exception before the result is touched.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The invoke returns a boxed Int32, which must be unboxed before it is read.
-            System.Int32 __unboxed_result = *(System.Int32*) IL2CPP.il2cpp_object_unbox(__result);
-            return __unboxed_result;
+            return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__result);
         }
 
         [CallerCount(0)]
@@ -103,8 +102,7 @@ namespace Il2CppSystem.Text.Encodings.Web
             // That way a subclass override runs instead of the base method.
             var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FindFirstCharacterToEncodeUtf8_Public_Virtual_New_Int32_ReadOnlySpan_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            System.Int32 __unboxed_result = *(System.Int32*) IL2CPP.il2cpp_object_unbox(__result);
-            return __unboxed_result;
+            return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__result);
         }
 
         [CallerCount(1)]
