@@ -94,9 +94,9 @@ public class AdsMenu : MonoBehaviour
 
 		/// <summary>
 		/// Calls the generic IEnumerator&lt;object&gt;.Current implementation on the native object.
-		/// Exceptions and null pointers are handled the same way as in pl.
+		/// Exceptions and null pointers are handled the same way as in System_Collections_IEnumerator_Current.
 		/// </summary>
-		public unsafe Il2CppSystem.Object pk
+		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
 		{
 			[CallerCount(23)]
 			[CachedScanResults(RefRangeStart = 15855, RefRangeEnd = 15878, XrefRangeStart = 15855, XrefRangeEnd = 15878, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -118,9 +118,9 @@ public class AdsMenu : MonoBehaviour
 
 		/// <summary>
 		/// Calls the non-generic IEnumerator.Current implementation. It returns the same kind of
-		/// wrapped object as pk.
+		/// wrapped object as System_Collections_Generic_IEnumerator_System_Object__Current.
 		/// </summary>
-		public unsafe Il2CppSystem.Object pl
+		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
 			[CallerCount(23)]
 			[CachedScanResults(RefRangeStart = 15855, RefRangeEnd = 15878, XrefRangeStart = 15855, XrefRangeEnd = 15878, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -227,7 +227,7 @@ public partial class PlayerControl : Il2CppInnerNet.InnerNetObject
             return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
-        public unsafe global::Il2CppSystem.Object arr
+        public unsafe global::Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
         {
             [CallerCount(23)]
             [CachedScanResults(RefRangeStart = 15855, RefRangeEnd = 15878, XrefRangeStart = 15855, XrefRangeEnd = 15878, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -256,7 +256,7 @@ public partial class PlayerControl : Il2CppInnerNet.InnerNetObject
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
-        public unsafe global::Il2CppSystem.Object ars
+        public unsafe global::Il2CppSystem.Object System_Collections_IEnumerator_Current
         {
             [CallerCount(23)]
             [CachedScanResults(RefRangeStart = 15855, RefRangeEnd = 15878, XrefRangeStart = 15855, XrefRangeEnd = 15878, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -344,7 +344,7 @@ public partial class PlayerControl : Il2CppInnerNet.InnerNetObject
             return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
-        public unsafe global::Il2CppSystem.Object art
+        public unsafe global::Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
         {
             [CallerCount(23)]
             [CachedScanResults(RefRangeStart = 15855, RefRangeEnd = 15878, XrefRangeStart = 15855, XrefRangeEnd = 15878, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

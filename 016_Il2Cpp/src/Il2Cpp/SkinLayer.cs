@@ -295,7 +295,7 @@ public class SkinLayer : MonoBehaviour
 		/// <summary>
 		/// Current value through the generic IEnumerator interface of the native iterator.
 		/// </summary>
-		public unsafe Il2CppSystem.Object vl
+		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
 		{
 			[CallerCount(23)]
 			[CachedScanResults(RefRangeStart = 15855, RefRangeEnd = 15878, XrefRangeStart = 15855, XrefRangeEnd = 15878, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -325,7 +325,7 @@ public class SkinLayer : MonoBehaviour
 		/// <summary>
 		/// Current value through the non-generic IEnumerator interface of the native iterator.
 		/// </summary>
-		public unsafe Il2CppSystem.Object vm
+		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
 			[CallerCount(23)]
 			[CachedScanResults(RefRangeStart = 15855, RefRangeEnd = 15878, XrefRangeStart = 15855, XrefRangeEnd = 15878, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

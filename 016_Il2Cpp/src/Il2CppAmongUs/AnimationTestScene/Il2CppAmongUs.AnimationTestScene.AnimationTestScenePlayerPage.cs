@@ -23,7 +23,7 @@ namespace Il2CppAmongUs.AnimationTestScene
                 NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AnimationTestScenePlayerPage._CoLoopSpawn_d__42>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
             }
 
-            public unsafe Il2CppSystem.Object bav
+            public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
             {
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(23)]
                 [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 15855, RefRangeEnd = 15878, XrefRangeStart = 15855, XrefRangeEnd = 15878, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -227,7 +227,7 @@ namespace Il2CppAmongUs.AnimationTestScene
                 return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
             }
 
-            public unsafe Il2CppSystem.Object baw
+            public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
             {
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(23)]
                 [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 15855, RefRangeEnd = 15878, XrefRangeStart = 15855, XrefRangeEnd = 15878, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -235,7 +235,7 @@ namespace Il2CppAmongUs.AnimationTestScene
                 {
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint ptr = 0;
-                    // This getter calls the generic IEnumerator Current implementation, while bax
+                    // This getter calls the generic IEnumerator Current implementation, while System_Collections_IEnumerator_Current
                     // calls the non-generic one; both can differ from reading __2__current
                     // directly if the native getters add logic.
                     nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
@@ -261,7 +261,7 @@ namespace Il2CppAmongUs.AnimationTestScene
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
-            public unsafe Il2CppSystem.Object bax
+            public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
             {
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(23)]
                 [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 15855, RefRangeEnd = 15878, XrefRangeStart = 15855, XrefRangeEnd = 15878, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
