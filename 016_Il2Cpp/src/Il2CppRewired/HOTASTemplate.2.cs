@@ -15,7 +15,7 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 	/// other properties differ only in which method-info pointer they invoke, so a change to the
 	/// pattern should be made in all of them together.
 	/// </summary>
-	public unsafe IControllerTemplateButton fc
+	public unsafe IControllerTemplateButton stickBaseButton8
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244389, XrefRangeEnd = 244392, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -46,9 +46,9 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 		}
 	}
 	/// <summary>
-	/// Reads stickBaseButton9, using the same invoke, rethrow and null mapping as fc.
+	/// Reads stickBaseButton9, using the same invoke, rethrow and null mapping as stickBaseButton8.
 	/// </summary>
-	public unsafe IControllerTemplateButton fd
+	public unsafe IControllerTemplateButton stickBaseButton9
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244392, XrefRangeEnd = 244395, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -68,7 +68,7 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 	/// <summary>
 	/// Reads stickBaseButton10. A missing button returns null, and a native failure throws.
 	/// </summary>
-	public unsafe IControllerTemplateButton fe
+	public unsafe IControllerTemplateButton stickBaseButton10
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244395, XrefRangeEnd = 244398, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -86,9 +86,9 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 		}
 	}
 	/// <summary>
-	/// Reads stickBaseButton11, following the same pattern as fc.
+	/// Reads stickBaseButton11, following the same pattern as stickBaseButton8.
 	/// </summary>
-	public unsafe IControllerTemplateButton ff
+	public unsafe IControllerTemplateButton stickBaseButton11
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244398, XrefRangeEnd = 244401, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -108,7 +108,7 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 	/// <summary>
 	/// Reads stickBaseButton12, which is the last stick base button wrapped in this class.
 	/// </summary>
-	public unsafe IControllerTemplateButton fg
+	public unsafe IControllerTemplateButton stickBaseButton12
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244401, XrefRangeEnd = 244404, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -129,7 +129,7 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 	/// Reads mode1. The mode selectors are returned as buttons, so they share the null-on-absent
 	/// rule.
 	/// </summary>
-	public unsafe IControllerTemplateButton fh
+	public unsafe IControllerTemplateButton mode1
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244404, XrefRangeEnd = 244407, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -147,9 +147,9 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 		}
 	}
 	/// <summary>
-	/// Reads mode2, following the same pattern as fc.
+	/// Reads mode2, following the same pattern as stickBaseButton8.
 	/// </summary>
-	public unsafe IControllerTemplateButton fi
+	public unsafe IControllerTemplateButton mode2
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244407, XrefRangeEnd = 244410, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -167,9 +167,9 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 		}
 	}
 	/// <summary>
-	/// Reads mode3, following the same pattern as fc.
+	/// Reads mode3, following the same pattern as stickBaseButton8.
 	/// </summary>
-	public unsafe IControllerTemplateButton fj
+	public unsafe IControllerTemplateButton mode3
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244410, XrefRangeEnd = 244413, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -187,10 +187,10 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 		}
 	}
 	/// <summary>
-	/// Reads throttleButton1. The throttle buttons from here through ft are numbered 1 to 10 in
+	/// Reads throttleButton1. The throttle buttons from here through throttleButton10 are numbered 1 to 10 in
 	/// order.
 	/// </summary>
-	public unsafe IControllerTemplateButton fk
+	public unsafe IControllerTemplateButton throttleButton1
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244413, XrefRangeEnd = 244416, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -208,9 +208,9 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 		}
 	}
 	/// <summary>
-	/// Reads throttleButton2, following the same pattern as fc.
+	/// Reads throttleButton2, following the same pattern as stickBaseButton8.
 	/// </summary>
-	public unsafe IControllerTemplateButton fl
+	public unsafe IControllerTemplateButton throttleButton2
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244416, XrefRangeEnd = 244419, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -228,9 +228,9 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 		}
 	}
 	/// <summary>
-	/// Reads throttleButton3, following the same pattern as fc.
+	/// Reads throttleButton3, following the same pattern as stickBaseButton8.
 	/// </summary>
-	public unsafe IControllerTemplateButton fm
+	public unsafe IControllerTemplateButton throttleButton3
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244419, XrefRangeEnd = 244422, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -248,9 +248,9 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 		}
 	}
 	/// <summary>
-	/// Reads throttleButton4, following the same pattern as fc.
+	/// Reads throttleButton4, following the same pattern as stickBaseButton8.
 	/// </summary>
-	public unsafe IControllerTemplateButton fn
+	public unsafe IControllerTemplateButton throttleButton4
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244422, XrefRangeEnd = 244425, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -268,9 +268,9 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 		}
 	}
 	/// <summary>
-	/// Reads throttleButton5, following the same pattern as fc.
+	/// Reads throttleButton5, following the same pattern as stickBaseButton8.
 	/// </summary>
-	public unsafe IControllerTemplateButton fo
+	public unsafe IControllerTemplateButton throttleButton5
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244425, XrefRangeEnd = 244428, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -288,9 +288,9 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 		}
 	}
 	/// <summary>
-	/// Reads throttleButton6, following the same pattern as fc.
+	/// Reads throttleButton6, following the same pattern as stickBaseButton8.
 	/// </summary>
-	public unsafe IControllerTemplateButton fp
+	public unsafe IControllerTemplateButton throttleButton6
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244428, XrefRangeEnd = 244431, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -308,9 +308,9 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 		}
 	}
 	/// <summary>
-	/// Reads throttleButton7, following the same pattern as fc.
+	/// Reads throttleButton7, following the same pattern as stickBaseButton8.
 	/// </summary>
-	public unsafe IControllerTemplateButton fq
+	public unsafe IControllerTemplateButton throttleButton7
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244431, XrefRangeEnd = 244434, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -328,9 +328,9 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 		}
 	}
 	/// <summary>
-	/// Reads throttleButton8, following the same pattern as fc.
+	/// Reads throttleButton8, following the same pattern as stickBaseButton8.
 	/// </summary>
-	public unsafe IControllerTemplateButton fr
+	public unsafe IControllerTemplateButton throttleButton8
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244434, XrefRangeEnd = 244437, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -348,9 +348,9 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 		}
 	}
 	/// <summary>
-	/// Reads throttleButton9, following the same pattern as fc.
+	/// Reads throttleButton9, following the same pattern as stickBaseButton8.
 	/// </summary>
-	public unsafe IControllerTemplateButton fs
+	public unsafe IControllerTemplateButton throttleButton9
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244437, XrefRangeEnd = 244440, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -370,7 +370,7 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 	/// <summary>
 	/// Reads throttleButton10, which is the last throttle button wrapped here.
 	/// </summary>
-	public unsafe IControllerTemplateButton ft
+	public unsafe IControllerTemplateButton throttleButton10
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244440, XrefRangeEnd = 244443, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -388,9 +388,9 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 		}
 	}
 	/// <summary>
-	/// Reads throttleBaseButton1. The throttle base buttons run from 1 to 3 across fu, fv and fw.
+	/// Reads throttleBaseButton1. The throttle base buttons run from 1 to 3 across throttleBaseButton1, throttleBaseButton2 and throttleBaseButton3.
 	/// </summary>
-	public unsafe IControllerTemplateButton fu
+	public unsafe IControllerTemplateButton throttleBaseButton1
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244443, XrefRangeEnd = 244446, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -408,9 +408,9 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 		}
 	}
 	/// <summary>
-	/// Reads throttleBaseButton2, following the same pattern as fc.
+	/// Reads throttleBaseButton2, following the same pattern as stickBaseButton8.
 	/// </summary>
-	public unsafe IControllerTemplateButton fv
+	public unsafe IControllerTemplateButton throttleBaseButton2
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244446, XrefRangeEnd = 244449, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -430,7 +430,7 @@ public sealed partial class HOTASTemplate : ControllerTemplate
 	/// <summary>
 	/// Reads throttleBaseButton3, which is the last property in this class.
 	/// </summary>
-	public unsafe IControllerTemplateButton fw
+	public unsafe IControllerTemplateButton throttleBaseButton3
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244449, XrefRangeEnd = 244452, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -229,8 +229,8 @@ public class Part016MiscTests
         var template = New<HOTASTemplate>();
 
         Assert.Equal(trigger, template.stickTrigger.Pointer);
-        Assert.Equal(base8, template.fc.Pointer);
-        Assert.Null(template.fw);
+        Assert.Equal(base8, template.stickBaseButton8.Pointer);
+        Assert.Null(template.throttleBaseButton3);
         Assert.Equal(prefab, new UnityUIControllerElementGlyph().GetDefaultGlyphOrTextPrefab().Pointer);
     }
 
