@@ -55,7 +55,7 @@ public abstract class GameDebugCommands : Il2CppSystem.Object
 		set
 		{
 			// A null value stores a zero pointer and clears the field.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_AddedCommands, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_AddedCommands, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -70,7 +70,7 @@ public abstract class GameDebugCommands : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WalkInCircleCoroutines, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WalkInCircleCoroutines, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -30,12 +30,12 @@ namespace Il2Cpp {
             get {
                 // The result is discarded; the call only makes sure the wrapper still points at a
                 // live native object, and throws before any native call if it does not.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 IntPtr* param = null;
                 // There are no arguments, so a null argument array is passed. Any exception thrown
                 // natively comes back through exc instead of unwinding through this frame.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_get_SpriteRenderer_Public_get_SpriteRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_get_SpriteRenderer_Public_get_SpriteRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 // Turns a native exception into a managed one. Without this, a native failure
                 // would go unnoticed and the returned pointer would be used as if it were valid.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -56,15 +56,15 @@ namespace Il2Cpp {
             [CachedScanResults(RefRangeStart = 41851, RefRangeEnd = 41852, XrefRangeStart = 41851, XrefRangeEnd = 41852, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             set {
                 // Checks that the wrapper is live before building the argument array.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 // A one-slot argument array on the stack holds the single value argument for the
                 // native setter.
                 IntPtr* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The native setter is private on its side; calling it through its handle gets
                 // past that access check.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_set_SpriteRenderer_Private_set_Void_SpriteRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_set_SpriteRenderer_Private_set_Void_SpriteRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -75,10 +75,10 @@ namespace Il2Cpp {
             get {
                 // Checks that the wrapper is live; the pointer is fetched again for the call
                 // itself.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 IntPtr* param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_get_TextMesh_Public_get_TextMeshPro_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_get_TextMesh_Public_get_TextMeshPro_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 TextMeshPro result;
@@ -95,11 +95,11 @@ namespace Il2Cpp {
             set {
                 // Same pattern as the SpriteRenderer setter: this must be live, while value may be
                 // null.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 IntPtr* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_set_TextMesh_Private_set_Void_TextMeshPro_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_set_TextMesh_Private_set_Void_TextMeshPro_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -108,12 +108,12 @@ namespace Il2Cpp {
             [CallerCount(14)]
             [CachedScanResults(RefRangeStart = 64159, RefRangeEnd = 64173, XrefRangeStart = 64159, XrefRangeEnd = 64173, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 IntPtr* param = null;
                 // Same pattern as the other getters: call the native getter, raise any native
                 // exception, then map zero to null.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_get_BoxCollider_Public_get_BoxCollider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_get_BoxCollider_Public_get_BoxCollider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 BoxCollider2D result;
@@ -127,11 +127,11 @@ namespace Il2Cpp {
             [CallerCount(1)]
             [CachedScanResults(RefRangeStart = 41800, RefRangeEnd = 41801, XrefRangeStart = 41800, XrefRangeEnd = 41801, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             set {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 IntPtr* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_set_BoxCollider_Private_set_Void_BoxCollider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_set_BoxCollider_Private_set_Void_BoxCollider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -140,12 +140,12 @@ namespace Il2Cpp {
             [CallerCount(7)]
             [CachedScanResults(RefRangeStart = 58492, RefRangeEnd = 58499, XrefRangeStart = 58492, XrefRangeEnd = 58499, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 IntPtr* param = null;
                 // Same pattern as the other getters: call the native getter, raise any native
                 // exception, then map zero to null.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_get_PassiveButton_Public_get_PassiveButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_get_PassiveButton_Public_get_PassiveButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 PassiveButton result;
@@ -159,12 +159,12 @@ namespace Il2Cpp {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             set {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 IntPtr* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Same pattern as the other setters: a null value clears the native property.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_set_PassiveButton_Private_set_Void_PassiveButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_set_PassiveButton_Private_set_Void_PassiveButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -173,12 +173,12 @@ namespace Il2Cpp {
             [CallerCount(1)]
             [CachedScanResults(RefRangeStart = 58500, RefRangeEnd = 58501, XrefRangeStart = 58500, XrefRangeEnd = 58501, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 IntPtr* param = null;
                 // Same pattern as the other getters: call the native getter, raise any native
                 // exception, then map zero to null.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_get_ButtonRollover_Public_get_ButtonRolloverHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_get_ButtonRollover_Public_get_ButtonRolloverHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 ButtonRolloverHandler result;
@@ -192,12 +192,12 @@ namespace Il2Cpp {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             set {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 IntPtr* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Same pattern as the other setters: a null value clears the native property.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_set_ButtonRollover_Private_set_Void_ButtonRolloverHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_set_ButtonRollover_Private_set_Void_ButtonRolloverHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -252,12 +252,12 @@ namespace Il2Cpp {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 192328, XrefRangeEnd = 192354, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Awake() {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* param = null;
             // No arguments, so a null argument array is passed; a native exception comes back
             // through exc.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -269,7 +269,7 @@ namespace Il2Cpp {
             IntPtr* param = null;
             // The native constructor runs only after the wrapper is bound, because the call needs
             // the native pointer for this.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImpostorsOptionButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -287,7 +287,7 @@ namespace Il2Cpp {
             get {
                 // Address of the field: the object's base pointer plus the field offset the
                 // runtime reports for this class layout.
-                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ImpostorsOptionButton.NativeFieldInfoPtr__SpriteRenderer_k__BackingField);
+                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ImpostorsOptionButton.NativeFieldInfoPtr__SpriteRenderer_k__BackingField);
                 // Reads the stored reference; zero means the field holds null.
                 nint intPtr = *(nint*)(void*)pointer;
                 SpriteRenderer result;
@@ -301,9 +301,9 @@ namespace Il2Cpp {
             set {
                 // The object must be live; its pointer is both the write target and the owner the
                 // runtime needs for the write barrier.
-                nint handle = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                nint handle = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A null value becomes zero, so assigning null clears the field.
-                nint intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The store goes through the runtime's write barrier so the native garbage
                 // collector sees the new reference; a plain memory write could let the referenced
                 // object be collected while still in use.
@@ -315,7 +315,7 @@ namespace Il2Cpp {
             get {
                 // Field address is the object base plus the runtime-reported offset; zero in that
                 // slot means null.
-                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ImpostorsOptionButton.NativeFieldInfoPtr__TextMesh_k__BackingField);
+                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ImpostorsOptionButton.NativeFieldInfoPtr__TextMesh_k__BackingField);
                 nint intPtr = *(nint*)(void*)pointer;
                 TextMeshPro result;
                 if (intPtr == 0L) {
@@ -326,8 +326,8 @@ namespace Il2Cpp {
                 return result;
             }
             set {
-                nint handle = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                nint intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint handle = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The store goes through the write barrier, as for the SpriteRenderer field.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(handle, (nint)((byte*)(void*)handle + (int)IL2CPP.il2cpp_field_get_offset(ImpostorsOptionButton.NativeFieldInfoPtr__TextMesh_k__BackingField)), intPtr);
             }
@@ -337,7 +337,7 @@ namespace Il2Cpp {
             get {
                 // Field address is the object base plus the runtime-reported offset; zero in that
                 // slot means null.
-                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ImpostorsOptionButton.NativeFieldInfoPtr__BoxCollider_k__BackingField);
+                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ImpostorsOptionButton.NativeFieldInfoPtr__BoxCollider_k__BackingField);
                 nint intPtr = *(nint*)(void*)pointer;
                 BoxCollider2D result;
                 if (intPtr == 0L) {
@@ -348,8 +348,8 @@ namespace Il2Cpp {
                 return result;
             }
             set {
-                nint handle = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                nint intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint handle = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The store goes through the write barrier, as for the SpriteRenderer field.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(handle, (nint)((byte*)(void*)handle + (int)IL2CPP.il2cpp_field_get_offset(ImpostorsOptionButton.NativeFieldInfoPtr__BoxCollider_k__BackingField)), intPtr);
             }
@@ -359,7 +359,7 @@ namespace Il2Cpp {
             get {
                 // Field address is the object base plus the runtime-reported offset; zero in that
                 // slot means null.
-                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ImpostorsOptionButton.NativeFieldInfoPtr__PassiveButton_k__BackingField);
+                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ImpostorsOptionButton.NativeFieldInfoPtr__PassiveButton_k__BackingField);
                 nint intPtr = *(nint*)(void*)pointer;
                 PassiveButton result;
                 if (intPtr == 0L) {
@@ -370,8 +370,8 @@ namespace Il2Cpp {
                 return result;
             }
             set {
-                nint handle = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                nint intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint handle = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The store goes through the write barrier, as for the SpriteRenderer field.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(handle, (nint)((byte*)(void*)handle + (int)IL2CPP.il2cpp_field_get_offset(ImpostorsOptionButton.NativeFieldInfoPtr__PassiveButton_k__BackingField)), intPtr);
             }
@@ -381,7 +381,7 @@ namespace Il2Cpp {
             get {
                 // Field address is the object base plus the runtime-reported offset; zero in that
                 // slot means null.
-                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ImpostorsOptionButton.NativeFieldInfoPtr__ButtonRollover_k__BackingField);
+                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ImpostorsOptionButton.NativeFieldInfoPtr__ButtonRollover_k__BackingField);
                 nint intPtr = *(nint*)(void*)pointer;
                 ButtonRolloverHandler result;
                 if (intPtr == 0L) {
@@ -392,8 +392,8 @@ namespace Il2Cpp {
                 return result;
             }
             set {
-                nint handle = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                nint intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint handle = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The store goes through the write barrier, as for the SpriteRenderer field.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(handle, (nint)((byte*)(void*)handle + (int)IL2CPP.il2cpp_field_get_offset(ImpostorsOptionButton.NativeFieldInfoPtr__ButtonRollover_k__BackingField)), intPtr);
             }

@@ -45,7 +45,7 @@ public class LogicRoleSelection : GameLogicComponent
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)manager);
 		// The native object already exists through the chained pointer constructor, so this only
 		// runs its native constructor body on it.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out IntPtr exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
 		// Turns a native exception into a managed throw, so a failed constructor never returns
 		// normally.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -19,14 +19,14 @@ public partial class PlayerControl : InnerNetObject
 			// and it is added to the native object's base address. The null-checking pointer
 			// conversion throws for a wrapper with no native object, so no read through a zero
 			// address occurs.
-			num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roleAssigned));
+			num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roleAssigned));
 			// The field is read as a single byte-sized bool, so the native field layout must stay
 			// a bool; changing the type here without the native side would read the wrong width.
 			return *(bool*)num;
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roleAssigned)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roleAssigned)) = value;
 		}
 	}
 
@@ -35,14 +35,14 @@ public partial class PlayerControl : InnerNetObject
 		get
 		{
 			nint num = default(nint);
-			num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastStartCounter));
+			num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastStartCounter));
 			// The native field is read as a 4-byte int; values outside int range cannot occur on
 			// this side.
 			return *(int*)num;
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastStartCounter)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastStartCounter)) = value;
 		}
 	}
 
@@ -74,7 +74,7 @@ public partial class PlayerControl : InnerNetObject
 			{
 				// A null value becomes a zero pointer, so assigning null clears the native static
 				// field, and the getter then returns null again.
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)intPtr);
 			}
 		}
@@ -104,8 +104,8 @@ public partial class PlayerControl : InnerNetObject
 			// Argument slots are filled in declaration order, x then y, since the native method
 			// reads its parameters positionally from this array.
 			nint* ptr = stackalloc nint[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)x);
-			*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)y);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
+			*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(y);
 			// The instance is passed separately from the argument array; a null x or y goes in as
 			// a zero pointer and whatever the native method does with it decides the result.
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Collider2D_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
@@ -126,7 +126,7 @@ public partial class PlayerControl : InnerNetObject
 			// A single slot suffices because the hash method takes one argument besides the
 			// instance.
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)obj);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native hash is returned unchanged, so equal colliders under the native Equals
@@ -178,7 +178,7 @@ public partial class PlayerControl : InnerNetObject
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)intPtr);
 			}
 		}
@@ -201,8 +201,8 @@ public partial class PlayerControl : InnerNetObject
 			// The two interface arguments go in as object pointers in parameter order; the
 			// interface wrappers are converted like any other wrapped object.
 			nint* ptr = stackalloc nint[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)x);
-			*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)y);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
+			*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(y);
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_IUsable_IUsable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
@@ -215,7 +215,7 @@ public partial class PlayerControl : InnerNetObject
 			nint num = default(nint);
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)obj);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_IUsable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
@@ -359,7 +359,7 @@ public partial class PlayerControl : InnerNetObject
 			// The task is passed as an object pointer; a null task becomes a zero pointer and is
 			// handed to the native predicate as is.
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)p);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__MustCleanVent_b__117_0_Internal_Boolean_PlayerTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The predicate result is read from the boxed native bool after any native exception

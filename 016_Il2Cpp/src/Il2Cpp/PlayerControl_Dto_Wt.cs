@@ -278,7 +278,7 @@ public partial class PlayerControl : Il2CppInnerNet.InnerNetObject
         /// pointer must already refer to an instance of this nested class.
         /// </summary>
         public _CoSetLevel_d__132(global::System.IntPtr pointer)
-            : base((global::System.IntPtr)pointer)
+            : base(pointer)
         {
         }
     }

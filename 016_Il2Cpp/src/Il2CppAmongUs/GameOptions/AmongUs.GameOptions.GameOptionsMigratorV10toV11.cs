@@ -30,7 +30,7 @@ public class GameOptionsMigratorV10toV11 : Il2CppSystem.Object
 		{
 			// Field offsets are looked up on every access, so this stays correct as long as the
 			// static constructor has resolved the field handle.
-			nint num = *(nint*)((nint)this.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logger));
+			nint num = *(nint*)(this.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logger));
 			// A zero native reference maps to null rather than to a wrapper around address zero.
 			return num == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppHazel.ILogger>(num);
 		}

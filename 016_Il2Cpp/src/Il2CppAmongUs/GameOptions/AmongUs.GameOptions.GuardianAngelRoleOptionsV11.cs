@@ -133,14 +133,14 @@ public class GuardianAngelRoleOptionsV11 : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(RoleTypes*)((nint)this.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField));
+			return *(RoleTypes*)(this.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField));
 		}
 		set
 		{
 			nint pointer = base.Pointer;
 			// Value-type fields are stored directly with no write barrier, since they hold no
 			// managed references.
-			RoleTypes* ptr = (RoleTypes*)((nint)pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField));
+			RoleTypes* ptr = (RoleTypes*)(pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField));
 			*ptr = value;
 		}
 	}
@@ -152,12 +152,12 @@ public class GuardianAngelRoleOptionsV11 : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(float*)((nint)this.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GuardianAngelCooldown));
+			return *(float*)(this.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GuardianAngelCooldown));
 		}
 		set
 		{
 			nint pointer = base.Pointer;
-			float* ptr = (float*)((nint)pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GuardianAngelCooldown));
+			float* ptr = (float*)(pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GuardianAngelCooldown));
 			*ptr = value;
 		}
 	}
@@ -169,12 +169,12 @@ public class GuardianAngelRoleOptionsV11 : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(float*)((nint)this.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProtectionDurationSeconds));
+			return *(float*)(this.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProtectionDurationSeconds));
 		}
 		set
 		{
 			nint pointer = base.Pointer;
-			float* ptr = (float*)((nint)pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProtectionDurationSeconds));
+			float* ptr = (float*)(pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProtectionDurationSeconds));
 			*ptr = value;
 		}
 	}
@@ -186,12 +186,12 @@ public class GuardianAngelRoleOptionsV11 : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*)((nint)this.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ImpostorsCanSeeProtect));
+			return *(bool*)(this.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ImpostorsCanSeeProtect));
 		}
 		set
 		{
 			nint pointer = base.Pointer;
-			bool* ptr = (bool*)((nint)pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ImpostorsCanSeeProtect));
+			bool* ptr = (bool*)(pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ImpostorsCanSeeProtect));
 			*ptr = value;
 		}
 	}

@@ -52,13 +52,13 @@ namespace Il2CppAmongUs.GameOptions
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Field offsets are looked up from the runtime on every access rather than cached,
                 // so the layout always matches the loaded game assembly.
-                return *(RoleTypes*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NoisemakerRoleOptionsV10.NativeFieldInfoPtr__Type_k__BackingField));
+                return *(RoleTypes*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NoisemakerRoleOptionsV10.NativeFieldInfoPtr__Type_k__BackingField));
             }
             
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(RoleTypes*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NoisemakerRoleOptionsV10.NativeFieldInfoPtr__Type_k__BackingField)) = value;
+                *(RoleTypes*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NoisemakerRoleOptionsV10.NativeFieldInfoPtr__Type_k__BackingField)) = value;
             }
         }
         
@@ -71,13 +71,13 @@ namespace Il2CppAmongUs.GameOptions
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(bool*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NoisemakerRoleOptionsV10.NativeFieldInfoPtr_NoisemakerImpostorAlert));
+                return *(bool*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NoisemakerRoleOptionsV10.NativeFieldInfoPtr_NoisemakerImpostorAlert));
             }
             
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(bool*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NoisemakerRoleOptionsV10.NativeFieldInfoPtr_NoisemakerImpostorAlert)) = value;
+                *(bool*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NoisemakerRoleOptionsV10.NativeFieldInfoPtr_NoisemakerImpostorAlert)) = value;
             }
         }
         
@@ -90,13 +90,13 @@ namespace Il2CppAmongUs.GameOptions
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(float*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NoisemakerRoleOptionsV10.NativeFieldInfoPtr_NoisemakerAlertDuration));
+                return *(float*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NoisemakerRoleOptionsV10.NativeFieldInfoPtr_NoisemakerAlertDuration));
             }
             
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(float*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NoisemakerRoleOptionsV10.NativeFieldInfoPtr_NoisemakerAlertDuration)) = value;
+                *(float*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NoisemakerRoleOptionsV10.NativeFieldInfoPtr_NoisemakerAlertDuration)) = value;
             }
         }
         
