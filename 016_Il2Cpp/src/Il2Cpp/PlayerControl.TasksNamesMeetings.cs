@@ -16,8 +16,8 @@ public partial class PlayerControl : InnerNetObject
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** parms = null;
-		// The native call receives the pointer from this second conversion; the first one on line
-		// 20 only throws early when the wrapper has no live native object. The returned pointer is
+		// The native call receives the pointer from this second conversion; the first one, at the top
+		// of the method, only throws early when the wrapper has no live native object. The returned pointer is
 		// unused because the native method returns void.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayStepSound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
 		// Any native exception captured in exc is rethrown as a managed exception here, so callers
