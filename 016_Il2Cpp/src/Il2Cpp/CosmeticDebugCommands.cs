@@ -30,10 +30,10 @@ public abstract class CosmeticDebugCommands : global::Il2CppSystem.Object
 	public unsafe static void AddCommands()
 	{
 		// Static method, so no instance pointer and no argument array; a native exception is
-		// returned through value rather than thrown.
-		IL2CPP.il2cpp_runtime_invoke(CosmeticDebugCommands.NativeMethodInfoPtr_AddCommands_Public_Static_Void_0, global::System.IntPtr.Zero, (void**)null, out global::System.IntPtr value);
-		// Throws a managed exception when value holds a native one.
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		// returned through exc rather than thrown.
+		IL2CPP.il2cpp_runtime_invoke(CosmeticDebugCommands.NativeMethodInfoPtr_AddCommands_Public_Static_Void_0, global::System.IntPtr.Zero, (void**)null, out global::System.IntPtr exc);
+		// Throws a managed exception when exc holds a native one.
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_AddCommands_Public_Static_Void_0;

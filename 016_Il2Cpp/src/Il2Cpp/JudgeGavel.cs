@@ -149,11 +149,11 @@ namespace Il2Cpp
             MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe JudgeGavel() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JudgeGavel>.NativeClassPtr))
         {
-            System.IntPtr value;
+            System.IntPtr exc;
             var intPtr = (System.IntPtr*)null;
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

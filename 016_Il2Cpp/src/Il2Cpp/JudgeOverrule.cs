@@ -61,11 +61,11 @@ namespace Il2Cpp
             XrefRangeEnd = 218711, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe JudgeOverrule() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JudgeOverrule>.NativeClassPtr))
         {
-            IntPtr value;
+            IntPtr exc;
             var intPtr = (IntPtr*)null;
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(1)]

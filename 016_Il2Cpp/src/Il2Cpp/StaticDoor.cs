@@ -36,11 +36,11 @@ public class StaticDoor : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             // The native getter returns the bool boxed, so it is unboxed before reading; a native
             // exception is rethrown first, before the unbox.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOpen_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out arg);
-            Il2CppException.RaiseExceptionIfNecessary(arg);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOpen_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }

@@ -65,22 +65,22 @@ public class TextController : UnityEngine.MonoBehaviour
     {
         // Throws before the native call if this wrapper holds no native object.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr ___c = System.IntPtr.Zero;
+        System.IntPtr exc = System.IntPtr.Zero;
         // No arguments are passed because the native method takes none. The returned pointer is
         // ignored because the method is void.
-        System.IntPtr __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TextController.NativeMethodInfoPtr_Update_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ___c);
+        System.IntPtr __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TextController.NativeMethodInfoPtr_Update_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         // Turns a native exception reported through the out pointer into a managed throw. Without
         // this step, a failure in the native call would go unnoticed.
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___c);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 179356, XrefRangeEnd = 179357, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe TextController() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<TextController>.NativeClassPtr))
     {
-        System.IntPtr ___0 = System.IntPtr.Zero;
-        System.IntPtr __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TextController.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ___0);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___0);
+        System.IntPtr exc = System.IntPtr.Zero;
+        System.IntPtr __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TextController.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     /// <summary>

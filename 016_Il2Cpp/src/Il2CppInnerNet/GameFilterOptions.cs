@@ -53,17 +53,17 @@ public class GameFilterOptions : Il2CppSystem.Object
 		// This call only ensures the wrapper still points at a native object, and throws before
 		// any argument is packed if it does not.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result;
+		nint exc;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(writer);
 		// The writer is the only argument, packed into a one-slot argument array. A null writer is
 		// passed as a zero pointer and is not rejected here, so any failure surfaces from the
 		// native side.
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Void_MessageWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
-		// A native exception comes back through the out result pointer rather than being thrown.
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Void_MessageWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		// A native exception comes back through the out pointer rather than being thrown.
 		// This call turns it into a managed exception; without it, serialization failures would
 		// pass silently.
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -71,13 +71,13 @@ public class GameFilterOptions : Il2CppSystem.Object
 	public unsafe void Deserialize(MessageReader reader)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result;
+		nint exc;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		// The native call reads the filter state from the reader into this object, with the same
 		// argument packing and null handling as Serialize.
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Void_MessageReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Void_MessageReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
@@ -85,13 +85,13 @@ public class GameFilterOptions : Il2CppSystem.Object
 	public unsafe GameFilterOptions()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameFilterOptions>.NativeClassPtr))
 	{
-		nint result;
+		nint exc;
 		void** param = null;
 		// The object is first allocated natively by the chained constructor, then the native
 		// parameterless constructor runs on it. Skipping this step would leave fields such as
 		// FilterTags at their zero defaults.
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -213,10 +213,10 @@ public class GameFilterOptions : Il2CppSystem.Object
 		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
-			nint result;
+			nint exc;
 			void** param = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		public __c(nint pointer)

@@ -60,10 +60,10 @@ public class RoleDataV12 : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void* intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_RoleTypes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_RoleTypes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(RoleTypes*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
 	}
@@ -80,10 +80,10 @@ public class RoleDataV12 : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void* intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoleOptions_Public_get_IRoleOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoleOptions_Public_get_IRoleOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = num;
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IRoleOptions>(intPtr2);
 		}
@@ -100,10 +100,10 @@ public class RoleDataV12 : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void* intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rate_Public_get_RoleRate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rate_Public_get_RoleRate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The RoleRate struct is copied out of the boxed return value. Changing the copy does
 			// not change the native object.
 			return *(RoleRate*)(void*)IL2CPP.il2cpp_object_unbox(num);

@@ -50,8 +50,8 @@ public class NestedResponseData<T> : Il2CppSystem.Object
     {
         // The native object is allocated first, then its native parameterless constructor runs.
         // Any native exception is rethrown as a managed one.
-        IL2CPP.il2cpp_runtime_invoke(NestedResponseData<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var singleParameter);
-        Il2CppException.RaiseExceptionIfNecessary(singleParameter);
+        IL2CPP.il2cpp_runtime_invoke(NestedResponseData<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static NestedResponseData()

@@ -48,8 +48,8 @@ public class Request<T> : Il2CppSystem.Object
     {
         // Runs the native constructor on the freshly allocated object. A failure surfaces as a
         // managed exception here.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var singleParameter);
-        Il2CppException.RaiseExceptionIfNecessary(singleParameter);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public Request(nint pointer) : base(pointer)
@@ -113,8 +113,8 @@ public class Request<T> : Il2CppSystem.Object
         [CallerCount(2572)]
         public unsafe RequestData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Request<T>.RequestData>.NativeClassPtr))
         {
-            IL2CPP.il2cpp_runtime_invoke(Request<T>.RequestData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var singleParameter);
-            Il2CppException.RaiseExceptionIfNecessary(singleParameter);
+            IL2CPP.il2cpp_runtime_invoke(Request<T>.RequestData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static RequestData()

@@ -78,11 +78,11 @@ public class ResponseError : Il2CppSystem.Object
     {
         // Fails fast on a wrapper with no native object before any native call is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint singleParameter;
+        nint exc;
         // Resolves the virtual slot on the actual object, so an override in a native subclass is
         // the one that runs.
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ResponseError.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out singleParameter);
-        Il2CppException.RaiseExceptionIfNecessary(singleParameter);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ResponseError.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native string result is converted to managed text. A null result becomes null.
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
     }
@@ -92,8 +92,8 @@ public class ResponseError : Il2CppSystem.Object
     public unsafe ResponseError() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ResponseError>.NativeClassPtr))
     {
         // Constructs the native object and rethrows any native exception.
-        IL2CPP.il2cpp_runtime_invoke(ResponseError.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var singleParameter);
-        Il2CppException.RaiseExceptionIfNecessary(singleParameter);
+        IL2CPP.il2cpp_runtime_invoke(ResponseError.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public ResponseError(nint pointer) : base(pointer)

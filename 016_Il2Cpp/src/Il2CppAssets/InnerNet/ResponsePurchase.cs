@@ -74,8 +74,8 @@ public class ResponsePurchase : Il2CppSystem.Object
     [CallerCount(2572)]
     public unsafe ResponsePurchase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ResponsePurchase>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(ResponsePurchase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var singleParameter);
-        Il2CppException.RaiseExceptionIfNecessary(singleParameter);
+        IL2CPP.il2cpp_runtime_invoke(ResponsePurchase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public ResponsePurchase(nint pointer) : base(pointer)
