@@ -11,7 +11,7 @@ static class Part001
 {
     public static void Run()
     {
-        // 001-1: the native renderer keeps the QR data it is given.
+        // The native renderer keeps the QR data it is given.
         IntPtr rendererClass = Il2CppClassPointerStore<UnityQRCode>.NativeClassPtr;
         NativeHost.Register(NativeHost.Method(rendererClass, 100663457u), (instance, args) =>
         {
@@ -23,7 +23,7 @@ static class Part001
         IntPtr bound = NativeHost.ReadField<IntPtr>(renderer.Pointer, Il2CppClassPointerStore<AbstractQRCode>.NativeClassPtr, "<QrCodeData>k__BackingField");
         Console.WriteLine($"001-1 UnityQRCode: bound to the given QRCodeData: {bound == data.Pointer}");
 
-        // 001-2: the generator's lambdas; the native class holds its singleton in <>9.
+        // The generator's lambdas; the native class holds its singleton in <>9.
         IntPtr cClass = Il2CppClassPointerStore<QRCodeGenerator.__c>.NativeClassPtr;
         NativeHost.Register(NativeHost.Method(cClass, 100663432u), (instance, args) => NativeHost.Box(Convert.ToInt32(args.String(0), 2)));
         QRCodeGenerator.__c.__9 = new QRCodeGenerator.__c();

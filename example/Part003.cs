@@ -20,7 +20,7 @@ static class Part003
 
     public static void Run()
     {
-        // 003-1: native crash capture is configured with the options; the crash record is shared through the static.
+        // Native crash capture is configured with the options; the crash record is shared through the static.
         var options = new SentryUnityOptions(New<SentryUnityOptions>());
         int configured = 0;
         NativeHost.Register(Handle<SentryNative>("NativeMethodInfoPtr_Configure_"), (_, args) => { if (args.Ptr(0) == options.Pointer) configured++; return IntPtr.Zero; });
@@ -28,14 +28,14 @@ static class Part003
         SentryNative.PerDirectoryCrashInfo = new Il2CppSystem.Collections.Generic.Dictionary<string, bool>(New<Il2CppSystem.Collections.Generic.Dictionary<string, bool>>());
         Console.WriteLine($"   003-1 Configure reached native {configured}x, PerDirectoryCrashInfo set: {SentryNative.PerDirectoryCrashInfo != null}");
 
-        // 003-2: a tag set on the scope observer reaches the native SDK.
+        // A tag set on the scope observer reaches the native SDK.
         string tag = null;
         NativeHost.Register(Handle<NativeScopeObserver>("NativeMethodInfoPtr_SetTagImpl_"), (_, args) => { tag = args.String(0) + "=" + args.String(1); return IntPtr.Zero; });
         ScopeObserver observer = new NativeScopeObserver(new SentryOptions(New<SentryOptions>()));
         observer.SetTagImpl("map", "Skeld");
         Console.WriteLine($"   003-2 SetTagImpl reached native with {tag}");
 
-        // 003-3: the device/app/GPU/Unity context is pushed to the native layer.
+        // The device/app/GPU/Unity context is pushed to the native layer.
         string pushed = null;
         NativeHost.Register(Handle<NativeContextWriter>("NativeMethodInfoPtr_WriteScope_"), (_, args) => { pushed = $"{args.String(2)}, {args.Value<int>(3)} cores, GPU {args.String(14)}, Unity {args.String(28)}"; return IntPtr.Zero; });
         Sentry.Unity.ContextWriter writer = new NativeContextWriter();

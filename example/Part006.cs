@@ -14,7 +14,7 @@ static class Part006
 {
     public static unsafe void Run()
     {
-        // 006-1: the native lookup finds the method of the named type whose name matches.
+        // The native lookup finds the method of the named type whose name matches.
         IntPtr stringClass = NativeHost.Class("mscorlib.dll", "System", "String");
         IntPtr contains = NativeHost.Method(stringClass, "Contains", "System.Boolean", "System.String");
         NativeHost.Register(NativeHost.Method(NativeHost.Class("mscorlib.dll", "System.Reflection", "RuntimeReflectionExtensions"), "GetRuntimeMethod", "System.Reflection.MethodInfo", "System.Type", "System.String", "System.Type[]"), (instance, args) =>
@@ -28,7 +28,7 @@ static class Part006
         var found = NativeHost.GetMethod(IL2CPP.il2cpp_method_get_from_reflection(method.Pointer));
         Console.WriteLine($"006-1 GetRuntimeMethod: Contains -> {found.Class.FullName}::{found.Name} {found.Signature}; NoSuchMethod -> {(missing == null ? "null" : "found")}");
 
-        // 006-2: the native side hashes as the compiler's string switch does (FNV-1a).
+        // The native side hashes as the compiler's string switch does (FNV-1a).
         IntPtr details = Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr;
         NativeHost.Register(NativeHost.Method(details, "ComputeStringHash", "System.UInt32", "System.String"), (instance, args) =>
         {
@@ -38,13 +38,13 @@ static class Part006
         });
         Console.WriteLine($"006-2 ComputeStringHash: \"Submit\" -> 0x{_PrivateImplementationDetails_.ComputeStringHash("Submit"):X8}");
 
-        // 006-3: a 32-byte initialiser table copied out of the native class.
+        // A 32-byte initialiser table copied out of the native class.
         NativeHost.SetStaticBytes(details, "5DF6E0E2761359D30A8275058E299FCC0381534545F55CF43E41983F5D4C9456", Enumerable.Range(1, 32).Select(i => (byte)i).ToArray());
         var table = _PrivateImplementationDetails_._5DF6E0E2761359D30A8275058E299FCC0381534545F55CF43E41983F5D4C9456;
         byte[] bytes = new ReadOnlySpan<byte>(&table, sizeof(_PrivateImplementationDetails_.__StaticArrayInitTypeSize_32)).ToArray();
         Console.WriteLine($"006-3 static data: {bytes.Length} bytes, first {bytes[0]}, last {bytes[^1]}");
 
-        // 006-4: native instances.
+        // Native instances.
         var attribute = new Il2CppSystem.ThreadStaticAttribute();
         var com = new Il2CppSystem.__ComObject();
         Console.WriteLine($"006-4 instances: {NativeHost.ClassName(NativeHost.ClassOf(attribute.Pointer))}, {NativeHost.ClassName(NativeHost.ClassOf(com.Pointer))}");

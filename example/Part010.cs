@@ -1,5 +1,5 @@
 // Part 010: the SDK core, used as a mod would, with the native side played by bodies registered
-// on the host stand-in. The envelope HTTP body (010-4) is managed code and runs for real.
+// on the host stand-in. The envelope HTTP body is managed code and runs for real.
 using System;
 using System.Reflection;
 using System.Text;
@@ -28,7 +28,7 @@ static class Part010
 
     public static void Run()
     {
-        // 010-1: the native options keep the server name they are given; a raw backing field is written in place.
+        // The native options keep the server name they are given; a raw backing field is written in place.
         var options = new SentryOptions(New<SentryOptions>());
         string serverName = null;
         NativeHost.Register(Handle<SentryOptions>("NativeMethodInfoPtr_set_ServerName_Public_set_Void_String_0"), (_, args) => { serverName = args.String(0); return IntPtr.Zero; });
@@ -37,7 +37,7 @@ static class Part010
         options._MaxBreadcrumbs_k__BackingField = 50;
         Console.WriteLine($"   010-1 options.ServerName = {options.ServerName}, _MaxBreadcrumbs = {options._MaxBreadcrumbs_k__BackingField}");
 
-        // 010-2: the native contexts hand out their App; the scope takes an event processor.
+        // The native contexts hand out their App; the scope takes an event processor.
         IntPtr app = New<App>();
         NativeHost.Register(Handle<Contexts>("NativeMethodInfoPtr_get_App_Public_get_App_0"), (_, _) => app);
         var contexts = new Contexts();
@@ -48,27 +48,27 @@ static class Part010
         scope.AddEventProcessor(new ISentryEventProcessor(New<ISentryEventProcessor>()));
         Console.WriteLine($"   010-2 contexts.App is the native App: {contexts.App.Pointer == app}; processors added to the scope: {processors}");
 
-        // 010-3: the transport is built on the options and lets an envelope through.
+        // The transport is built on the options and lets an envelope through.
         NativeHost.Register(Handle<HttpTransportBase>("NativeMethodInfoPtr_ProcessEnvelope_FamOrAssem_Envelope_Envelope_0"), (_, args) => args.Ptr(0));
         var transport = new HttpTransportBase(options);
         var envelope = new Envelope(New<Envelope>());
         Console.WriteLine($"   010-3 transport.ProcessEnvelope(envelope) returns the envelope: {transport.ProcessEnvelope(envelope).Pointer == envelope.Pointer}");
 
-        // 010-4: the native serializer writes the envelope; the managed HTTP body carries those bytes.
+        // The native serializer writes the envelope; the managed HTTP body carries those bytes.
         byte[] payload = Encoding.UTF8.GetBytes("{\"event_id\":\"9ec79c33ec9942ab8353589fcb2e04dc\"}\n{\"type\":\"event\"}");
         NativeHost.Register(Handle<Envelope>("NativeMethodInfoPtr_Serialize_Public_Void_Stream_IDiagnosticLogger_0"),
             (_, args) => { new Il2CppSystem.IO.MemoryStream(args.Ptr(0)).Write(payload, 0, payload.Length); return IntPtr.Zero; });
         var content = new EnvelopeHttpContent(envelope, null, null);
         Console.WriteLine($"   010-4 EnvelopeHttpContent body = {content.ReadAsStringAsync().GetAwaiter().GetResult().Replace("\n", "\\n")}");
 
-        // 010-5: a profile is written by the native JSON writer; its samples are read in place.
+        // A profile is written by the native JSON writer; its samples are read in place.
         var profile = new SampleProfile();
         int written = 0;
         NativeHost.Register(Handle<SampleProfile>("NativeMethodInfoPtr_WriteTo_Public_Virtual_Final_New_Void_Utf8JsonWriter_IDiagnosticLogger_0"), (_, _) => { written++; return IntPtr.Zero; });
         profile.WriteTo(new Utf8JsonWriter(New<Utf8JsonWriter>()), null);
         Console.WriteLine($"   010-5 profile.WriteTo calls = {written}, Samples class = {NativeHost.ClassName(NativeHost.ClassOf(profile.Samples.Pointer))}");
 
-        // 010-6: SDK utilities: a random number, a discarded-events record, a debug image.
+        // SDK utilities: a random number, a discarded-events record, a debug image.
         NativeHost.Register(Handle<RandomValuesFactory>("NativeMethodInfoPtr_NextInt_Public_Abstract_Virtual_New_Int32_0"), (_, _) => NativeHost.Box(4));
         int recorded = 0;
         NativeHost.Register(Handle(typeof(ClientReportExtensions), "NativeMethodInfoPtr_RecordDiscardedEvents_Public_Static_Void_IClientReportRecorder_DiscardReason_Envelope_0"),

@@ -14,7 +14,7 @@ static class Part011
         IntPtr basicLatin = Il2CppClassPointerStore<DefaultJavaScriptEncoderBasicLatin>.NativeClassPtr;
         IntPtr rangeClass = Il2CppClassPointerStore<UnicodeRange>.NativeClassPtr;
 
-        // 011-1: the native Default getter hands out the basic-latin singleton, creating it once.
+        // The native Default getter hands out the basic-latin singleton, creating it once.
         NativeHost.Register(NativeHost.Method(Il2CppClassPointerStore<JavaScriptEncoder>.NativeClassPtr, 100663351u), (instance, args) =>
         {
             if (NativeHost.GetStatic<IntPtr>(basicLatin, "s_singleton") == IntPtr.Zero)
@@ -24,12 +24,12 @@ static class Part011
         JavaScriptEncoder encoder = JavaScriptEncoder.Default;
         Console.WriteLine($"011-1 JavaScriptEncoder.Default: {NativeHost.ClassName(NativeHost.ClassOf(encoder.Pointer))}, same as s_singleton: {encoder.Pointer == DefaultJavaScriptEncoderBasicLatin.s_singleton.Pointer}");
 
-        // 011-2: the native search reports the first character the table marks (here: none).
+        // The native search reports the first character the table marks (here: none).
         NativeHost.Register(NativeHost.Method(textEncoder, 100663360u), (instance, args) => NativeHost.Box(-1));
         var span = new Il2CppSystem.ReadOnlySpan<char>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.ReadOnlySpan<char>>.NativeClassPtr));
         Console.WriteLine($"011-2 FindFirstCharacterToEncode: {encoder.FindFirstCharacterToEncode(span)}");
 
-        // 011-3: the native cache marks control characters, quote and backslash as needing escapes.
+        // The native cache marks control characters, quote and backslash as needing escapes.
         NativeHost.Register(NativeHost.Method(textEncoder, 100663365u), (instance, args) =>
         {
             byte* table = (byte*)(instance + NativeHost.FieldOffset(textEncoder, "_asciiNeedsEscaping"));
@@ -44,7 +44,7 @@ static class Part011
         for (int c = 0; c < sizeof(TextEncoder.AsciiNeedsEscapingData); c++) marked += flags[c];
         Console.WriteLine($"011-3 escape table: initialized {encoder._isAsciiCacheInitialized}, {sizeof(TextEncoder.AsciiNeedsEscapingData)} entries, {marked} need escaping");
 
-        // 011-4: the basic-latin range, U+0000 to U+007F.
+        // The basic-latin range, U+0000 to U+007F.
         NativeHost.Register(NativeHost.Method(Il2CppClassPointerStore<UnicodeRanges>.NativeClassPtr, 100663325u), (instance, args) =>
         {
             IntPtr range = IL2CPP.il2cpp_object_new(rangeClass);

@@ -22,12 +22,12 @@ static unsafe class Part012
 
     public static void Run()
     {
-        // 012-1: the native serializer parses the text it is given; here it counts the digits.
+        // The native serializer parses the text it is given; here it counts the digits.
         NativeHost.Register(Handle<JsonSerializer>("NativeMethodInfoPtr_Deserialize_Public_Static_TValue_String_JsonSerializerOptions_0"),
             (_, args) => NativeHost.Box(int.Parse(args.String(0).Trim('[', ']'))));
         Console.WriteLine($"   012-1 Deserialize<int>(\"[1234]\") = {JsonSerializer.Deserialize<int>("[1234]")}");
 
-        // 012-2: a reader the native side hands over; Read advances its token in the native data.
+        // A reader the native side hands over; Read advances its token in the native data.
         var reader = new Utf8JsonReader(New<Utf8JsonReader>());
         int tokenOffset = NativeHost.FieldOffset(Il2CppClassPointerStore<Utf8JsonReader>.NativeClassPtr, "_tokenType");
         NativeHost.Register(Handle<Utf8JsonReader>("NativeMethodInfoPtr_Read_Public_Boolean_0"),
@@ -36,14 +36,14 @@ static unsafe class Part012
         bool read = reader.Read();
         Console.WriteLine($"   012-2 reader.Read() = {read}, token {(byte)reader._tokenType}, GetString() = {reader.GetString()}");
 
-        // 012-3: the native camel-case policy.
+        // The native camel-case policy.
         IntPtr camel = New<JsonNamingPolicy>();
         NativeHost.Register(Handle<JsonNamingPolicy>("NativeMethodInfoPtr_get_CamelCase_Public_Static_get_JsonNamingPolicy_0"), (_, _) => camel);
         NativeHost.Register(Handle<JsonNamingPolicy>("NativeMethodInfoPtr_ConvertName_Public_Abstract_Virtual_New_String_String_0"),
             (_, args) => NativeHost.NewString(char.ToLowerInvariant(args.String(0)[0]) + args.String(0).Substring(1)));
         Console.WriteLine($"   012-3 CamelCase.ConvertName(\"EventId\") = {JsonNamingPolicy.CamelCase.ConvertName("EventId")}");
 
-        // 012-4: a value converter reads from the reader and writes through the base Write.
+        // A value converter reads from the reader and writes through the base Write.
         var converter = new BooleanConverter();
         NativeHost.Register(Handle<BooleanConverter>("NativeMethodInfoPtr_Read_Public_Virtual_Boolean_byref_Utf8JsonReader_Type_JsonSerializerOptions_0"),
             (_, _) => NativeHost.Box(true));
@@ -54,7 +54,7 @@ static unsafe class Part012
         converter.Write(new Utf8JsonWriter(New<Utf8JsonWriter>()), value, null);
         Console.WriteLine($"   012-4 BooleanConverter.Read = {value}, Write wrote {written}");
 
-        // 012-5: the options' converter list and the Preserve reference handler.
+        // The options' converter list and the Preserve reference handler.
         int count = 0;
         NativeHost.Register(Handle<ConverterList>("NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_JsonConverter_0"), (_, _) => { count++; return IntPtr.Zero; });
         NativeHost.Register(Handle<ConverterList>("NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0"), (_, _) => NativeHost.Box(count));
@@ -67,7 +67,7 @@ static unsafe class Part012
         ReferenceResolver resolver = ReferenceHandler.Preserve.CreateResolver();
         Console.WriteLine($"   012-5 ConverterList.Count = {list.Count}, Preserve.CreateResolver() gave {NativeHost.ClassName(NativeHost.ClassOf(resolver.Pointer))}");
 
-        // 012-6: the compiler's string hash (FNV-1a on the native side) and a 256-byte data block.
+        // The compiler's string hash (FNV-1a on the native side) and a 256-byte data block.
         NativeHost.Register(Handle<_PrivateImplementationDetails_>("NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0"), (_, args) =>
         {
             uint hash = 2166136261;

@@ -19,7 +19,7 @@ static class Part015
 
     public static void Run()
     {
-        // 015-1: AES-128-GCM. The native side remembers which span it sealed into and opens only that one.
+        // AES-128-GCM. The native side remembers which span it sealed into and opens only that one.
         ByteSpan key = Span(), nonce = Span(), plain = Span(), sealedOut = Span(), aad = Span();
         IntPtr sealedInto = IntPtr.Zero, keyed = IntPtr.Zero;
         NativeHost.Register(M<Aes128Gcm>(100663640), (inst, a) => { keyed = a.Ptr(0); return IntPtr.Zero; });
@@ -30,13 +30,13 @@ static class Part015
         gcm.Seal(sealedOut, nonce, plain, aad);
         Console.WriteLine($"015-1 Aes128Gcm: key reached native={keyed == Data(key)}, Open(sealed)={gcm.Open(plain, nonce, sealedOut, aad)}, Open(other)={gcm.Open(plain, nonce, aad, sealedOut)}, ConstantCompareSpans(same)={Const.ConstantCompareSpans(key, key)}");
 
-        // 015-2: X25519. The native side accepts the shared secret when the point is the one it was given.
+        // X25519. The native side accepts the shared secret when the point is the one it was given.
         ByteSpan secret = Span(), scalar = Span(), point = Span();
         NativeHost.Register(M<X25519>(100663667), (inst, a) => NativeHost.Box(a.Ptr(2) == Data(point)));
         NativeHost.Register(M<X25519.FieldElement>(100663674), (inst, a) => NativeHost.Box(new X25519.FieldElement { x0 = 1 }));
         Console.WriteLine($"015-2 X25519: Func={X25519.Func(secret, scalar, point)}, FieldElement.One().x0={X25519.FieldElement.One().x0}");
 
-        // 015-3: DTLS key expansion and the change-cipher-spec record.
+        // DTLS key expansion and the change-cipher-spec record.
         ByteSpan expanded = Span(), master = Span(), label = Span(), seed = Span(), record = Span();
         int expandedArgs = 0;
         NativeHost.Register(M<PrfSha256>(100663627), (inst, a) => { for (int i = 0; i < 4; i++) if (a.Ptr(i) == Data(new[] { expanded, master, label, seed }[i])) expandedArgs++; return IntPtr.Zero; });
@@ -44,7 +44,7 @@ static class Part015
         PrfSha256.ExpandSecret(expanded, master, label, seed);
         Console.WriteLine($"015-3 DTLS: ExpandSecret spans in place={expandedArgs}/4, ChangeCipherSpec.Parse={ChangeCipherSpec.Parse(record)}");
 
-        // 015-4: logging through the shared NullLogger instance and the ILogger view of it.
+        // Logging through the shared NullLogger instance and the ILogger view of it.
         var logger = new NullLogger();
         NativeHost.SetStatic(Il2CppClassPointerStore<NullLogger>.NativeClassPtr, "Instance", logger.Pointer);
         string logged = "";
@@ -54,7 +54,7 @@ static class Part015
         Il2CppObjectPool.Get<ILogger>(logger.Pointer).WriteError("timeout");
         Console.WriteLine($"015-4 Logging: {logged}");
 
-        // 015-5: the listener's endpoint and IP mode, kept in its native backing fields.
+        // The listener's endpoint and IP mode, kept in its native backing fields.
         IntPtr listenerClass = Il2CppClassPointerStore<NetworkConnectionListener>.NativeClassPtr;
         NativeHost.Register(M<NetworkConnectionListener>(100663443), (inst, a) => NativeHost.ReadField<IntPtr>(inst, listenerClass, "<EndPoint>k__BackingField"));
         NativeHost.Register(M<NetworkConnectionListener>(100663444), (inst, a) => { NativeHost.WriteField(inst, listenerClass, "<EndPoint>k__BackingField", a.Ptr(0)); return IntPtr.Zero; });

@@ -28,37 +28,37 @@ static class Part016AL
 
     public static void Run()
     {
-        // 016-1: the native side builds each endpoint from the base address it holds.
+        // The native side builds each endpoint from the base address it holds.
         BackendEndpoints.BaseEndpoint = "https://backend.example";
         NativeHost.Register(H<BackendEndpoints>("NativeMethodInfoPtr_get_FriendEndpoint_Public_Static_get_String_0"), (i, a) => NativeHost.NewString(BackendEndpoints.BaseEndpoint + "/friends"));
         NativeHost.Register(H<BackendEndpoints>("NativeMethodInfoPtr_RemoveFriendEndpoint_Public_Static_String_String_0"), (i, a) => NativeHost.NewString(BackendEndpoints.BaseEndpoint + "/friends/" + a.String(0)));
         Console.WriteLine($"016-1 BackendEndpoints: FriendEndpoint={BackendEndpoints.FriendEndpoint}, RemoveFriendEndpoint(\"p42\")={BackendEndpoints.RemoveFriendEndpoint("p42")}");
 
-        // 016-2: a query string from native values.
+        // A query string from native values.
         var query = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
         query.Add("region", new Il2CppSystem.Object(NativeHost.NewString("Europe & Africa")));
         query.Add("players", new Il2CppSystem.Object(NativeHost.Box(10)));
         Console.WriteLine($"016-2 HttpUtils.ToUriQuery: {HttpUtils.ToUriQuery(query)}");
 
-        // 016-3: the word filter's native check, and the native length comparer.
+        // The word filter's native check, and the native length comparer.
         NativeHost.Register(H<BlockedWords>("NativeMethodInfoPtr_ContainsWord_Public_Static_Boolean_String_0"), (i, a) => NativeHost.Box(a.String(0).Contains("heck")));
         NativeHost.Register(H<BlockedWords.LengthCompare>("NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_String_String_0"), (i, a) => NativeHost.Box(a.String(1).Length - a.String(0).Length));
         Console.WriteLine($"016-3 BlockedWords: ContainsWord(\"what the heck\")={BlockedWords.ContainsWord("what the heck")}, ContainsWord(\"hello\")={BlockedWords.ContainsWord("hello")}, LengthCompare(\"ab\",\"abcd\")={New<BlockedWords.LengthCompare>().Compare("ab", "abcd")}");
 
-        // 016-4: date switches answered by the native side.
+        // Date switches answered by the native side.
         NativeHost.Register(H<AprilFoolsMode>("NativeMethodInfoPtr_IsImpostorMonth_Public_Static_Boolean_0"), (i, a) => NativeHost.Box(DateTime.Now.Month == 10));
         var hide = New<DateHide>();
         NativeHost.Register(H<DateHide>("NativeMethodInfoPtr_ShouldHide_Public_Boolean_0"), (i, a) => NativeHost.Box(false));
         Console.WriteLine($"016-4 AprilFoolsMode.IsImpostorMonth={AprilFoolsMode.IsImpostorMonth()}, DateHide.ShouldHide={hide.ShouldHide()}");
 
-        // 016-5: the cosmetics cache hands out the native view data it holds.
+        // The cosmetics cache hands out the native view data it holds.
         var cache = New<CosmeticsCache>();
         IntPtr visor = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VisorViewData>.NativeClassPtr);
         NativeHost.Register(H<CosmeticsCache>("NativeMethodInfoPtr_GetVisor_Public_VisorViewData_String_0"), (i, a) => a.String(0) == "visor_shades" ? visor : IntPtr.Zero);
         NativeHost.Register(H<CosmeticsCache>("NativeMethodInfoPtr_HasVisor_Public_Boolean_String_0"), (i, a) => NativeHost.Box(a.String(0) == "visor_shades"));
         Console.WriteLine($"016-5 CosmeticsCache: HasVisor(shades)={cache.HasVisor("visor_shades")}, GetVisor(shades) is the native one={cache.GetVisor("visor_shades").Pointer == visor}, GetVisor(none)={(cache.GetVisor("none") == null ? "null" : "?")}");
 
-        // 016-6: the account screen reports an error, a friend request is accepted.
+        // The account screen reports an error, a friend request is accepted.
         var request = New<DeleteAccountRequest>();
         string error = null;
         NativeHost.Register(H<DeleteAccountRequest>("NativeMethodInfoPtr_SomethingWentWrong_Private_Void_String_0"), (i, a) => { error = a.String(0); return IntPtr.Zero; });
@@ -73,7 +73,7 @@ static class Part016AL
         inviteBar.SetUp("puid-1", New<FriendsListUI>(), "QWERTY", "blue#123", "Blue");
         Console.WriteLine($"016-6 DeleteAccountRequest.SomethingWentWrong -> \"{error}\", FriendRequestBar.PressAccept reached its bar={accepted}, LobbyInviteBar.SetUp -> \"{invite}\"");
 
-        // 016-7: the scene's game-manager creator and the exit button.
+        // The scene's game-manager creator and the exit button.
         var creator = New<GameManagerCreator>();
         NativeHost.Register(H<GameManagerCreator>("NativeMethodInfoPtr_get_Instance_Public_Static_get_GameManagerCreator_0"), (i, a) => creator.Pointer);
         var exit = New<ExitGameButton>();
@@ -82,7 +82,7 @@ static class Part016AL
         exit.OnClick();
         Console.WriteLine($"016-7 GameManagerCreator.Instance is the scene's={GameManagerCreator.Instance == creator}, ExitGameButton.OnClick reached native={exited}");
 
-        // 016-8: a role-selection component built for a game manager, serialized into a writer.
+        // A role-selection component built for a game manager, serialized into a writer.
         var manager = New<GameManager>();
         var writer = New<MessageWriter>();
         IntPtr builtFor = IntPtr.Zero;
@@ -91,24 +91,24 @@ static class Part016AL
         GameLogicComponent roles = new LogicRoleSelectionNormal(manager);
         Console.WriteLine($"016-8 LogicRoleSelectionNormal: built for its manager={builtFor == manager.Pointer}, Serialize(writer)={roles.Serialize(writer)}");
 
-        // 016-9: an analytics reporter implemented on the native side.
+        // An analytics reporter implemented on the native side.
         string reported = null;
         NativeHost.Register(H<IAnalyticsReporter>("NativeMethodInfoPtr_VentUsed_Public_Abstract_Virtual_New_Void_NetworkedPlayerInfo_0"), (i, a) => { reported = NativeHost.ClassName(NativeHost.ClassOf(a.Ptr(0))); return IntPtr.Zero; });
         New<IAnalyticsReporter>().VentUsed(New<NetworkedPlayerInfo>());
         Console.WriteLine($"016-9 IAnalyticsReporter.VentUsed reported a {reported}");
 
-        // 016-10: the loading-bar singleton, from the generic class closed over it.
+        // The loading-bar singleton, from the generic class closed over it.
         var loading = New<LoadingBarManager>();
         NativeHost.Register(H<DestroyableSingleton<LoadingBarManager>>("NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0"), (i, a) => loading.Pointer);
         Console.WriteLine($"016-10 DestroyableSingleton<LoadingBarManager>.Instance is the scene's={DestroyableSingleton<LoadingBarManager>.Instance == loading}");
 
-        // 016-11: a drag slot's target and the platform's light renderer type.
+        // A drag slot's target and the platform's light renderer type.
         var slot = New<DragSlot>();
         NativeHost.Register(H<DragSlot>("NativeMethodInfoPtr_get_TargetPosition_Public_get_Vector3_0"), (i, a) => NativeHost.Box(new Vector3(0.5f, -1f, 0f)));
         NativeHost.Register(H<LightSourceRenderer>("NativeMethodInfoPtr_GetPlatformType_Public_Static_LightSourceRendererType_0"), (i, a) => NativeHost.Box((LightSourceRendererType)1));
         Console.WriteLine($"016-11 DragSlot.TargetPosition={slot.TargetPosition}, LightSourceRenderer.GetPlatformType={LightSourceRenderer.GetPlatformType()}");
 
-        // 016-12: a popup shown with its text, a checkbox toggled.
+        // A popup shown with its text, a checkbox toggled.
         var popup = New<GenericPopup>();
         string shown = null;
         NativeHost.Register(H<GenericPopup>("NativeMethodInfoPtr_Show_Public_Void_String_0"), (i, a) => { shown = a.String(0); return IntPtr.Zero; });
@@ -120,10 +120,10 @@ static class Part016AL
         box.Toggle();
         Console.WriteLine($"016-12 GenericPopup.Show -> \"{shown}\", Checkbox after Toggle: IsChecked={box.IsChecked}");
 
-        // 016-13: the managed game-mode menu on the engine stand-in, over its native pool, joystick manager and picker.
+        // The managed game-mode menu on the engine stand-in, over its native pool, joystick manager and picker.
         GameModeMenuDemo();
 
-        // 016-14: bytes to int and hex to ulong, computed by the native side.
+        // Bytes to int and hex to ulong, computed by the native side.
         NativeHost.Register(H<IntUtility>("NativeMethodInfoPtr_ByteArrayToInt_Public_Static_Int32_Il2CppStructArray_1_Byte_0"), (i, a) =>
         {
             var bytes = new Il2CppStructArray<byte>(a.Ptr(0));

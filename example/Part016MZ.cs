@@ -28,7 +28,7 @@ static class Part016MZ
 
     public static void Run()
     {
-        // 016-15: read a player's state; the native side keeps a data object and a position for it.
+        // Read a player's state; the native side keeps a data object and a position for it.
         var player = New<PlayerControl>();
         var info = New<NetworkedPlayerInfo>();
         NativeHost.Register(M<PlayerControl>("get_Data", "NetworkedPlayerInfo"), (inst, a) => inst == player.Pointer ? info.Pointer : IntPtr.Zero);
@@ -39,7 +39,7 @@ static class Part016MZ
         var pos = player.GetTruePosition();
         Console.WriteLine($"016-15 PlayerControl: Data is the native info={player.Data == info}, CanMove={player.CanMove}, GetTruePosition=({pos.x}, {pos.y}), LastStartCounter={player.LastStartCounter}, roleAssigned={player.roleAssigned}");
 
-        // 016-16: act on a player; the native side records the name and the murder target.
+        // Act on a player; the native side records the name and the murder target.
         var victim = New<PlayerControl>();
         string named = null;
         IntPtr murdered = IntPtr.Zero;
@@ -53,7 +53,7 @@ static class Part016MZ
         catch (Il2CppException e) { refused = e.Message; }
         Console.WriteLine($"016-16 PlayerControl: SetName reached native with \"{named}\", CheckMurder target={murdered == victim.Pointer}, RpcSetVisor raised: {refused}");
 
-        // 016-17: vents, doors and task sets.
+        // Vents, doors and task sets.
         var ventButton = New<VentButton>();
         var vent = New<Vent>();
         var door = New<OpenableDoor>();
@@ -68,14 +68,14 @@ static class Part016MZ
         door.Serialize(writer);
         Console.WriteLine($"016-17 Rooms/doors/vents: SetTarget(vent) reached={target == vent.Pointer}, OpenableDoor.Serialize(writer) reached={written == writer.Pointer}, TaskSet.Contains(task)={tasks.Contains(task)}, Contains(null)={tasks.Contains(null)}");
 
-        // 016-18: a region descriptor named and duplicated natively.
+        // A region descriptor named and duplicated natively.
         var region = New<StaticRegionInfo>();
         var copy = New<StaticRegionInfo>();
         NativeHost.Register(H<StaticRegionInfo>("NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0"), (inst, a) => NativeHost.NewString("Europe"));
         NativeHost.Register(H<StaticRegionInfo>("NativeMethodInfoPtr_Duplicate_Public_Virtual_Final_New_IRegionInfo_0"), (inst, a) => copy.Pointer);
         Console.WriteLine($"016-18 StaticRegionInfo: Name={region.Name}, Duplicate is the native copy={region.Duplicate().Pointer == copy.Pointer}");
 
-        // 016-19: a friends-list row set up through its base.
+        // A friends-list row set up through its base.
         var bar = New<OnlineFriendBar>();
         var ui = New<FriendsListUI>();
         string setUp = null;
@@ -83,21 +83,21 @@ static class Part016MZ
         ((FriendsListBar)bar).SetUp("puid-7", ui, "lime#1234", "Lime");
         Console.WriteLine($"016-19 OnlineFriendBar.SetUp reached native: {setUp}");
 
-        // 016-20: the spirit-guide feed gets image indices.
+        // The spirit-guide feed gets image indices.
         var feed = New<SocialMediumFeedSystem>();
         string fed = null;
         NativeHost.Register(H<SocialMediumFeedSystem>("NativeMethodInfoPtr_AddImageToFeed_Private_Void_Il2CppStructArray_1_Byte_0"), (inst, a) => { fed = string.Join(",", new Il2CppStructArray<byte>(a.Ptr(0))); return IntPtr.Zero; });
         feed.AddImageToFeed(new byte[] { 2, 0, 5 });
         Console.WriteLine($"016-20 SocialMediumFeedSystem.AddImageToFeed reached native with [{fed}]");
 
-        // 016-21: a skin layer reports its load state.
+        // A skin layer reports its load state.
         var layer = New<SkinLayer>();
         NativeHost.Register(H<SkinLayer>("NativeMethodInfoPtr_get_IsLoaded_Public_get_Boolean_0"), (inst, a) => NativeHost.Box(inst == layer.Pointer));
         layer.SetGhost();
         bool ghosted = NativeHost.LastMethod.Handle == H<SkinLayer>("NativeMethodInfoPtr_SetGhost_Public_Void_0");
         Console.WriteLine($"016-21 SkinLayer: IsLoaded={layer.IsLoaded}, SetGhost reached its native method={ghosted}");
 
-        // 016-22: subscribe a resolution handler.
+        // Subscribe a resolution handler.
         var handler = New<ResolutionManager.ResolutionChangedHandler>();
         IntPtr subscribed = IntPtr.Zero;
         NativeHost.Register(H<ResolutionManager>("NativeMethodInfoPtr_add_ResolutionChanged_Public_Static_add_Void_ResolutionChangedHandler_0"), (inst, a) => { subscribed = a.Ptr(0); return IntPtr.Zero; });
@@ -105,7 +105,7 @@ static class Part016MZ
         ResolutionManager.ToggleFullscreen();
         Console.WriteLine($"016-22 ResolutionManager: add_ResolutionChanged carried the handler={subscribed == handler.Pointer}, ToggleFullscreen reached its native method={NativeHost.LastMethod.Handle == H<ResolutionManager>("NativeMethodInfoPtr_ToggleFullscreen_Public_Static_Void_0")}");
 
-        // 016-23: UI geometry and text parts.
+        // UI geometry and text parts.
         var rect = new RectTransform(IL2CPP.il2cpp_object_new(NativeHost.Class("UnityEngine.CoreModule.dll", "UnityEngine", "RectTransform")));
         IntPtr uiExtension = NativeHost.Class("Assembly-CSharp.dll", "", "UIExtension");
         NativeHost.Register(NativeHost.Method(uiExtension, "MinX", "System.Single", "UnityEngine.RectTransform"), (inst, a) => NativeHost.Box(-2f));
@@ -116,7 +116,7 @@ static class Part016MZ
         var part = new TextPart("Hello, crew");
         Console.WriteLine($"016-23 UIExtension: MinX={rect.MinX()}, MaxX={rect.MaxX()}; TextPart m_text={part.m_text}, GetText={part.GetText()}");
 
-        // 016-24: static tables read from native statics.
+        // Static tables read from native statics.
         var all = new Il2CppStructArray<TaskTypes>(new[] { (TaskTypes)1, (TaskTypes)4, (TaskTypes)9 });
         NativeHost.SetStatic(K<TaskTypesHelpers>(), "AllTypes", all.Pointer);
         NativeHost.SetStatic(K<ReleaseVersionNumber_Generated>(), "ReleaseVersion", 50_100_300);

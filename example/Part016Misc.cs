@@ -34,7 +34,7 @@ static class Part016Misc
 
     public static void Run()
     {
-        // 016-30: the native side makes the request and answers for its state.
+        // The native side makes the request and answers for its state.
         NativeHost.Register(H<RetryableWebRequest>("NativeMethodInfoPtr_Get_Public_Static_RetryableWebRequest_String_0"), (i, a) =>
         {
             IntPtr request = NewNative<RetryableWebRequest>();
@@ -49,14 +49,14 @@ static class Part016Misc
         web.SetOrReplaceRequestHeader("Authorization", "Bearer token");
         Console.WriteLine($"016-30 RetryableWebRequest.Get: Url={web.Url}, IsSuccess={web.IsSuccess}, native header set: {header}");
 
-        // 016-31: a backend error record and its native text.
+        // A backend error record and its native text.
         NativeHost.Register(H<ResponseError>("NativeMethodInfoPtr_ToString_Public_Virtual_String_0"), (i, a) =>
             NativeHost.NewString($"error {NativeHost.ReadField<int>(i, Il2CppClassPointerStore<ResponseError>.NativeClassPtr, "Code")}"));
         var error = new ResponseError { Code = 429, Title = "Too many requests" };
         var request = new Request<EmptyResponseBody> { Data = new Request<EmptyResponseBody>.RequestData { Type = "report" } };
         Console.WriteLine($"016-31 ResponseError: Title={error.Title}, ToString={error}; Request.Data.Type={request.Data.Type}");
 
-        // 016-32: game codes, reserved ids and an RPC message.
+        // Game codes, reserved ids and an RPC message.
         NativeHost.Register(H<GameCode>("NativeMethodInfoPtr_GameNameToIntV2_Private_Static_Int32_String_0"), (i, a) => NativeHost.Box(a.String(0).Aggregate(0, (n, c) => n * 26 + (c - 'A'))));
         NativeHost.SetStatic(Il2CppClassPointerStore<ClientId>.NativeClassPtr, "ServerOwner", -3);
         NativeHost.Register(H<RpcExitVentMessage>("NativeMethodInfoPtr_get_RpcType_Public_Virtual_get_RpcCalls_0"), (i, a) => NativeHost.Box(Il2Cpp.RpcCalls.ExitVent));
@@ -65,7 +65,7 @@ static class Part016Misc
         var filters = new Il2CppAmongUs.Matchmaking.GameFilterSet { GameMode = Il2CppAmongUs.GameOptions.GameModes.HideNSeek };
         Console.WriteLine($"016-32 GameCode.GameNameToIntV2(\"QWERTY\")={GameCode.GameNameToIntV2("QWERTY")}, ClientId.ServerOwner={ClientId.ServerOwner.Value}, RpcExitVentMessage: RpcType={vent.RpcType}, ventId={((RpcExitVentMessage)vent).ventId}, GameFilterSet.GameMode={filters.GameMode}");
 
-        // 016-33: a phrase collector fills the list, a rule group is built from maps.
+        // A phrase collector fills the list, a rule group is built from maps.
         NativeHost.Register(H<QuickChatLocationPhraseCollector>("NativeMethodInfoPtr_Collect_Public_Virtual_Final_New_Void_QuickChatContext_List_1_QuickChatPhrase_0"), (i, a) =>
         {
             var list = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<QuickChatPhrase>>(a.Ptr(1));
@@ -84,7 +84,7 @@ static class Part016Misc
         new QuickChatMapRules(Il2Cpp.MapNames.Skeld, Il2Cpp.MapNames.Airship);
         Console.WriteLine($"016-33 QuickChat: location collector gave {phrases.Count} phrases, QuickChatMapRules native ctor got {mapsSeen}");
 
-        // 016-34: files through the native FileIO.
+        // Files through the native FileIO.
         var files = new System.Collections.Generic.Dictionary<string, string> { ["playerPrefs"] = "name=Red" };
         NativeHost.Register(H<FileIO>("NativeMethodInfoPtr_WriteAllText"), (i, a) => { files[a.String(0)] = a.String(1); return IntPtr.Zero; });
         NativeHost.Register(H<FileIO>("NativeMethodInfoPtr_ReadAllText"), (i, a) => NativeHost.NewString(files[a.String(0)]));
@@ -92,7 +92,7 @@ static class Part016Misc
         FileIO.WriteAllText("settings", "volume=7");
         Console.WriteLine($"016-34 FileIO: Exists(settings)={FileIO.Exists("settings")}, ReadAllText(settings)={FileIO.ReadAllText("settings")}, Exists(none)={FileIO.Exists("none")}");
 
-        // 016-35: an asset group adds a typed reference and loads, calling back.
+        // An asset group adds a typed reference and loads, calling back.
         NativeHost.Register(H<AddressableAssetGroup>("NativeMethodInfoPtr_AddReference_Public_AddressableAsset_1_T_AssetReference_0"), (i, a) => NewNative<AddressableAsset<GameObject>>());
         NativeHost.Register(H<AddressableAssetGroup>("NativeMethodInfoPtr_LoadAsync_Public_Virtual_Void_Action_Action_Action_0"), (i, a) =>
         {
@@ -107,7 +107,7 @@ static class Part016Misc
         group.LoadAsync((Action)(() => calls += "success "), null, (Action)(() => calls += "finished"));
         Console.WriteLine($"016-35 AddressableAssetGroup: AddReference<GameObject> gave {asset.GetType().Name}<{asset.GetType().GetGenericArguments()[0].Name}>, LoadAsync called back: {calls}, AllAssetsLoaded={group.AllAssetsLoaded()}");
 
-        // 016-36: a script's shortcuts: load an asset as a coroutine, load a referenced prefab, find its asset group.
+        // A script's shortcuts: load an asset as a coroutine, load a referenced prefab, find its asset group.
         NativeHost.Register(H<AddressableAsset>("NativeMethodInfoPtr_CoLoadAsync_Public_Abstract_Virtual_New_IEnumerator_Action_0"), (i, a) => NewNative<Il2CppSystem.Collections.IEnumerator>());
         var loader = new GameObject("loader").AddComponent<BaseAssetAsyncStartup>();
         loader.assetGroup = group;
@@ -120,14 +120,14 @@ static class Part016Misc
         UnityEngine.Object.Destroy(loader.gameObject);
         UnityEngine.Object.Destroy(prefab);
 
-        // 016-37: a HOTAS template's stick trigger and the glyph's default prefab.
+        // A HOTAS template's stick trigger and the glyph's default prefab.
         IntPtr template = NewNative<HOTASTemplate>(), trigger = NewNative<IControllerTemplateButton>();
         NativeHost.Register(NativeHost.Method(Il2CppClassPointerStore<HOTASTemplate>.NativeClassPtr, "Rewired.IHOTASTemplate.get_stickTrigger", "Rewired.IControllerTemplateButton"), (i, a) => i == template ? trigger : IntPtr.Zero);
         var hotas = Il2CppObjectPool.Get<HOTASTemplate>(template);
         NativeHost.Register(H<Il2CppRewired.Glyphs.UnityUI.UnityUIControllerElementGlyph>("NativeMethodInfoPtr_GetDefaultGlyphOrTextPrefab_Protected_Virtual_GameObject_0"), (i, a) => IntPtr.Zero);
         Console.WriteLine($"016-37 HOTASTemplate: stickTrigger is the native button={hotas.stickTrigger.Pointer == trigger}, stickButton1={(hotas.stickButton1 == null ? "none" : "?")}; glyph default prefab={(new Il2CppRewired.Glyphs.UnityUI.UnityUIControllerElementGlyph().GetDefaultGlyphOrTextPrefab() == null ? "none" : "?")}");
 
-        // 016-38: the marquee scrolls a label for some frames.
+        // The marquee scrolls a label for some frames.
         var label = new GameObject("marquee label").AddComponent<TextMeshPro>();
         label.text = "Welcome to the lobby!";
         var glyphs = new GameObject("glyphs");

@@ -17,7 +17,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Example;
 
-/// <summary>Part 016 (Assembly-CSharp.dll), game options, save data and the animation test scene (jobs 016-25 … 016-29).</summary>
+/// <summary>Part 016 (Assembly-CSharp.dll), game options, save data and the animation test scene.</summary>
 static class Part016Options
 {
     private static IntPtr H<T>(string field) =>
@@ -64,7 +64,7 @@ static class Part016Options
             return NativeHost.Box(had);
         });
 
-        // 016-25: a settings object whose settings are written through the proxy and read back through the native getters.
+        // A settings object whose settings are written through the proxy and read back through the native getters.
         var logger = Il2CppObjectPool.Get<ILogger>(IL2CPP.il2cpp_object_new(K<NullLogger>()));
         var settings = new NormalGameOptionsV12(logger);
         string defaults = $"MaxPlayers={settings.MaxPlayers}, NumImpostors={settings.NumImpostors}, logger kept={settings.logger?.Pointer == logger.Pointer}";
@@ -75,7 +75,7 @@ static class Part016Options
         NormalGameOptionsV12.MaxImpostors = new Il2CppStructArray<int>(new[] { 1, 1, 1, 2, 2, 3 });
         Console.WriteLine($"016-25 defaults: {defaults}; written and read back: MapId={settings.MapId}, NumImpostors={settings.NumImpostors}, KillCooldown={settings.KillCooldown}, NumLongTasks={settings.NumLongTasks}, MaxImpostors=[{string.Join(",", NormalGameOptionsV12.MaxImpostors)}]");
 
-        // 016-26: serialize the settings, alone and through the definition of their format; clear an April fools mode.
+        // Serialize the settings, alone and through the definition of their format; clear an April fools mode.
         var writer = New<MessageWriter>();
         NormalGameOptionsV12.Serialize(writer, settings);
         var definitionWire = new List<string>();
@@ -92,7 +92,7 @@ static class Part016Options
         bool cleared = settings.TryClearAprilFoolsMode();
         Console.WriteLine($"016-26 serialized: [{string.Join(" ", wire[writer.Pointer])}]; definition v{format.Version}: {definitionWire.Single()}; TryClearAprilFoolsMode={cleared} then {settings.TryClearAprilFoolsMode()}");
 
-        // 016-27: the role table keeps the roles it is given; a role's rate and options come from its native getters.
+        // The role table keeps the roles it is given; a role's rate and options come from its native getters.
         var roles = new List<IntPtr>();
         NativeHost.Register(H<RoleOptionsCollectionV11>("NativeMethodInfoPtr_AddOrUpdateRole_Public_Void_RoleDataV11_0"), (inst, a) => { roles.Add(a.Ptr(0)); return IntPtr.Zero; });
         NativeHost.Register(H<RoleOptionsCollectionV11>("NativeMethodInfoPtr_AnyRolesEnabled_Public_Boolean_0"),
@@ -115,7 +115,7 @@ static class Part016Options
         role._Rate_k__BackingField = new RoleRate { MaxCount = 2, Chance = 60 };
         Console.WriteLine($"016-27 role table: roles={roles.Count}, enabled at 0%={enabledBefore}, at 60%={table.AnyRolesEnabled()}, rate={role.Rate.MaxCount}x{role.Rate.Chance}%, options type={role.RoleOptions.Type}, engineer cooldown={engineer.EngineerCooldown}");
 
-        // 016-28: the animation test page shows itself, makes a player and loops its spawn animation natively.
+        // The animation test page shows itself, makes a player and loops its spawn animation natively.
         var page = New<AnimationTestScenePlayerPage>();
         var calls = new List<string>();
         IntPtr spawnClass = K<AnimationTestScenePlayerPage._CoLoopSpawn_d__42>();
@@ -139,7 +139,7 @@ static class Part016Options
         page.isDead = true;
         Console.WriteLine($"016-28 animation page: calls=[{string.Join(",", calls)}], spawn routine animates the new player={spawn.view.Pointer == player.Pointer}, isDead={page.isDead}");
 
-        // 016-29: player statistics and the settings file.
+        // Player statistics and the settings file.
         var stats = New<PlayerStatsData>();
         IntPtr cached = IntPtr.Zero;
         NativeHost.Register(H<PlayerStatsData>("NativeMethodInfoPtr_get_Level_Public_get_UInt32_0"),

@@ -23,7 +23,7 @@ static unsafe class Part017
 
     public static void Run()
     {
-        // 017-1: Discord login. The native side joins the scope codes.
+        // Discord login. The native side joins the scope codes.
         NativeHost.Register(M<LoginUtils>(100681653), (inst, a) =>
         {
             var scopes = new Il2CppStructArray<OAuth2Scopes>(a.Ptr(0));
@@ -33,7 +33,7 @@ static unsafe class Part017
         var requested = new Il2CppStructArray<OAuth2Scopes>(2L) { [0] = (OAuth2Scopes)1, [1] = (OAuth2Scopes)3 };
         Console.WriteLine($"017-1 Discord: GetScopesString={LoginUtils.GetScopesString(requested)}, DllName={Constants.DllName}");
 
-        // 017-2: a query-id-token result, read by the native getters from the struct's backing fields.
+        // A query-id-token result, read by the native getters from the struct's backing fields.
         var info = new QueryIdTokenCallbackInfo();
         var account = new EpicAccountId(New<EpicAccountId>());
         NativeHost.Register(M<QueryIdTokenCallbackInfo>(100678813), (inst, a) => NativeHost.Box(*Field<Result, QueryIdTokenCallbackInfo>(inst, "<ResultCode>k__BackingField")));
@@ -42,7 +42,7 @@ static unsafe class Part017
         info._LocalUserId_k__BackingField = account;
         Console.WriteLine($"017-2 QueryIdTokenCallbackInfo: ResultCode={(int)info.ResultCode}, LocalUserId is the account={info.LocalUserId?.Pointer == account.Pointer}");
 
-        // 017-3: Xbox platform options; the native accessors keep ProductId and read Flags from the struct.
+        // Xbox platform options; the native accessors keep ProductId and read Flags from the struct.
         var options = new XSXOptions();
         var productId = new Utf8String(New<Utf8String>());
         NativeHost.Register(M<XSXOptions>(100681017), (inst, a) => { *Field<IntPtr, XSXOptions>(inst, "<ProductId>k__BackingField") = a.Ptr(0); return IntPtr.Zero; });
@@ -53,7 +53,7 @@ static unsafe class Part017
         options._TickBudgetInMilliseconds_k__BackingField = 16;
         Console.WriteLine($"017-3 XSXOptions: ProductId kept={options.ProductId?.Pointer == productId.Pointer}, Flags=0x{(ulong)options.Flags:X}, TickBudget field={options._TickBudgetInMilliseconds_k__BackingField}");
 
-        // 017-4: inventory option values.
+        // Inventory option values.
         var keyOptions = new InventoryItemSetKeyOptions();
         var key = new Utf8String(New<Utf8String>());
         IntPtr keySeen = IntPtr.Zero;
@@ -64,7 +64,7 @@ static unsafe class Part017
         var value = new InventoryItemSetValueAsDoubleSetOptions().Value;
         Console.WriteLine($"017-4 Inventory options: Key reached native={keySeen == key.Pointer}, Value=[{value[0]}, {value[1]}]");
 
-        // 017-5: the create-complete delegate runs with the info's data.
+        // The create-complete delegate runs with the info's data.
         var callback = new OnCreateCompleteCallback(New<OnCreateCompleteCallback>());
         var created = new OnCreateCompleteCallbackInfo(New<OnCreateCompleteCallbackInfo>());
         IntPtr invokedWith = IntPtr.Zero;

@@ -17,7 +17,7 @@ using Xunit;
 
 namespace Tests.Part016;
 
-/// <summary>Part 016, files of src/Il2Cpp/ A–L: one test a job (016-1 … 016-14) and the rules they rest on.</summary>
+/// <summary>Part 016, files of src/Il2Cpp/ A–L: one test a job and the rules they rest on.</summary>
 public class Part016ALTests
 {
     private static IntPtr H<T>(string field) =>

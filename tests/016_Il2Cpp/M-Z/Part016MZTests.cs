@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Tests.Part016;
 
-// Part 016, src/Il2Cpp M–Z: one test a job (016-15 … 016-24), then the rules they rest on.
+// Part 016, src/Il2Cpp M–Z: one test a job, then the rules they rest on.
 public class Part016MZTests
 {
     private static IntPtr Handle<T>(string field) =>

@@ -26,7 +26,7 @@ using Xunit;
 namespace Tests.Part016;
 
 /// <summary>Part 016, files outside src/Il2Cpp/ (HTTP, backend records, matchmaking, quick chat, files, addressable
-/// assets, controller templates, the marquee): one test a job (016-30 … 016-38) and the rules they rest on.</summary>
+/// assets, controller templates, the marquee): one test a job and the rules they rest on.</summary>
 public class Part016MiscTests
 {
     private static IntPtr H<T>(string field) =>

@@ -18,7 +18,7 @@ using Xunit;
 
 namespace Tests.Part016;
 
-/// <summary>Part 016, game options, save data and the animation test scene: one test a job (016-25 … 016-29) and the rules they rest on.</summary>
+/// <summary>Part 016, game options, save data and the animation test scene: one test a job and the rules they rest on.</summary>
 public class Part016OptionsTests
 {
     private static IntPtr H<T>(string field) =>
