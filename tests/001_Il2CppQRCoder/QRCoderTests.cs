@@ -13,7 +13,7 @@ public class QRCoderTests
     private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     [Fact]
-    public void Job_001_1_Unity_renderer_is_bound_natively_to_the_QR_data()
+    public void Unity_renderer_is_bound_natively_to_the_QR_data()
     {
         var data = new QRCodeData(New<QRCodeData>());
         IntPtr self = IntPtr.Zero, passed = IntPtr.Zero;
@@ -32,7 +32,7 @@ public class QRCoderTests
     }
 
     [Fact]
-    public void Job_001_2_Compiled_lambdas_run_natively_on_their_closures()
+    public void Compiled_lambdas_run_natively_on_their_closures()
     {
         IntPtr cClass = Il2CppClassPointerStore<QRCodeGenerator.__c>.NativeClassPtr;
         IntPtr singleton = IL2CPP.il2cpp_object_new(cClass);

@@ -19,7 +19,7 @@ public class SentryNativeTests
     private static Il2CppSystem.Nullable<T> Boxed<T>(T value) where T : unmanaged => new Il2CppSystem.Nullable<T>(NativeHost.Box(value));
 
     [Fact]
-    public void Job_003_1_Native_crash_capture_is_configured()
+    public void Native_crash_capture_is_configured()
     {
         var options = new SentryUnityOptions(New<SentryUnityOptions>());
         var info = new ISentryUnityInfo(New<ISentryUnityInfo>());
@@ -37,7 +37,7 @@ public class SentryNativeTests
     }
 
     [Fact]
-    public void Job_003_2_Scope_changes_reach_the_native_observer()
+    public void Scope_changes_reach_the_native_observer()
     {
         var options = new SentryOptions(New<SentryOptions>());
         IntPtr built = IntPtr.Zero, builtWith = IntPtr.Zero;
@@ -63,7 +63,7 @@ public class SentryNativeTests
     }
 
     [Fact]
-    public void Job_003_3_Scope_context_is_pushed_in_slot_order()
+    public void Scope_context_is_pushed_in_slot_order()
     {
         IntPtr built = IntPtr.Zero;
         NativeHost.Register(Handle<NativeContextWriter>("NativeMethodInfoPtr__ctor_"), (self, _) => { built = self; return IntPtr.Zero; });

@@ -14,7 +14,7 @@ public class ImmutableDictionaryTests
     private static ImmutableDictionary<string, int> Wrap() => new(IL2CPP.il2cpp_object_new(Klass));
 
     [Fact]
-    public void Job_004_1_Dictionary_is_built_natively_with_its_comparers()
+    public void Dictionary_is_built_natively_with_its_comparers()
     {
         var comparers = new ImmutableDictionary<string, int>.Comparers(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ImmutableDictionary<string, int>.Comparers>.NativeClassPtr));
         IntPtr self = IntPtr.Zero, passed = IntPtr.Zero;
@@ -29,7 +29,7 @@ public class ImmutableDictionaryTests
     }
 
     [Fact]
-    public void Job_004_2_Count_and_keys_come_from_the_native_dictionary()
+    public void Count_and_keys_come_from_the_native_dictionary()
     {
         var dictionary = Wrap();
         IntPtr keys = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IEnumerable<string>>.NativeClassPtr);
@@ -41,7 +41,7 @@ public class ImmutableDictionaryTests
     }
 
     [Fact]
-    public void Job_004_3_Membership_passes_the_pair_unboxed_and_enumerates_natively()
+    public void Membership_passes_the_pair_unboxed_and_enumerates_natively()
     {
         var dictionary = Wrap();
         var pair = new KeyValuePair<string, int>("release", 3);
@@ -56,7 +56,7 @@ public class ImmutableDictionaryTests
     }
 
     [Fact]
-    public void Job_004_4_Native_refusal_of_a_mutation_surfaces_as_Il2CppException()
+    public void Native_refusal_of_a_mutation_surfaces_as_Il2CppException()
     {
         var dictionary = Wrap();
         var key = new Il2CppSystem.Object();

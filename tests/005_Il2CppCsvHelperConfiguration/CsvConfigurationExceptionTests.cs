@@ -9,7 +9,7 @@ namespace Tests.Part005;
 public class CsvConfigurationExceptionTests
 {
     [Fact]
-    public void Job_005_1_Exception_is_built_natively_with_its_message()
+    public void Exception_is_built_natively_with_its_message()
     {
         IntPtr klass = Il2CppClassPointerStore<CsvConfigurationException>.NativeClassPtr;
         IntPtr self = IntPtr.Zero;

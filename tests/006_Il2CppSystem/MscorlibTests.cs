@@ -18,7 +18,7 @@ public class MscorlibTests
         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(NativeHost.Class("mscorlib.dll", "System", name)));
 
     [Fact]
-    public void Job_006_1_Runtime_method_is_found_natively_by_name_and_parameters()
+    public void Runtime_method_is_found_natively_by_name_and_parameters()
     {
         IntPtr klass = NativeHost.Class("mscorlib.dll", "System.Reflection", "RuntimeReflectionExtensions");
         IntPtr found = IL2CPP.il2cpp_method_get_object(NativeHost.Method(NativeHost.Class("mscorlib.dll", "System", "String"), "Contains", "System.Boolean", "System.String"), IntPtr.Zero);
@@ -41,7 +41,7 @@ public class MscorlibTests
     }
 
     [Fact]
-    public void Job_006_2_String_hash_is_computed_natively()
+    public void String_hash_is_computed_natively()
     {
         IntPtr klass = Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr;
         NativeHost.Register(NativeHost.Method(klass, "ComputeStringHash", "System.UInt32", "System.String"), (instance, args) =>
@@ -57,7 +57,7 @@ public class MscorlibTests
     }
 
     [Fact]
-    public unsafe void Job_006_3_Static_data_is_copied_out_whole()
+    public unsafe void Static_data_is_copied_out_whole()
     {
         IntPtr klass = Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr;
         byte[] data = Enumerable.Range(0, 10800).Select(i => (byte)(i * 7)).ToArray();
@@ -82,7 +82,7 @@ public class MscorlibTests
     }
 
     [Fact]
-    public void Job_006_4_Native_instances_are_constructed()
+    public void Native_instances_are_constructed()
     {
         IntPtr attributeClass = Il2CppClassPointerStore<Il2CppSystem.ThreadStaticAttribute>.NativeClassPtr;
         IntPtr comClass = Il2CppClassPointerStore<Il2CppSystem.__ComObject>.NativeClassPtr;

@@ -9,7 +9,7 @@ namespace Tests.Part007;
 public class JsonStringContractTests
 {
     [Fact]
-    public void Job_007_1_String_contract_is_built_natively_for_the_type()
+    public void String_contract_is_built_natively_for_the_type()
     {
         IntPtr klass = Il2CppClassPointerStore<JsonStringContract>.NativeClassPtr;
         var type = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(NativeHost.Class("mscorlib.dll", "System", "String")));

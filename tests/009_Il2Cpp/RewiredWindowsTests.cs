@@ -13,7 +13,7 @@ public class RewiredWindowsTests
     private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     [Fact]
-    public unsafe void Job_009_1_Controller_entry_reaches_native_by_address_and_wraps_the_device()
+    public unsafe void Controller_entry_reaches_native_by_address_and_wraps_the_device()
     {
         IntPtr device = New<InputDevice>();
         int indexSeen = -1;
@@ -27,7 +27,7 @@ public class RewiredWindowsTests
     }
 
     [Fact]
-    public void Job_009_2_Index_reads_the_field_without_a_native_call()
+    public void Index_reads_the_field_without_a_native_call()
     {
         bool reached = false;
         NativeHost.Register(Method<ControllerEntry>(100665010), (instance, args) => { reached = true; return NativeHost.Box(0); });
@@ -38,7 +38,7 @@ public class RewiredWindowsTests
     }
 
     [Fact]
-    public void Job_009_3_GetIntValue_returns_the_native_providers_value()
+    public void GetIntValue_returns_the_native_providers_value()
     {
         var provider = new IntValueProvider(New<IntValueProvider>());
         NativeHost.Register(Method<IntValueProvider>(100664721), (instance, args) => NativeHost.Box(instance == provider.Pointer ? 42 : -1));
@@ -47,7 +47,7 @@ public class RewiredWindowsTests
     }
 
     [Fact]
-    public void Job_009_4_ValueSnapshot_returns_the_gamepad_api()
+    public void ValueSnapshot_returns_the_gamepad_api()
     {
         var proxy = new NativeHandleProxy(New<NativeHandleProxy>());
         NativeHost.Register(Method<NativeHandleProxy>(100664112), (instance, args) => NativeHost.Box(instance == proxy.Pointer ? GamepadApi.WindowsGamingInput : GamepadApi.None));

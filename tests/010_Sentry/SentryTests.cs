@@ -29,7 +29,7 @@ public class SentryTests
     private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     [Fact]
-    public void Job_010_1_Options_reach_native_accessors_found_by_name_and_raw_fields()
+    public void Options_reach_native_accessors_found_by_name_and_raw_fields()
     {
         var options = new SentryOptions(New<SentryOptions>());
         IntPtr stored = IntPtr.Zero;
@@ -50,7 +50,7 @@ public class SentryTests
     }
 
     [Fact]
-    public void Job_010_2_Contexts_and_scope_processors_reach_native()
+    public void Contexts_and_scope_processors_reach_native()
     {
         IntPtr app = New<App>();
         NativeHost.Register(Handle<Contexts>("NativeMethodInfoPtr_get_App_Public_get_App_0"), (_, _) => app);
@@ -74,7 +74,7 @@ public class SentryTests
     }
 
     [Fact]
-    public void Job_010_3_Transport_is_built_on_the_options_and_processes_envelopes()
+    public void Transport_is_built_on_the_options_and_processes_envelopes()
     {
         var options = new SentryOptions(New<SentryOptions>());
         IntPtr ctorOptions = IntPtr.Zero;
@@ -102,7 +102,7 @@ public class SentryTests
     }
 
     [Fact]
-    public async Task Job_010_4_Envelope_content_writes_the_native_serialization_async_and_sync()
+    public async Task Envelope_content_writes_the_native_serialization_async_and_sync()
     {
         byte[] payload = "{\"event_id\":\"1\"}\n{}"u8.ToArray();
         var logger = new IDiagnosticLogger(New<IDiagnosticLogger>());
@@ -120,7 +120,7 @@ public class SentryTests
     }
 
     [Fact]
-    public unsafe void Job_010_5_Sample_profile_writes_natively_and_exposes_its_inline_arrays()
+    public unsafe void Sample_profile_writes_natively_and_exposes_its_inline_arrays()
     {
         IntPtr built = IntPtr.Zero;
         NativeHost.Register(Handle<SampleProfile>("NativeMethodInfoPtr__ctor_Public_Void_0"), (self, _) => { built = self; return IntPtr.Zero; });
@@ -142,7 +142,7 @@ public class SentryTests
     }
 
     [Fact]
-    public void Job_010_6_Utilities_reach_native_with_their_arguments()
+    public void Utilities_reach_native_with_their_arguments()
     {
         var random = new RandomValuesFactory(New<RandomValuesFactory>());
         NativeHost.Register(Handle<RandomValuesFactory>("NativeMethodInfoPtr_NextInt_Public_Abstract_Virtual_New_Int32_0"), (_, _) => NativeHost.Box(7));

@@ -13,7 +13,7 @@ public class EncodingsWebTests
     private static T New<T>(Func<IntPtr, T> wrap) => wrap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
     [Fact]
-    public void Job_011_1_Default_encoder_and_singleton_come_from_native()
+    public void Default_encoder_and_singleton_come_from_native()
     {
         IntPtr klass = Il2CppClassPointerStore<DefaultJavaScriptEncoderBasicLatin>.NativeClassPtr;
         IntPtr native = IL2CPP.il2cpp_object_new(klass);
@@ -31,7 +31,7 @@ public class EncodingsWebTests
     }
 
     [Fact]
-    public void Job_011_2_First_character_to_encode_is_found_natively_on_the_unboxed_span()
+    public void First_character_to_encode_is_found_natively_on_the_unboxed_span()
     {
         var encoder = New(p => new DefaultJavaScriptEncoderBasicLatin(p));
         var chars = New(p => new Il2CppSystem.ReadOnlySpan<char>(p));
@@ -47,7 +47,7 @@ public class EncodingsWebTests
     }
 
     [Fact]
-    public unsafe void Job_011_3_Ascii_escape_table_is_read_and_written_whole()
+    public unsafe void Ascii_escape_table_is_read_and_written_whole()
     {
         IntPtr klass = Il2CppClassPointerStore<TextEncoder>.NativeClassPtr;
         var encoder = New(p => new TextEncoder(p));
@@ -72,7 +72,7 @@ public class EncodingsWebTests
     }
 
     [Fact]
-    public void Job_011_4_Basic_latin_range_comes_from_native()
+    public void Basic_latin_range_comes_from_native()
     {
         IntPtr rangeClass = Il2CppClassPointerStore<UnicodeRange>.NativeClassPtr;
         IntPtr range = IL2CPP.il2cpp_object_new(rangeClass);

@@ -20,7 +20,7 @@ public unsafe class JsonTests
     private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     [Fact]
-    public void Job_012_1_Deserialize_reaches_the_native_generic_method_with_the_json()
+    public void Deserialize_reaches_the_native_generic_method_with_the_json()
     {
         var options = new JsonSerializerOptions(New<JsonSerializerOptions>());
         IntPtr deserialize = Handle<JsonSerializer>("NativeMethodInfoPtr_Deserialize_Public_Static_TValue_String_JsonSerializerOptions_0");
@@ -38,7 +38,7 @@ public unsafe class JsonTests
     }
 
     [Fact]
-    public void Job_012_2_Reader_methods_run_on_the_unboxed_reader_and_see_what_native_wrote()
+    public void Reader_methods_run_on_the_unboxed_reader_and_see_what_native_wrote()
     {
         IntPtr box = New<Utf8JsonReader>();
         var reader = new Utf8JsonReader(box);
@@ -56,7 +56,7 @@ public unsafe class JsonTests
     }
 
     [Fact]
-    public void Job_012_3_Naming_policies_convert_names_on_the_native_side()
+    public void Naming_policies_convert_names_on_the_native_side()
     {
         IntPtr camel = New<JsonNamingPolicy>();
         NativeHost.Register(Handle<JsonNamingPolicy>("NativeMethodInfoPtr_get_CamelCase_Public_Static_get_JsonNamingPolicy_0"), (_, _) => camel);
@@ -69,7 +69,7 @@ public unsafe class JsonTests
     }
 
     [Fact]
-    public void Job_012_4_Converters_read_and_write_through_their_native_methods()
+    public void Converters_read_and_write_through_their_native_methods()
     {
         var reader = new Utf8JsonReader(New<Utf8JsonReader>());
         var writer = new Utf8JsonWriter(New<Utf8JsonWriter>());
@@ -95,7 +95,7 @@ public unsafe class JsonTests
     }
 
     [Fact]
-    public void Job_012_4_Factory_converter_answers_through_the_base_converter()
+    public void Factory_converter_answers_through_the_base_converter()
     {
         IntPtr made = IL2CPP.il2cpp_object_new(NativeHost.Class("Sentry.System.Text.Json.dll", "System.Text.Json.Serialization.Converters", "EnumConverter`1"));
         var options = new JsonSerializerOptions(New<JsonSerializerOptions>());
@@ -112,7 +112,7 @@ public unsafe class JsonTests
     }
 
     [Fact]
-    public void Job_012_5_Converter_list_and_reference_handler_reach_native()
+    public void Converter_list_and_reference_handler_reach_native()
     {
         var options = new JsonSerializerOptions(New<JsonSerializerOptions>());
         IntPtr ctorOptions = IntPtr.Zero;
@@ -134,7 +134,7 @@ public unsafe class JsonTests
     }
 
     [Fact]
-    public void Job_012_6_String_hash_and_data_table_come_from_native()
+    public void String_hash_and_data_table_come_from_native()
     {
         NativeHost.Register(Handle<_PrivateImplementationDetails_>("NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0"),
             (_, args) => NativeHost.Box((uint)args.String(0).Length * 1000u));

@@ -25,7 +25,7 @@ public class SentryUnityTests
     private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     [Fact]
-    public void Job_013_1_Sdk_starts_and_stops_on_configured_options()
+    public void Sdk_starts_and_stops_on_configured_options()
     {
         IntPtr built = IntPtr.Zero;
         NativeHost.Register(Handle<SentryUnityOptions>("NativeMethodInfoPtr__ctor_Public_Void_0"), (self, _) => { built = self; return IntPtr.Zero; });
@@ -62,7 +62,7 @@ public class SentryUnityTests
     }
 
     [Fact]
-    public void Job_013_2_Runtime_hooks_reach_the_native_behaviour_and_platform_facts()
+    public void Runtime_hooks_reach_the_native_behaviour_and_platform_facts()
     {
         IntPtr behaviour = New<SentryMonoBehaviour>(), systemInfo = New<ISentrySystemInfo>(), data = New<MainThreadData>();
         NativeHost.Register(Handle<SentryMonoBehaviour>("NativeMethodInfoPtr_get_Instance_Public_Static_get_SentryMonoBehaviour_0"), (_, _) => behaviour);
@@ -91,7 +91,7 @@ public class SentryUnityTests
     }
 
     [Fact]
-    public void Job_013_3_Hang_detection_registers_with_the_hub_and_reports()
+    public void Hang_detection_registers_with_the_hub_and_reports()
     {
         var behaviour = new SentryMonoBehaviour(New<SentryMonoBehaviour>());
         var hub = new IHub(New<IHub>());
@@ -116,7 +116,7 @@ public class SentryUnityTests
     }
 
     [Fact]
-    public void Job_013_4_Filters_processor_and_debouncer_answer_from_native()
+    public void Filters_processor_and_debouncer_answer_from_native()
     {
         var error = new Il2CppSystem.Exception(New<Il2CppSystem.Exception>());
         IntPtr filtered = IntPtr.Zero;
@@ -145,7 +145,7 @@ public class SentryUnityTests
     }
 
     [Fact]
-    public void Job_013_5_Envelopes_go_to_the_worker_and_the_transport()
+    public void Envelopes_go_to_the_worker_and_the_transport()
     {
         var options = new SentryUnityOptions(New<SentryUnityOptions>());
         var behaviour = new SentryMonoBehaviour(New<SentryMonoBehaviour>());
@@ -170,7 +170,7 @@ public class SentryUnityTests
     }
 
     [Fact]
-    public void Job_013_6_Context_writers_reach_native_with_their_arguments()
+    public void Context_writers_reach_native_with_their_arguments()
     {
         var writer = new Sentry.Unity.ContextWriter(New<Sentry.Unity.ContextWriter>());
         var scope = new Scope(New<Scope>());
@@ -187,7 +187,7 @@ public class SentryUnityTests
     }
 
     [Fact]
-    public void Job_013_7_Managed_web_filter_and_json_lookups_compute()
+    public void Managed_web_filter_and_json_lookups_compute()
     {
         var filter = new UnityWebExceptionFilter();
         Assert.True(filter.Filter(new Exception("HTTP 429 Too Many Requests")));

@@ -10,7 +10,7 @@ namespace Tests.Part014;
 public class SystemTests
 {
     [Fact]
-    public void Job_014_1_Web_completion_source_is_built_natively()
+    public void Web_completion_source_is_built_natively()
     {
         IntPtr klass = Il2CppClassPointerStore<WebCompletionSource>.NativeClassPtr;
         IntPtr self = IntPtr.Zero;
@@ -23,7 +23,7 @@ public class SystemTests
     }
 
     [Fact]
-    public void Job_014_2_Window_bits_are_read_from_the_native_static()
+    public void Window_bits_are_read_from_the_native_static()
     {
         IntPtr klass = Il2CppClassPointerStore<ZLibNative>.NativeClassPtr;
         NativeHost.SetStatic(klass, "GZip_DefaultWindowBits", 31);

@@ -19,7 +19,7 @@ public class HazelTests
     private static IntPtr Data(ByteSpan span) => IL2CPP.il2cpp_object_unbox(span.Pointer);
 
     [Fact]
-    public void Job_015_1_Aes128Gcm_seals_and_opens_with_spans_in_order()
+    public void Aes128Gcm_seals_and_opens_with_spans_in_order()
     {
         ByteSpan key = Span(), output = Span(), nonce = Span(), text = Span(), aad = Span();
         IntPtr keySeen = IntPtr.Zero, sealedOn = IntPtr.Zero;
@@ -45,7 +45,7 @@ public class HazelTests
     }
 
     [Fact]
-    public void Job_015_2_X25519_reaches_native_with_spans_and_returns_values()
+    public void X25519_reaches_native_with_spans_and_returns_values()
     {
         ByteSpan output = Span(), scalar = Span(), point = Span();
         IntPtr[] seen = new IntPtr[3];
@@ -64,7 +64,7 @@ public class HazelTests
     }
 
     [Fact]
-    public void Job_015_3_Dtls_calls_pass_unboxed_span_data()
+    public void Dtls_calls_pass_unboxed_span_data()
     {
         ByteSpan output = Span(), key = Span(), label = Span(), seed = Span(), record = Span();
         IntPtr[] expand = new IntPtr[4];
@@ -85,7 +85,7 @@ public class HazelTests
     }
 
     [Fact]
-    public void Job_015_4_Loggers_forward_messages_to_the_native_logger()
+    public void Loggers_forward_messages_to_the_native_logger()
     {
         var logger = new NullLogger();
         NativeHost.SetStatic(Il2CppClassPointerStore<NullLogger>.NativeClassPtr, "Instance", logger.Pointer);
@@ -102,7 +102,7 @@ public class HazelTests
     }
 
     [Fact]
-    public void Job_015_5_Listener_endpoint_and_mode_come_from_native()
+    public void Listener_endpoint_and_mode_come_from_native()
     {
         IntPtr klass = Il2CppClassPointerStore<NetworkConnectionListener>.NativeClassPtr;
         var endPoint = new Il2CppSystem.Net.IPEndPoint(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Net.IPEndPoint>.NativeClassPtr));

@@ -23,7 +23,7 @@ public unsafe class EpicOnlineServicesTests
         (T*)(data - NativeHost.HeaderSize + NativeHost.FieldOffset(Il2CppClassPointerStore<TOwner>.NativeClassPtr, field));
 
     [Fact]
-    public void Job_017_1_Discord_scopes_string_and_dll_name_come_from_native()
+    public void Discord_scopes_string_and_dll_name_come_from_native()
     {
         NativeHost.Register(Method<LoginUtils>(100681653), (inst, a) =>
         {
@@ -37,7 +37,7 @@ public unsafe class EpicOnlineServicesTests
     }
 
     [Fact]
-    public void Job_017_2_Callback_info_reads_results_from_the_unboxed_struct()
+    public void Callback_info_reads_results_from_the_unboxed_struct()
     {
         var info = new QueryIdTokenCallbackInfo();
         var account = new EpicAccountId(New<EpicAccountId>());
@@ -60,7 +60,7 @@ public unsafe class EpicOnlineServicesTests
     }
 
     [Fact]
-    public void Job_017_3_Platform_options_round_trip_their_fields()
+    public void Platform_options_round_trip_their_fields()
     {
         var options = new XSXOptions();
         var productId = new Utf8String(New<Utf8String>());
@@ -90,7 +90,7 @@ public unsafe class EpicOnlineServicesTests
     }
 
     [Fact]
-    public void Job_017_4_Inventory_option_values_reach_native()
+    public void Inventory_option_values_reach_native()
     {
         var keyOptions = new InventoryItemSetKeyOptions();
         var key = new Utf8String(New<Utf8String>());
@@ -107,7 +107,7 @@ public unsafe class EpicOnlineServicesTests
     }
 
     [Fact]
-    public void Job_017_5_Completion_delegate_invokes_with_the_info_data()
+    public void Completion_delegate_invokes_with_the_info_data()
     {
         var callback = new OnCreateCompleteCallback(New<OnCreateCompleteCallback>());
         var info = new OnCreateCompleteCallbackInfo(New<OnCreateCompleteCallbackInfo>());

@@ -27,7 +27,7 @@ public class Part016ALTests
         Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
     [Fact]
-    public void Job_016_1_Backend_endpoints_come_from_native_getters_and_the_base_field()
+    public void Backend_endpoints_come_from_native_getters_and_the_base_field()
     {
         NativeHost.Register(H<BackendEndpoints>("NativeMethodInfoPtr_get_RedeemCurrency_Public_Static_get_String_0"), (i, a) => NativeHost.NewString("https://api/redeem"));
         NativeHost.Register(H<BackendEndpoints>("NativeMethodInfoPtr_UnblockEndpoint_Public_Static_String_String_0"), (i, a) => NativeHost.NewString("https://api/blocks/" + a.String(0)));
@@ -40,7 +40,7 @@ public class Part016ALTests
     }
 
     [Fact]
-    public void Job_016_2_Uri_query_is_built_from_the_dictionary_escaped_and_in_order()
+    public void Uri_query_is_built_from_the_dictionary_escaped_and_in_order()
     {
         var query = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
         query.Add("name", new Il2CppSystem.Object(NativeHost.NewString("a b&c=d")));
@@ -53,7 +53,7 @@ public class Part016ALTests
     }
 
     [Fact]
-    public void Job_016_3_Word_filter_and_chat_languages_reach_native()
+    public void Word_filter_and_chat_languages_reach_native()
     {
         NativeHost.Register(H<BlockedWords>("NativeMethodInfoPtr_ContainsWord_Public_Static_Boolean_String_0"), (i, a) => NativeHost.Box(a.String(0).Contains("darn")));
         NativeHost.Register(H<BlockedWords.LengthCompare>("NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_String_String_0"),
@@ -70,7 +70,7 @@ public class Part016ALTests
     }
 
     [Fact]
-    public void Job_016_4_Date_switches_return_native_answers()
+    public void Date_switches_return_native_answers()
     {
         bool horsing = false;
         NativeHost.Register(H<AprilFoolsMode>("NativeMethodInfoPtr_ShouldHorseAround_Public_Static_Boolean_0"), (i, a) => NativeHost.Box(horsing));
@@ -87,7 +87,7 @@ public class Part016ALTests
     }
 
     [Fact]
-    public void Job_016_5_Cosmetics_cache_wraps_native_and_returns_view_data()
+    public void Cosmetics_cache_wraps_native_and_returns_view_data()
     {
         var cache = Il2CppObjectPool.Get<CosmeticsCache>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CosmeticsCache>.NativeClassPtr));
         IntPtr hat = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HatViewData>.NativeClassPtr);
@@ -103,7 +103,7 @@ public class Part016ALTests
     }
 
     [Fact]
-    public void Job_016_6_Account_and_friends_screens_call_their_native_handlers()
+    public void Account_and_friends_screens_call_their_native_handlers()
     {
         var request = New<DeleteAccountRequest>();
         string error = null;
@@ -131,7 +131,7 @@ public class Part016ALTests
     }
 
     [Fact]
-    public void Job_016_7_Exit_button_and_game_manager_creator()
+    public void Exit_button_and_game_manager_creator()
     {
         var exit = New<ExitGameButton>();
         NativeHost.Register(H<ExitGameButton>("NativeMethodInfoPtr_OnClick_Public_Void_0"), (i, a) => IntPtr.Zero);
@@ -146,7 +146,7 @@ public class Part016ALTests
     }
 
     [Fact]
-    public void Job_016_8_Logic_components_construct_and_serialize_through_native()
+    public void Logic_components_construct_and_serialize_through_native()
     {
         var manager = New<GameManager>();
         IntPtr constructedWith = IntPtr.Zero;
@@ -171,7 +171,7 @@ public class Part016ALTests
     }
 
     [Fact]
-    public void Job_016_9_Interface_calls_reach_the_implementing_object()
+    public void Interface_calls_reach_the_implementing_object()
     {
         var reporter = New<IAnalyticsReporter>();
         NetworkedPlayerInfo victim = New<NetworkedPlayerInfo>(), killer = New<NetworkedPlayerInfo>();
@@ -191,7 +191,7 @@ public class Part016ALTests
     }
 
     [Fact]
-    public void Job_016_10_Scene_singleton_instance_comes_from_the_closed_generic_class()
+    public void Scene_singleton_instance_comes_from_the_closed_generic_class()
     {
         var manager = New<LoadingBarManager>();
         NativeHost.Register(H<DestroyableSingleton<LoadingBarManager>>("NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0"), (i, a) => manager.Pointer);
@@ -203,7 +203,7 @@ public class Part016ALTests
     }
 
     [Fact]
-    public void Job_016_11_Minigame_and_renderer_calls_pass_values_and_objects()
+    public void Minigame_and_renderer_calls_pass_values_and_objects()
     {
         var slot = New<DragSlot>();
         NativeHost.Register(H<DragSlot>("NativeMethodInfoPtr_get_TargetPosition_Public_get_Vector3_0"), (i, a) => NativeHost.Box(new Vector3(1, 2, 3)));
@@ -225,7 +225,7 @@ public class Part016ALTests
     }
 
     [Fact]
-    public void Job_016_12_Widgets_show_toggle_and_measure_through_native()
+    public void Widgets_show_toggle_and_measure_through_native()
     {
         var popup = New<GenericPopup>();
         string shown = null;
@@ -247,7 +247,7 @@ public class Part016ALTests
     }
 
     [Fact]
-    public void Job_016_13_Game_mode_menu_lists_the_modes_and_hands_the_chosen_one_to_the_picker()
+    public void Game_mode_menu_lists_the_modes_and_hands_the_chosen_one_to_the_picker()
     {
         var native = new GameModeMenuNative();
         var menu = native.Menu;
@@ -338,7 +338,7 @@ public class Part016ALTests
     }
 
     [Fact]
-    public void Job_016_14_Utilities_and_debug_commands_reach_native()
+    public void Utilities_and_debug_commands_reach_native()
     {
         byte[] received = null;
         NativeHost.Register(H<IntUtility>("NativeMethodInfoPtr_ByteArrayToInt_Public_Static_Int32_Il2CppStructArray_1_Byte_0"), (i, a) =>

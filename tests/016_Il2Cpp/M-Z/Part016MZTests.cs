@@ -26,7 +26,7 @@ public class Part016MZTests
     private static IntPtr Klass<T>() => Il2CppClassPointerStore<T>.NativeClassPtr;
 
     [Fact]
-    public void Job_016_15_PlayerControl_state_is_read_from_native_and_fields_round_trip()
+    public void PlayerControl_state_is_read_from_native_and_fields_round_trip()
     {
         var player = New<PlayerControl>();
         var info = New<NetworkedPlayerInfo>();
@@ -47,7 +47,7 @@ public class Part016MZTests
     }
 
     [Fact]
-    public void Job_016_16_PlayerControl_actions_reach_their_native_methods_with_arguments()
+    public void PlayerControl_actions_reach_their_native_methods_with_arguments()
     {
         var player = New<PlayerControl>();
         var target = New<PlayerControl>();
@@ -75,7 +75,7 @@ public class Part016MZTests
     }
 
     [Fact]
-    public void Job_016_17_doors_tasks_and_vents_reach_native()
+    public void Doors_tasks_and_vents_reach_native()
     {
         var button = New<VentButton>();
         var vent = New<Vent>();
@@ -100,7 +100,7 @@ public class Part016MZTests
     }
 
     [Fact]
-    public void Job_016_18_region_descriptors_read_names_duplicate_and_compare()
+    public void Region_descriptors_read_names_duplicate_and_compare()
     {
         var region = New<StaticRegionInfo>();
         var copy = New<StaticRegionInfo>();
@@ -116,7 +116,7 @@ public class Part016MZTests
     }
 
     [Fact]
-    public void Job_016_19_friend_bar_setup_reaches_the_row_override_with_all_arguments()
+    public void Friend_bar_setup_reaches_the_row_override_with_all_arguments()
     {
         var bar = New<OnlineFriendBar>();
         var ui = New<FriendsListUI>();
@@ -136,7 +136,7 @@ public class Part016MZTests
     }
 
     [Fact]
-    public void Job_016_20_spirit_guide_feed_hands_reader_and_indices_to_native()
+    public void Spirit_guide_feed_hands_reader_and_indices_to_native()
     {
         var feed = New<SocialMediumFeedSystem>();
         var reader = New<MessageReader>();
@@ -162,7 +162,7 @@ public class Part016MZTests
     }
 
     [Fact]
-    public void Job_016_21_skin_layer_reads_load_state_and_switches_to_ghost()
+    public void Skin_layer_reads_load_state_and_switches_to_ghost()
     {
         var layer = New<SkinLayer>();
         NativeHost.Register(Handle<SkinLayer>("NativeMethodInfoPtr_get_IsLoaded_Public_get_Boolean_0"), (inst, a) => NativeHost.Box(inst == layer.Pointer));
@@ -174,7 +174,7 @@ public class Part016MZTests
     }
 
     [Fact]
-    public void Job_016_22_resolution_manager_static_calls_carry_the_handler()
+    public void Resolution_manager_static_calls_carry_the_handler()
     {
         var handler = New<ResolutionManager.ResolutionChangedHandler>();
         IntPtr added = IntPtr.Zero, addedOn = (IntPtr)1;
@@ -189,7 +189,7 @@ public class Part016MZTests
     }
 
     [Fact]
-    public void Job_016_23_ui_extension_and_text_part_reach_native()
+    public void Ui_extension_and_text_part_reach_native()
     {
         var rect = new RectTransform(IL2CPP.il2cpp_object_new(NativeHost.Class("UnityEngine.CoreModule.dll", "UnityEngine", "RectTransform")));
         IntPtr uiExtension = NativeHost.Class("Assembly-CSharp.dll", "", "UIExtension");
@@ -204,7 +204,7 @@ public class Part016MZTests
     }
 
     [Fact]
-    public void Job_016_24_static_tables_come_from_native_statics()
+    public void Static_tables_come_from_native_statics()
     {
         var types = new Il2CppStructArray<SystemTypes>(new[] { (SystemTypes)0, (SystemTypes)7 });
         NativeHost.SetStatic(Klass<SystemTypeHelpers>(), "AllTypes", types.Pointer);

@@ -37,7 +37,7 @@ public class Part016MiscTests
     private static T New<T>() where T : Il2CppObjectBase => Il2CppObjectPool.Get<T>(NewNative<T>());
 
     [Fact]
-    public void Job_016_30_Web_request_factories_headers_state_and_send_reach_native()
+    public void Web_request_factories_headers_state_and_send_reach_native()
     {
         string url = null, body = null, header = null;
         IntPtr made = NewNative<RetryableWebRequest>(), headerOn = IntPtr.Zero, loggerSeen = IntPtr.Zero, routine = NewNative<Il2CppSystem.Collections.IEnumerator>();
@@ -61,7 +61,7 @@ public class Part016MiscTests
     }
 
     [Fact]
-    public void Job_016_31_Backend_records_share_their_fields_with_native_ToString()
+    public void Backend_records_share_their_fields_with_native_ToString()
     {
         NativeHost.Register(H<ResponseError>("NativeMethodInfoPtr_ToString_Public_Virtual_String_0"), (i, a) =>
         {
@@ -80,7 +80,7 @@ public class Part016MiscTests
     }
 
     [Fact]
-    public void Job_016_32_Game_codes_ids_and_rpc_messages_come_from_native()
+    public void Game_codes_ids_and_rpc_messages_come_from_native()
     {
         NativeHost.Register(H<GameCode>("NativeMethodInfoPtr_GameNameToInt_Public_Static_Int32_String_0"), (i, a) => NativeHost.Box(a.String(0) == "ABCD" ? 0x44434241 : -1));
         NativeHost.SetStatic(Il2CppClassPointerStore<GameCode>.NativeClassPtr, "V2Flag", int.MinValue);
@@ -101,7 +101,7 @@ public class Part016MiscTests
     }
 
     [Fact]
-    public void Job_016_33_Quick_chat_collectors_and_rule_constructors_hand_native_arrays()
+    public void Quick_chat_collectors_and_rule_constructors_hand_native_arrays()
     {
         var phrase = New<QuickChatPhrase>();
         IntPtr contextSeen = IntPtr.Zero;
@@ -132,7 +132,7 @@ public class Part016MiscTests
     }
 
     [Fact]
-    public void Job_016_34_FileIO_statics_reach_native_after_its_class_is_initialised()
+    public void FileIO_statics_reach_native_after_its_class_is_initialised()
     {
         NativeHost.Register(H<FileIO>("NativeMethodInfoPtr_Exists"), (i, a) => NativeHost.Box(i == IntPtr.Zero && a.String(0) == "settings.dat"));
         NativeHost.Register(H<FileIO>("NativeMethodInfoPtr_GetDataPathTo"), (i, a) => NativeHost.NewString("/data/" + string.Join("/", new Il2CppStringArray(a.Ptr(0)))));
@@ -147,7 +147,7 @@ public class Part016MiscTests
     }
 
     [Fact]
-    public void Job_016_35_Asset_groups_add_typed_references_and_load_through_native()
+    public void Asset_groups_add_typed_references_and_load_through_native()
     {
         IntPtr refKlass = NativeHost.Class("Unity.Addressables.dll", "UnityEngine.AddressableAssets", "AssetReference");
         var reference = new AssetReference(IL2CPP.il2cpp_object_new(refKlass));
@@ -180,7 +180,7 @@ public class Part016MiscTests
     }
 
     [Fact]
-    public void Job_016_36_Addressable_shortcuts_load_unload_hand_on_assets_and_find_the_group()
+    public void Addressable_shortcuts_load_unload_hand_on_assets_and_find_the_group()
     {
         IntPtr coLoadOn = IntPtr.Zero, unloadOn = IntPtr.Zero;
         NativeHost.Register(H<AddressableAsset>("NativeMethodInfoPtr_CoLoadAsync_Public_Abstract_Virtual_New_IEnumerator_Action_0"), (i, a) => { coLoadOn = i; return NewNative<Il2CppSystem.Collections.IEnumerator>(); });
@@ -219,7 +219,7 @@ public class Part016MiscTests
     }
 
     [Fact]
-    public void Job_016_37_HOTAS_getters_and_glyph_prefab_come_from_native()
+    public void HOTAS_getters_and_glyph_prefab_come_from_native()
     {
         IntPtr klass = Il2CppClassPointerStore<HOTASTemplate>.NativeClassPtr;
         IntPtr trigger = NewNative<IControllerTemplateButton>(), base8 = NewNative<IControllerTemplateButton>(), prefab = NewNative<GameObject>();
@@ -249,7 +249,7 @@ public class Part016MiscTests
     }
 
     [Fact]
-    public void Job_016_38_Marquee_scrolls_its_label_by_growing_steps_keeping_the_area_width()
+    public void Marquee_scrolls_its_label_by_growing_steps_keeping_the_area_width()
     {
         var (marquee, render) = Marquee("Now playing: Polus");
         var xs = new List<float>();

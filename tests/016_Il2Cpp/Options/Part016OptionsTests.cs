@@ -30,7 +30,7 @@ public class Part016OptionsTests
     private static IntPtr K<T>() => Il2CppClassPointerStore<T>.NativeClassPtr;
 
     [Fact]
-    public void Job_016_25_Lobby_settings_getters_read_what_the_fields_hold()
+    public void Lobby_settings_getters_read_what_the_fields_hold()
     {
         // The native getters return their backing fields, as the game's auto-properties do.
         NativeHost.Register(H<NormalGameOptionsV12>("NativeMethodInfoPtr_get_MaxPlayers_Public_Virtual_Final_New_get_Int32_0"),
@@ -60,7 +60,7 @@ public class Part016OptionsTests
     }
 
     [Fact]
-    public void Job_016_26_Settings_are_made_with_a_logger_and_serialized_through_the_definition()
+    public void Settings_are_made_with_a_logger_and_serialized_through_the_definition()
     {
         var logger = Il2CppObjectPool.Get<ILogger>(IL2CPP.il2cpp_object_new(K<NullLogger>()));
         var writer = New<MessageWriter>();
@@ -104,7 +104,7 @@ public class Part016OptionsTests
     }
 
     [Fact]
-    public void Job_016_27_Role_table_takes_roles_and_reads_their_rates_and_options()
+    public void Role_table_takes_roles_and_reads_their_rates_and_options()
     {
         var added = new List<IntPtr>();
         var collection = new RoleOptionsCollectionV11();
@@ -145,7 +145,7 @@ public class Part016OptionsTests
     }
 
     [Fact]
-    public void Job_016_28_Animation_test_page_reaches_its_native_methods_and_coroutine_state()
+    public void Animation_test_page_reaches_its_native_methods_and_coroutine_state()
     {
         var page = New<AnimationTestScenePlayerPage>();
         var container = IL2CPP.il2cpp_object_new(NativeHost.Class("UnityEngine.CoreModule.dll", "UnityEngine", "RectTransform"));
@@ -177,7 +177,7 @@ public class Part016OptionsTests
     }
 
     [Fact]
-    public void Job_016_29_Player_stats_and_settings_file_come_from_the_native_side()
+    public void Player_stats_and_settings_file_come_from_the_native_side()
     {
         var stats = New<PlayerStatsData>();
         var settings = New<SettingsData>();
