@@ -9,7 +9,7 @@ namespace Example;
 /// <summary>Part 009 (Rewired_Windows.dll): controller entries, int providers and native handles; part 008 (Rewired_Core.dll) resolving beneath it.</summary>
 static class Part009
 {
-    private static IntPtr M<T>(uint token) => NativeHost.Method(Il2CppClassPointerStore<T>.NativeClassPtr, token);
+    private static IntPtr Method<T>(uint token) => NativeHost.Method(Il2CppClassPointerStore<T>.NativeClassPtr, token);
 
     private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
@@ -20,7 +20,7 @@ static class Part009
 
         // The native getter reads the entry's index at the address it is given and hands back that device.
         IntPtr[] devices = { New<InputDevice>(), New<InputDevice>() };
-        NativeHost.Register(M<ControllerEntry>(100665009), (inst, a) => *(int*)inst < devices.Length ? devices[*(int*)inst] : IntPtr.Zero);
+        NativeHost.Register(Method<ControllerEntry>(100665009), (inst, a) => *(int*)inst < devices.Length ? devices[*(int*)inst] : IntPtr.Zero);
         var first = new ControllerEntry { IndexValue = 1 };
         var missing = new ControllerEntry { IndexValue = 9 };
         Console.WriteLine($"009-1 ControllerEntry.Controller: entry 1 -> device 1={first.Controller.Pointer == devices[1]}, entry 9 -> {(missing.Controller == null ? "null" : "device")}");
@@ -30,12 +30,12 @@ static class Part009
 
         // A native provider answers with its value.
         var provider = new IntValueProvider(New<IntValueProvider>());
-        NativeHost.Register(M<IntValueProvider>(100664721), (inst, a) => NativeHost.Box(inst == provider.Pointer ? 60 : 0));
+        NativeHost.Register(Method<IntValueProvider>(100664721), (inst, a) => NativeHost.Box(inst == provider.Pointer ? 60 : 0));
         Console.WriteLine($"009-3 IntValueProvider.GetIntValue: {provider.GetIntValue()}");
 
         // A native handle reports the gamepad API it uses.
         var handle = new NativeHandleProxy(New<NativeHandleProxy>());
-        NativeHost.Register(M<NativeHandleProxy>(100664112), (inst, a) => NativeHost.Box(GamepadApi.XInput));
+        NativeHost.Register(Method<NativeHandleProxy>(100664112), (inst, a) => NativeHost.Box(GamepadApi.XInput));
         Console.WriteLine($"009-4 NativeHandleProxy.ValueSnapshot: {handle.ValueSnapshot}");
     }
 }

@@ -13,7 +13,7 @@ namespace Example;
 /// <summary>Part 017 (Assembly-CSharp-firstpass.dll): Discord login and the EOS options, results and callbacks.</summary>
 static unsafe class Part017
 {
-    private static IntPtr M<T>(uint token) => NativeHost.Method(Il2CppClassPointerStore<T>.NativeClassPtr, token);
+    private static IntPtr Method<T>(uint token) => NativeHost.Method(Il2CppClassPointerStore<T>.NativeClassPtr, token);
 
     private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
@@ -24,7 +24,7 @@ static unsafe class Part017
     public static void Run()
     {
         // Discord login. The native side joins the scope codes.
-        NativeHost.Register(M<LoginUtils>(100681653), (inst, a) =>
+        NativeHost.Register(Method<LoginUtils>(100681653), (inst, a) =>
         {
             var scopes = new Il2CppStructArray<OAuth2Scopes>(a.Ptr(0));
             return NativeHost.NewString(string.Join("+", scopes.Length, (int)scopes[0], (int)scopes[1]));
@@ -36,8 +36,8 @@ static unsafe class Part017
         // A query-id-token result, read by the native getters from the struct's backing fields.
         var info = new QueryIdTokenCallbackInfo();
         var account = new EpicAccountId(New<EpicAccountId>());
-        NativeHost.Register(M<QueryIdTokenCallbackInfo>(100678813), (inst, a) => NativeHost.Box(*Field<Result, QueryIdTokenCallbackInfo>(inst, "<ResultCode>k__BackingField")));
-        NativeHost.Register(M<QueryIdTokenCallbackInfo>(100678817), (inst, a) => *Field<IntPtr, QueryIdTokenCallbackInfo>(inst, "<LocalUserId>k__BackingField"));
+        NativeHost.Register(Method<QueryIdTokenCallbackInfo>(100678813), (inst, a) => NativeHost.Box(*Field<Result, QueryIdTokenCallbackInfo>(inst, "<ResultCode>k__BackingField")));
+        NativeHost.Register(Method<QueryIdTokenCallbackInfo>(100678817), (inst, a) => *Field<IntPtr, QueryIdTokenCallbackInfo>(inst, "<LocalUserId>k__BackingField"));
         info._ResultCode_k__BackingField = (Result)10;
         info._LocalUserId_k__BackingField = account;
         Console.WriteLine($"017-2 QueryIdTokenCallbackInfo: ResultCode={(int)info.ResultCode}, LocalUserId is the account={info.LocalUserId?.Pointer == account.Pointer}");
@@ -45,9 +45,9 @@ static unsafe class Part017
         // Xbox platform options; the native accessors keep ProductId and read Flags from the struct.
         var options = new XSXOptions();
         var productId = new Utf8String(New<Utf8String>());
-        NativeHost.Register(M<XSXOptions>(100681017), (inst, a) => { *Field<IntPtr, XSXOptions>(inst, "<ProductId>k__BackingField") = a.Ptr(0); return IntPtr.Zero; });
-        NativeHost.Register(M<XSXOptions>(100681016), (inst, a) => *Field<IntPtr, XSXOptions>(inst, "<ProductId>k__BackingField"));
-        NativeHost.Register(M<XSXOptions>(100681032), (inst, a) => NativeHost.Box(*Field<PlatformFlags, XSXOptions>(inst, "<Flags>k__BackingField")));
+        NativeHost.Register(Method<XSXOptions>(100681017), (inst, a) => { *Field<IntPtr, XSXOptions>(inst, "<ProductId>k__BackingField") = a.Ptr(0); return IntPtr.Zero; });
+        NativeHost.Register(Method<XSXOptions>(100681016), (inst, a) => *Field<IntPtr, XSXOptions>(inst, "<ProductId>k__BackingField"));
+        NativeHost.Register(Method<XSXOptions>(100681032), (inst, a) => NativeHost.Box(*Field<PlatformFlags, XSXOptions>(inst, "<Flags>k__BackingField")));
         options.ProductId = productId;
         options._Flags_k__BackingField = (PlatformFlags)0x8000000000000001UL;
         options._TickBudgetInMilliseconds_k__BackingField = 16;
@@ -57,10 +57,10 @@ static unsafe class Part017
         var keyOptions = new InventoryItemSetKeyOptions();
         var key = new Utf8String(New<Utf8String>());
         IntPtr keySeen = IntPtr.Zero;
-        NativeHost.Register(M<InventoryItemSetKeyOptions>(100675728), (inst, a) => { keySeen = a.Ptr(0); return IntPtr.Zero; });
+        NativeHost.Register(Method<InventoryItemSetKeyOptions>(100675728), (inst, a) => { keySeen = a.Ptr(0); return IntPtr.Zero; });
         keyOptions.Key = key;
         var doubles = new Il2CppStructArray<double>(2L) { [0] = 0.25, [1] = 0.75 };
-        NativeHost.Register(M<InventoryItemSetValueAsDoubleSetOptions>(100675745), (inst, a) => doubles.Pointer);
+        NativeHost.Register(Method<InventoryItemSetValueAsDoubleSetOptions>(100675745), (inst, a) => doubles.Pointer);
         var value = new InventoryItemSetValueAsDoubleSetOptions().Value;
         Console.WriteLine($"017-4 Inventory options: Key reached native={keySeen == key.Pointer}, Value=[{value[0]}, {value[1]}]");
 
@@ -68,7 +68,7 @@ static unsafe class Part017
         var callback = new OnCreateCompleteCallback(New<OnCreateCompleteCallback>());
         var created = new OnCreateCompleteCallbackInfo(New<OnCreateCompleteCallbackInfo>());
         IntPtr invokedWith = IntPtr.Zero;
-        NativeHost.Register(M<OnCreateCompleteCallback>(100675828), (inst, a) => { invokedWith = a.Ptr(0); return IntPtr.Zero; });
+        NativeHost.Register(Method<OnCreateCompleteCallback>(100675828), (inst, a) => { invokedWith = a.Ptr(0); return IntPtr.Zero; });
         callback.Invoke(ref created);
         Console.WriteLine($"017-5 OnCreateCompleteCallback: Invoke got the info data={invokedWith == IL2CPP.il2cpp_object_unbox(created.Pointer)}");
     }

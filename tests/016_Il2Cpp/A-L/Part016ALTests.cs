@@ -20,7 +20,7 @@ namespace Tests.Part016;
 /// <summary>Part 016, files of src/Il2Cpp/ A–L: one test a job and the rules they rest on.</summary>
 public class Part016ALTests
 {
-    private static IntPtr H<T>(string field) =>
+    private static IntPtr Handle<T>(string field) =>
         (IntPtr)typeof(T).GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static).GetValue(null);
 
     private static T New<T>() where T : Il2CppObjectBase =>
@@ -29,8 +29,8 @@ public class Part016ALTests
     [Fact]
     public void Backend_endpoints_come_from_native_getters_and_the_base_field()
     {
-        NativeHost.Register(H<BackendEndpoints>("NativeMethodInfoPtr_get_RedeemCurrency_Public_Static_get_String_0"), (i, a) => NativeHost.NewString("https://api/redeem"));
-        NativeHost.Register(H<BackendEndpoints>("NativeMethodInfoPtr_UnblockEndpoint_Public_Static_String_String_0"), (i, a) => NativeHost.NewString("https://api/blocks/" + a.String(0)));
+        NativeHost.Register(Handle<BackendEndpoints>("NativeMethodInfoPtr_get_RedeemCurrency_Public_Static_get_String_0"), (i, a) => NativeHost.NewString("https://api/redeem"));
+        NativeHost.Register(Handle<BackendEndpoints>("NativeMethodInfoPtr_UnblockEndpoint_Public_Static_String_String_0"), (i, a) => NativeHost.NewString("https://api/blocks/" + a.String(0)));
 
         BackendEndpoints.BaseEndpoint = "https://api";
 
@@ -55,11 +55,11 @@ public class Part016ALTests
     [Fact]
     public void Word_filter_and_chat_languages_reach_native()
     {
-        NativeHost.Register(H<BlockedWords>("NativeMethodInfoPtr_ContainsWord_Public_Static_Boolean_String_0"), (i, a) => NativeHost.Box(a.String(0).Contains("darn")));
-        NativeHost.Register(H<BlockedWords.LengthCompare>("NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_String_String_0"),
+        NativeHost.Register(Handle<BlockedWords>("NativeMethodInfoPtr_ContainsWord_Public_Static_Boolean_String_0"), (i, a) => NativeHost.Box(a.String(0).Contains("darn")));
+        NativeHost.Register(Handle<BlockedWords.LengthCompare>("NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_String_String_0"),
             (i, a) => NativeHost.Box(a.String(0).Length - a.String(1).Length));
         IntPtr resetOn = IntPtr.Zero;
-        NativeHost.Register(H<ChatLanguageButton>("NativeMethodInfoPtr_Reset_Public_Virtual_Void_0"), (i, a) => { resetOn = i; return IntPtr.Zero; });
+        NativeHost.Register(Handle<ChatLanguageButton>("NativeMethodInfoPtr_Reset_Public_Virtual_Void_0"), (i, a) => { resetOn = i; return IntPtr.Zero; });
         var button = New<ChatLanguageButton>();
 
         Assert.True(BlockedWords.ContainsWord("oh darn it"));
@@ -73,10 +73,10 @@ public class Part016ALTests
     public void Date_switches_return_native_answers()
     {
         bool horsing = false;
-        NativeHost.Register(H<AprilFoolsMode>("NativeMethodInfoPtr_ShouldHorseAround_Public_Static_Boolean_0"), (i, a) => NativeHost.Box(horsing));
-        NativeHost.Register(H<AprilFoolsMode>("NativeMethodInfoPtr_GetOptionsToggleStringName_Public_Static_StringNames_0"), (i, a) => NativeHost.Box((StringNames)1234));
+        NativeHost.Register(Handle<AprilFoolsMode>("NativeMethodInfoPtr_ShouldHorseAround_Public_Static_Boolean_0"), (i, a) => NativeHost.Box(horsing));
+        NativeHost.Register(Handle<AprilFoolsMode>("NativeMethodInfoPtr_GetOptionsToggleStringName_Public_Static_StringNames_0"), (i, a) => NativeHost.Box((StringNames)1234));
         var hide = New<DateHide>();
-        NativeHost.Register(H<DateHide>("NativeMethodInfoPtr_ShouldHide_Public_Boolean_0"), (i, a) => NativeHost.Box(i == hide.Pointer));
+        NativeHost.Register(Handle<DateHide>("NativeMethodInfoPtr_ShouldHide_Public_Boolean_0"), (i, a) => NativeHost.Box(i == hide.Pointer));
 
         Assert.False(AprilFoolsMode.ShouldHorseAround());
         horsing = true;
@@ -92,9 +92,9 @@ public class Part016ALTests
         var cache = Il2CppObjectPool.Get<CosmeticsCache>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CosmeticsCache>.NativeClassPtr));
         IntPtr hat = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HatViewData>.NativeClassPtr);
         string asked = null;
-        NativeHost.Register(H<CosmeticsCache>("NativeMethodInfoPtr_GetHat_Public_HatViewData_String_0"), (i, a) => { asked = a.String(0); return i == cache.Pointer ? hat : IntPtr.Zero; });
+        NativeHost.Register(Handle<CosmeticsCache>("NativeMethodInfoPtr_GetHat_Public_HatViewData_String_0"), (i, a) => { asked = a.String(0); return i == cache.Pointer ? hat : IntPtr.Zero; });
         bool cleared = false;
-        NativeHost.Register(H<CosmeticsCache>("NativeMethodInfoPtr_ClearUnusedCosmetics_Public_Static_Void_0"), (i, a) => { cleared = i == IntPtr.Zero; return IntPtr.Zero; });
+        NativeHost.Register(Handle<CosmeticsCache>("NativeMethodInfoPtr_ClearUnusedCosmetics_Public_Static_Void_0"), (i, a) => { cleared = i == IntPtr.Zero; return IntPtr.Zero; });
 
         Assert.Equal(hat, cache.GetHat("hat_crown").Pointer);
         Assert.Equal("hat_crown", asked);
@@ -107,18 +107,18 @@ public class Part016ALTests
     {
         var request = New<DeleteAccountRequest>();
         string error = null;
-        NativeHost.Register(H<DeleteAccountRequest>("NativeMethodInfoPtr_SomethingWentWrong_Private_Void_String_0"), (i, a) => { error = a.String(0); return IntPtr.Zero; });
+        NativeHost.Register(Handle<DeleteAccountRequest>("NativeMethodInfoPtr_SomethingWentWrong_Private_Void_String_0"), (i, a) => { error = a.String(0); return IntPtr.Zero; });
         var bar = New<FriendRequestBar>();
         IntPtr accepted = IntPtr.Zero;
-        NativeHost.Register(H<FriendRequestBar>("NativeMethodInfoPtr_PressAccept_Public_Void_0"), (i, a) => { accepted = i; return IntPtr.Zero; });
+        NativeHost.Register(Handle<FriendRequestBar>("NativeMethodInfoPtr_PressAccept_Public_Void_0"), (i, a) => { accepted = i; return IntPtr.Zero; });
         var invite = New<LobbyInviteBar>();
         var ui = New<FriendsListUI>();
         string[] setUp = null;
-        NativeHost.Register(H<LobbyInviteBar>("NativeMethodInfoPtr_SetUp_Public_Void_String_FriendsListUI_String_String_String_0"),
+        NativeHost.Register(Handle<LobbyInviteBar>("NativeMethodInfoPtr_SetUp_Public_Void_String_FriendsListUI_String_String_String_0"),
             (i, a) => { setUp = new[] { a.String(0), a.Ptr(1) == ui.Pointer ? "ui" : "?", a.String(2), a.String(3), a.String(4) }; return IntPtr.Zero; });
         var ads = New<AdsMenu>();
         IntPtr routine = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AdsMenu._RewardedAdCo_d__15>.NativeClassPtr);
-        NativeHost.Register(H<AdsMenu>("NativeMethodInfoPtr_RewardedAdCo_Private_IEnumerator_0"), (i, a) => routine);
+        NativeHost.Register(Handle<AdsMenu>("NativeMethodInfoPtr_RewardedAdCo_Private_IEnumerator_0"), (i, a) => routine);
 
         request.SomethingWentWrong("timeout");
         bar.PressAccept();
@@ -134,13 +134,13 @@ public class Part016ALTests
     public void Exit_button_and_game_manager_creator()
     {
         var exit = New<ExitGameButton>();
-        NativeHost.Register(H<ExitGameButton>("NativeMethodInfoPtr_OnClick_Public_Void_0"), (i, a) => IntPtr.Zero);
+        NativeHost.Register(Handle<ExitGameButton>("NativeMethodInfoPtr_OnClick_Public_Void_0"), (i, a) => IntPtr.Zero);
         var creator = New<GameManagerCreator>();
-        NativeHost.Register(H<GameManagerCreator>("NativeMethodInfoPtr_get_Instance_Public_Static_get_GameManagerCreator_0"), (i, a) => creator.Pointer);
+        NativeHost.Register(Handle<GameManagerCreator>("NativeMethodInfoPtr_get_Instance_Public_Static_get_GameManagerCreator_0"), (i, a) => creator.Pointer);
 
         exit.OnClick();
 
-        Assert.Equal(H<ExitGameButton>("NativeMethodInfoPtr_OnClick_Public_Void_0"), NativeHost.LastMethod.Handle);
+        Assert.Equal(Handle<ExitGameButton>("NativeMethodInfoPtr_OnClick_Public_Void_0"), NativeHost.LastMethod.Handle);
         Assert.Equal(exit.Pointer, NativeHost.LastInstance);
         Assert.Same(creator, GameManagerCreator.Instance);
     }
@@ -150,13 +150,13 @@ public class Part016ALTests
     {
         var manager = New<GameManager>();
         IntPtr constructedWith = IntPtr.Zero;
-        NativeHost.Register(H<LogicRoleSelectionNormal>("NativeMethodInfoPtr__ctor_Public_Void_GameManager_0"), (i, a) => { constructedWith = a.Ptr(0); return IntPtr.Zero; });
+        NativeHost.Register(Handle<LogicRoleSelectionNormal>("NativeMethodInfoPtr__ctor_Public_Void_GameManager_0"), (i, a) => { constructedWith = a.Ptr(0); return IntPtr.Zero; });
         var writer = New<MessageWriter>();
-        NativeHost.Register(H<LogicRoleSelectionNormal>("NativeMethodInfoPtr_Serialize_Public_Virtual_Boolean_MessageWriter_0"), (i, a) => NativeHost.Box(a.Ptr(0) == writer.Pointer));
+        NativeHost.Register(Handle<LogicRoleSelectionNormal>("NativeMethodInfoPtr_Serialize_Public_Virtual_Boolean_MessageWriter_0"), (i, a) => NativeHost.Box(a.Ptr(0) == writer.Pointer));
         IntPtr started = IntPtr.Zero;
-        NativeHost.Register(H<LogicUsablesBasic>("NativeMethodInfoPtr_OnGameStart_Public_Virtual_Void_0"), (i, a) => { started = i; return IntPtr.Zero; });
+        NativeHost.Register(Handle<LogicUsablesBasic>("NativeMethodInfoPtr_OnGameStart_Public_Virtual_Void_0"), (i, a) => { started = i; return IntPtr.Zero; });
         var gavel = New<JudgeGavel>();
-        NativeHost.Register(H<JudgeGavel>("NativeMethodInfoPtr_PlaySpinSound_Public_Void_0"), (i, a) => IntPtr.Zero);
+        NativeHost.Register(Handle<JudgeGavel>("NativeMethodInfoPtr_PlaySpinSound_Public_Void_0"), (i, a) => IntPtr.Zero);
 
         var roles = new LogicRoleSelectionNormal(manager);
         GameLogicComponent usables = Il2CppObjectPool.Get<LogicUsablesBasic>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LogicUsablesBasic>.NativeClassPtr));
@@ -176,11 +176,11 @@ public class Part016ALTests
         var reporter = New<IAnalyticsReporter>();
         NetworkedPlayerInfo victim = New<NetworkedPlayerInfo>(), killer = New<NetworkedPlayerInfo>();
         IntPtr[] seen = new IntPtr[3];
-        NativeHost.Register(H<IAnalyticsReporter>("NativeMethodInfoPtr_Kill_Public_Abstract_Virtual_New_Void_NetworkedPlayerInfo_NetworkedPlayerInfo_0"),
+        NativeHost.Register(Handle<IAnalyticsReporter>("NativeMethodInfoPtr_Kill_Public_Abstract_Virtual_New_Void_NetworkedPlayerInfo_NetworkedPlayerInfo_0"),
             (i, a) => { seen[0] = i; seen[1] = a.Ptr(0); seen[2] = a.Ptr(1); return IntPtr.Zero; });
         var persistent = New<IDisconnectHandler>();
-        NativeHost.Register(H<IDisconnectHandler>("NativeMethodInfoPtr_get_IsPersistent_Public_Abstract_Virtual_New_get_Boolean_0"), (i, a) => NativeHost.Box(i == persistent.Pointer));
-        NativeHost.Register(H<ITextPart>("NativeMethodInfoPtr_GetText_Public_Abstract_Virtual_New_String_0"), (i, a) => NativeHost.NewString("part"));
+        NativeHost.Register(Handle<IDisconnectHandler>("NativeMethodInfoPtr_get_IsPersistent_Public_Abstract_Virtual_New_get_Boolean_0"), (i, a) => NativeHost.Box(i == persistent.Pointer));
+        NativeHost.Register(Handle<ITextPart>("NativeMethodInfoPtr_GetText_Public_Abstract_Virtual_New_String_0"), (i, a) => NativeHost.NewString("part"));
 
         reporter.Kill(victim, killer);
 
@@ -194,8 +194,8 @@ public class Part016ALTests
     public void Scene_singleton_instance_comes_from_the_closed_generic_class()
     {
         var manager = New<LoadingBarManager>();
-        NativeHost.Register(H<DestroyableSingleton<LoadingBarManager>>("NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0"), (i, a) => manager.Pointer);
-        NativeHost.Register(H<DestroyableSingleton<LoadingBarManager>>("NativeMethodInfoPtr_get_InstanceExists_Public_Static_get_Boolean_0"), (i, a) => NativeHost.Box(true));
+        NativeHost.Register(Handle<DestroyableSingleton<LoadingBarManager>>("NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0"), (i, a) => manager.Pointer);
+        NativeHost.Register(Handle<DestroyableSingleton<LoadingBarManager>>("NativeMethodInfoPtr_get_InstanceExists_Public_Static_get_Boolean_0"), (i, a) => NativeHost.Box(true));
 
         Assert.Same(manager, DestroyableSingleton<LoadingBarManager>.Instance);
         Assert.True(DestroyableSingleton<LoadingBarManager>.InstanceExists);
@@ -206,13 +206,13 @@ public class Part016ALTests
     public void Minigame_and_renderer_calls_pass_values_and_objects()
     {
         var slot = New<DragSlot>();
-        NativeHost.Register(H<DragSlot>("NativeMethodInfoPtr_get_TargetPosition_Public_get_Vector3_0"), (i, a) => NativeHost.Box(new Vector3(1, 2, 3)));
+        NativeHost.Register(Handle<DragSlot>("NativeMethodInfoPtr_get_TargetPosition_Public_get_Vector3_0"), (i, a) => NativeHost.Box(new Vector3(1, 2, 3)));
         var light = New<LightSource>();
         IntPtr builtWith = IntPtr.Zero;
-        NativeHost.Register(H<LightSourceRenderer>("NativeMethodInfoPtr__ctor_Public_Void_LightSource_0"), (i, a) => { builtWith = a.Ptr(0); return IntPtr.Zero; });
-        NativeHost.Register(H<LightSourceRenderer>("NativeMethodInfoPtr_GetPlatformType_Public_Static_LightSourceRendererType_0"), (i, a) => NativeHost.Box((LightSourceRendererType)1));
+        NativeHost.Register(Handle<LightSourceRenderer>("NativeMethodInfoPtr__ctor_Public_Void_LightSource_0"), (i, a) => { builtWith = a.Ptr(0); return IntPtr.Zero; });
+        NativeHost.Register(Handle<LightSourceRenderer>("NativeMethodInfoPtr_GetPlatformType_Public_Static_LightSourceRendererType_0"), (i, a) => NativeHost.Box((LightSourceRendererType)1));
         var bar = New<HideAndSeekTimerBar>();
-        NativeHost.Register(H<HideAndSeekTimerBar>("NativeMethodInfoPtr_StartFinalHide_Public_Void_0"), (i, a) => IntPtr.Zero);
+        NativeHost.Register(Handle<HideAndSeekTimerBar>("NativeMethodInfoPtr_StartFinalHide_Public_Void_0"), (i, a) => IntPtr.Zero);
 
         Vector3 target = slot.TargetPosition;
         new LightSourceRenderer(light);
@@ -229,13 +229,13 @@ public class Part016ALTests
     {
         var popup = New<GenericPopup>();
         string shown = null;
-        NativeHost.Register(H<GenericPopup>("NativeMethodInfoPtr_Show_Public_Void_String_0"), (i, a) => { shown = a.String(0); return IntPtr.Zero; });
+        NativeHost.Register(Handle<GenericPopup>("NativeMethodInfoPtr_Show_Public_Void_String_0"), (i, a) => { shown = a.String(0); return IntPtr.Zero; });
         var box = New<Checkbox>();
         bool isChecked = false;
-        NativeHost.Register(H<Checkbox>("NativeMethodInfoPtr_Toggle_Public_Void_0"), (i, a) => { isChecked = !isChecked; return IntPtr.Zero; });
-        NativeHost.Register(H<Checkbox>("NativeMethodInfoPtr_get_IsChecked_Public_get_Boolean_0"), (i, a) => NativeHost.Box(isChecked));
+        NativeHost.Register(Handle<Checkbox>("NativeMethodInfoPtr_Toggle_Public_Void_0"), (i, a) => { isChecked = !isChecked; return IntPtr.Zero; });
+        NativeHost.Register(Handle<Checkbox>("NativeMethodInfoPtr_get_IsChecked_Public_get_Boolean_0"), (i, a) => NativeHost.Box(isChecked));
         var cam = Il2CppObjectPool.Get<Camera>(IL2CPP.il2cpp_object_new(NativeHost.Class("UnityEngine.CoreModule.dll", "UnityEngine", "Camera")));
-        NativeHost.Register(H<CameraSafeArea>("NativeMethodInfoPtr_GetSafeOrthographicSize_Public_Static_Single_Camera_0"), (i, a) => NativeHost.Box(a.Ptr(0) == cam.Pointer ? 3.5f : 0f));
+        NativeHost.Register(Handle<CameraSafeArea>("NativeMethodInfoPtr_GetSafeOrthographicSize_Public_Static_Single_Camera_0"), (i, a) => NativeHost.Box(a.Ptr(0) == cam.Pointer ? 3.5f : 0f));
 
         popup.Show();
         Assert.False(box.IsChecked);
@@ -299,7 +299,7 @@ public class Part016ALTests
         {
             var poolObject = new GameObject("pool");
             var pool = poolObject.AddComponent<ObjectPoolBehavior>();
-            NativeHost.Register(H<ObjectPoolBehavior>("NativeMethodInfoPtr_Instantiate_Public_PoolableBehavior_0"), (i, a) =>
+            NativeHost.Register(Handle<ObjectPoolBehavior>("NativeMethodInfoPtr_Instantiate_Public_PoolableBehavior_0"), (i, a) =>
             {
                 var go = new GameObject("button");
                 go.transform.SetParent(Il2CppObjectPool.Get<ObjectPoolBehavior>(i).transform);
@@ -309,23 +309,23 @@ public class Part016ALTests
                 Buttons.Add(pooled);
                 return pooled.Pointer;
             });
-            NativeHost.Register(H<ObjectPoolBehavior>("NativeMethodInfoPtr_ReclaimChildren_Public_Void_0"), (i, a) =>
+            NativeHost.Register(Handle<ObjectPoolBehavior>("NativeMethodInfoPtr_ReclaimChildren_Public_Void_0"), (i, a) =>
             {
                 foreach (var b in Buttons) UnityEngine.Object.Destroy(b.gameObject);
                 Buttons.Clear();
                 return IntPtr.Zero;
             });
             var joystick = new GameObject("joystick").AddComponent<JoystickManager>();
-            NativeHost.Register(H<FastDestroyableSingleton<JoystickManager>>("NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0"), (i, a) => joystick.Pointer);
-            NativeHost.Register(H<JoystickManager>("NativeMethodInfoPtr_SetDefaultButton_Public_Void_UiElement_0"), (i, a) => { DefaultButton = a.Ptr(0); return IntPtr.Zero; });
-            NativeHost.Register(H<JoystickManager>("NativeMethodInfoPtr_SetButtonAxisNeighbor_Public_Void_UiElement_Int32_UiElement_0"),
+            NativeHost.Register(Handle<FastDestroyableSingleton<JoystickManager>>("NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0"), (i, a) => joystick.Pointer);
+            NativeHost.Register(Handle<JoystickManager>("NativeMethodInfoPtr_SetDefaultButton_Public_Void_UiElement_0"), (i, a) => { DefaultButton = a.Ptr(0); return IntPtr.Zero; });
+            NativeHost.Register(Handle<JoystickManager>("NativeMethodInfoPtr_SetButtonAxisNeighbor_Public_Void_UiElement_Int32_UiElement_0"),
                 (i, a) => { Neighbors.Add((a.Ptr(0), a.Value<int>(1), a.Ptr(2))); return IntPtr.Zero; });
-            NativeHost.Register(H<JoystickManager>("NativeMethodInfoPtr_AddBackButtonToCurrentGroup_Public_Void_UiElement_0"), (i, a) => { BackButtons.Add(a.Ptr(0)); return IntPtr.Zero; });
+            NativeHost.Register(Handle<JoystickManager>("NativeMethodInfoPtr_AddBackButtonToCurrentGroup_Public_Void_UiElement_0"), (i, a) => { BackButtons.Add(a.Ptr(0)); return IntPtr.Zero; });
             var translations = new GameObject("translations").AddComponent<TranslationController>();
-            NativeHost.Register(H<DestroyableSingleton<TranslationController>>("NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0"), (i, a) => translations.Pointer);
-            NativeHost.Register(H<TranslationController>("NativeMethodInfoPtr_Initialize_Public_Void_0"), (i, a) => { Initialized++; return IntPtr.Zero; });
+            NativeHost.Register(Handle<DestroyableSingleton<TranslationController>>("NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0"), (i, a) => translations.Pointer);
+            NativeHost.Register(Handle<TranslationController>("NativeMethodInfoPtr_Initialize_Public_Void_0"), (i, a) => { Initialized++; return IntPtr.Zero; });
             var picker = new GameObject("picker").AddComponent<CreateOptionsPicker>();
-            NativeHost.Register(H<CreateOptionsPicker>("NativeMethodInfoPtr_SetGameMode_Public_Void_GameModes_0"), (i, a) => { Chosen = a.Value<GameModes>(0); return IntPtr.Zero; });
+            NativeHost.Register(Handle<CreateOptionsPicker>("NativeMethodInfoPtr_SetGameMode_Public_Void_GameModes_0"), (i, a) => { Chosen = a.Value<GameModes>(0); return IntPtr.Zero; });
 
             var menuObject = new GameObject("menu");
             menuObject.SetActive(false);
@@ -341,18 +341,18 @@ public class Part016ALTests
     public void Utilities_and_debug_commands_reach_native()
     {
         byte[] received = null;
-        NativeHost.Register(H<IntUtility>("NativeMethodInfoPtr_ByteArrayToInt_Public_Static_Int32_Il2CppStructArray_1_Byte_0"), (i, a) =>
+        NativeHost.Register(Handle<IntUtility>("NativeMethodInfoPtr_ByteArrayToInt_Public_Static_Int32_Il2CppStructArray_1_Byte_0"), (i, a) =>
         {
             var arr = new Il2CppStructArray<byte>(a.Ptr(0));
             received = new[] { arr[0], arr[1] };
             return NativeHost.Box(arr[0] << 8 | arr[1]);
         });
-        NativeHost.Register(H<IntUtility>("NativeMethodInfoPtr_ConvertHexToUint64_Public_Static_UInt64_String_0"), (i, a) => NativeHost.Box(Convert.ToUInt64(a.String(0), 16)));
+        NativeHost.Register(Handle<IntUtility>("NativeMethodInfoPtr_ConvertHexToUint64_Public_Static_UInt64_String_0"), (i, a) => NativeHost.Box(Convert.ToUInt64(a.String(0), 16)));
         var filters = New<Il2CppAmongUs.Matchmaking.GameFilterSet>();
         IntPtr updated = IntPtr.Zero;
-        NativeHost.Register(H<CurrentModRegistration>("NativeMethodInfoPtr_UpdateFilterSetWithModRegistrationSettings_Public_Static_Void_GameFilterSet_0"), (i, a) => { updated = a.Ptr(0); return IntPtr.Zero; });
+        NativeHost.Register(Handle<CurrentModRegistration>("NativeMethodInfoPtr_UpdateFilterSetWithModRegistrationSettings_Public_Static_Void_GameFilterSet_0"), (i, a) => { updated = a.Ptr(0); return IntPtr.Zero; });
         bool added = false;
-        NativeHost.Register(H<GameDebugCommands>("NativeMethodInfoPtr_AddCommands_Public_Static_Void_0"), (i, a) => { added = true; return IntPtr.Zero; });
+        NativeHost.Register(Handle<GameDebugCommands>("NativeMethodInfoPtr_AddCommands_Public_Static_Void_0"), (i, a) => { added = true; return IntPtr.Zero; });
 
         Assert.Equal(0x0102, IntUtility.ByteArrayToInt(new byte[] { 1, 2 }));
         Assert.Equal(new byte[] { 1, 2 }, received);
@@ -366,7 +366,7 @@ public class Part016ALTests
     [Fact]
     public void A_native_exception_surfaces_and_a_null_instance_is_refused()
     {
-        NativeHost.Register(H<BlockedWords>("NativeMethodInfoPtr_CensorWordsAsync_Public_Static_Void_String_Action_1_String_0"), (i, a) => throw new NativeException("filter not loaded"));
+        NativeHost.Register(Handle<BlockedWords>("NativeMethodInfoPtr_CensorWordsAsync_Public_Static_Void_String_Action_1_String_0"), (i, a) => throw new NativeException("filter not loaded"));
 
         var e = Assert.Throws<Il2CppException>(() => BlockedWords.CensorWordsAsync("hi", null));
         Assert.Contains("filter not loaded", e.Message);

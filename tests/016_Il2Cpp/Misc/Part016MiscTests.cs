@@ -29,7 +29,7 @@ namespace Tests.Part016;
 /// assets, controller templates, the marquee): one test a job and the rules they rest on.</summary>
 public class Part016MiscTests
 {
-    private static IntPtr H<T>(string field) =>
+    private static IntPtr Handle<T>(string field) =>
         (IntPtr)typeof(T).GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static).GetValue(null);
 
     private static IntPtr NewNative<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
@@ -41,11 +41,11 @@ public class Part016MiscTests
     {
         string url = null, body = null, header = null;
         IntPtr made = NewNative<RetryableWebRequest>(), headerOn = IntPtr.Zero, loggerSeen = IntPtr.Zero, routine = NewNative<Il2CppSystem.Collections.IEnumerator>();
-        NativeHost.Register(H<RetryableWebRequest>("NativeMethodInfoPtr_Post_Public_Static_RetryableWebRequest_String_String_0"), (i, a) => { url = a.String(0); body = a.String(1); return made; });
-        NativeHost.Register(H<RetryableWebRequest>("NativeMethodInfoPtr_SetOrReplaceRequestHeader_Public_Void_String_String_0"), (i, a) => { headerOn = i; header = a.String(0) + ": " + a.String(1); return IntPtr.Zero; });
-        NativeHost.Register(H<RetryableWebRequest>("NativeMethodInfoPtr_get_IsTransientError_Public_get_Boolean_0"), (i, a) => NativeHost.Box(i == made));
-        NativeHost.Register(H<RetryableWebRequest>("NativeMethodInfoPtr_get_ResponseCode_Public_get_Int64_0"), (i, a) => NativeHost.Box(503L));
-        NativeHost.Register(H<RetryableWebRequest>("NativeMethodInfoPtr_CoSend_Public_IEnumerator_Logger_0"), (i, a) => { loggerSeen = a.Ptr(0); return routine; });
+        NativeHost.Register(Handle<RetryableWebRequest>("NativeMethodInfoPtr_Post_Public_Static_RetryableWebRequest_String_String_0"), (i, a) => { url = a.String(0); body = a.String(1); return made; });
+        NativeHost.Register(Handle<RetryableWebRequest>("NativeMethodInfoPtr_SetOrReplaceRequestHeader_Public_Void_String_String_0"), (i, a) => { headerOn = i; header = a.String(0) + ": " + a.String(1); return IntPtr.Zero; });
+        NativeHost.Register(Handle<RetryableWebRequest>("NativeMethodInfoPtr_get_IsTransientError_Public_get_Boolean_0"), (i, a) => NativeHost.Box(i == made));
+        NativeHost.Register(Handle<RetryableWebRequest>("NativeMethodInfoPtr_get_ResponseCode_Public_get_Int64_0"), (i, a) => NativeHost.Box(503L));
+        NativeHost.Register(Handle<RetryableWebRequest>("NativeMethodInfoPtr_CoSend_Public_IEnumerator_Logger_0"), (i, a) => { loggerSeen = a.Ptr(0); return routine; });
         var logger = New<Il2Cpp.Logger>();
 
         var request = RetryableWebRequest.Post("https://api/reports", "{\"id\":1}");
@@ -63,7 +63,7 @@ public class Part016MiscTests
     [Fact]
     public void Backend_records_share_their_fields_with_native_ToString()
     {
-        NativeHost.Register(H<ResponseError>("NativeMethodInfoPtr_ToString_Public_Virtual_String_0"), (i, a) =>
+        NativeHost.Register(Handle<ResponseError>("NativeMethodInfoPtr_ToString_Public_Virtual_String_0"), (i, a) =>
         {
             IntPtr klass = Il2CppClassPointerStore<ResponseError>.NativeClassPtr;
             return NativeHost.NewString($"{NativeHost.ReadField<int>(i, klass, "Code")} {IL2CPP.Il2CppStringToManaged(NativeHost.ReadField<IntPtr>(i, klass, "Title"))}");
@@ -82,12 +82,12 @@ public class Part016MiscTests
     [Fact]
     public void Game_codes_ids_and_rpc_messages_come_from_native()
     {
-        NativeHost.Register(H<GameCode>("NativeMethodInfoPtr_GameNameToInt_Public_Static_Int32_String_0"), (i, a) => NativeHost.Box(a.String(0) == "ABCD" ? 0x44434241 : -1));
+        NativeHost.Register(Handle<GameCode>("NativeMethodInfoPtr_GameNameToInt_Public_Static_Int32_String_0"), (i, a) => NativeHost.Box(a.String(0) == "ABCD" ? 0x44434241 : -1));
         NativeHost.SetStatic(Il2CppClassPointerStore<GameCode>.NativeClassPtr, "V2Flag", int.MinValue);
         NativeHost.SetStatic(Il2CppClassPointerStore<ClientId>.NativeClassPtr, "InvalidOwner", -1);
         IntPtr writerSeen = IntPtr.Zero;
-        NativeHost.Register(H<RpcExitVentMessage>("NativeMethodInfoPtr_SerializeRpcValues_Protected_Virtual_Void_MessageWriter_0"), (i, a) => { writerSeen = a.Ptr(0); return IntPtr.Zero; });
-        NativeHost.Register(H<RpcExitVentMessage>("NativeMethodInfoPtr_get_RpcType_Public_Virtual_get_RpcCalls_0"), (i, a) => NativeHost.Box(Il2Cpp.RpcCalls.ExitVent));
+        NativeHost.Register(Handle<RpcExitVentMessage>("NativeMethodInfoPtr_SerializeRpcValues_Protected_Virtual_Void_MessageWriter_0"), (i, a) => { writerSeen = a.Ptr(0); return IntPtr.Zero; });
+        NativeHost.Register(Handle<RpcExitVentMessage>("NativeMethodInfoPtr_get_RpcType_Public_Virtual_get_RpcCalls_0"), (i, a) => NativeHost.Box(Il2Cpp.RpcCalls.ExitVent));
         var writer = New<MessageWriter>();
         BaseRpcMessage message = New<RpcExitVentMessage>();
 
@@ -105,16 +105,16 @@ public class Part016MiscTests
     {
         var phrase = New<QuickChatPhrase>();
         IntPtr contextSeen = IntPtr.Zero;
-        NativeHost.Register(H<QuickChatCrewPhraseCollector>("NativeMethodInfoPtr_Collect_Public_Virtual_Final_New_Void_QuickChatContext_List_1_QuickChatPhrase_0"), (i, a) =>
+        NativeHost.Register(Handle<QuickChatCrewPhraseCollector>("NativeMethodInfoPtr_Collect_Public_Virtual_Final_New_Void_QuickChatContext_List_1_QuickChatPhrase_0"), (i, a) =>
         {
             contextSeen = a.Ptr(0);
             Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<QuickChatPhrase>>(a.Ptr(1)).Add(phrase);
             return IntPtr.Zero;
         });
         Il2Cpp.MapNames[] maps = null;
-        NativeHost.Register(H<QuickChatMapRules>("NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_MapNames_0"), (i, a) => { maps = new Il2CppStructArray<Il2Cpp.MapNames>(a.Ptr(0)).ToArray(); return IntPtr.Zero; });
+        NativeHost.Register(Handle<QuickChatMapRules>("NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_MapNames_0"), (i, a) => { maps = new Il2CppStructArray<Il2Cpp.MapNames>(a.Ptr(0)).ToArray(); return IntPtr.Zero; });
         (QuickChatBreadcrumbType, IntPtr[]) crumb = default;
-        NativeHost.Register(H<QuickChatBreadcrumb>("NativeMethodInfoPtr__ctor_Public_Void_QuickChatBreadcrumbType_Il2CppReferenceArray_1_QuickChatTag_0"),
+        NativeHost.Register(Handle<QuickChatBreadcrumb>("NativeMethodInfoPtr__ctor_Public_Void_QuickChatBreadcrumbType_Il2CppReferenceArray_1_QuickChatTag_0"),
             (i, a) => { crumb = (a.Value<QuickChatBreadcrumbType>(0), new Il2CppReferenceArray<QuickChatTag>(a.Ptr(1)).Select(t => t.Pointer).ToArray()); return IntPtr.Zero; });
         QuickChatTag tag1 = New<QuickChatTag>(), tag2 = New<QuickChatTag>();
         var context = New<QuickChatContext>();
@@ -134,8 +134,8 @@ public class Part016MiscTests
     [Fact]
     public void FileIO_statics_reach_native_after_its_class_is_initialised()
     {
-        NativeHost.Register(H<FileIO>("NativeMethodInfoPtr_Exists"), (i, a) => NativeHost.Box(i == IntPtr.Zero && a.String(0) == "settings.dat"));
-        NativeHost.Register(H<FileIO>("NativeMethodInfoPtr_GetDataPathTo"), (i, a) => NativeHost.NewString("/data/" + string.Join("/", new Il2CppStringArray(a.Ptr(0)))));
+        NativeHost.Register(Handle<FileIO>("NativeMethodInfoPtr_Exists"), (i, a) => NativeHost.Box(i == IntPtr.Zero && a.String(0) == "settings.dat"));
+        NativeHost.Register(Handle<FileIO>("NativeMethodInfoPtr_GetDataPathTo"), (i, a) => NativeHost.NewString("/data/" + string.Join("/", new Il2CppStringArray(a.Ptr(0)))));
         var platform = New<Il2Cpp.IPlatformFileIO>();
 
         FileIO.platform = platform;
@@ -153,18 +153,18 @@ public class Part016MiscTests
         var reference = new AssetReference(IL2CPP.il2cpp_object_new(refKlass));
         IntPtr[] typeArgs = null;
         IntPtr loaded = NewNative<AddressableAsset<Sprite>>(), referenceSeen = IntPtr.Zero;
-        NativeHost.Register(H<AddressableAssetGroup>("NativeMethodInfoPtr_AddReference_Public_AddressableAsset_1_T_AssetReference_0"), (i, a) =>
+        NativeHost.Register(Handle<AddressableAssetGroup>("NativeMethodInfoPtr_AddReference_Public_AddressableAsset_1_T_AssetReference_0"), (i, a) =>
         {
             typeArgs = NativeHost.GetMethod(NativeHost.LastMethod.Handle).TypeArguments;
             referenceSeen = a.Ptr(0);
             return loaded;
         });
-        NativeHost.Register(H<AddressableAssetGroup>("NativeMethodInfoPtr_LoadAsync_Public_Virtual_Void_Action_Action_Action_0"), (i, a) =>
+        NativeHost.Register(Handle<AddressableAssetGroup>("NativeMethodInfoPtr_LoadAsync_Public_Virtual_Void_Action_Action_Action_0"), (i, a) =>
         {
             Il2CppObjectPool.Get<Il2CppSystem.Action>(a.Ptr(0)).Invoke();
             return IntPtr.Zero;
         });
-        NativeHost.Register(H<AddressableAssetGroup>("NativeMethodInfoPtr_NumAssetsLoading_Public_Int32_0"), (i, a) => NativeHost.Box(2));
+        NativeHost.Register(Handle<AddressableAssetGroup>("NativeMethodInfoPtr_NumAssetsLoading_Public_Int32_0"), (i, a) => NativeHost.Box(2));
         bool succeeded = false;
         var group = new AddressableAssetGroup();
 
@@ -183,9 +183,9 @@ public class Part016MiscTests
     public void Addressable_shortcuts_load_unload_hand_on_assets_and_find_the_group()
     {
         IntPtr coLoadOn = IntPtr.Zero, unloadOn = IntPtr.Zero;
-        NativeHost.Register(H<AddressableAsset>("NativeMethodInfoPtr_CoLoadAsync_Public_Abstract_Virtual_New_IEnumerator_Action_0"), (i, a) => { coLoadOn = i; return NewNative<Il2CppSystem.Collections.IEnumerator>(); });
-        NativeHost.Register(H<AddressableAsset>("NativeMethodInfoPtr_Unload_Public_Abstract_Virtual_New_Void_0"), (i, a) => { unloadOn = i; return IntPtr.Zero; });
-        NativeHost.Register(H<AddressableAsset>("NativeMethodInfoPtr_LoadAsync_Public_Abstract_Virtual_New_Void_Action_Action_Action_0"), (i, a) =>
+        NativeHost.Register(Handle<AddressableAsset>("NativeMethodInfoPtr_CoLoadAsync_Public_Abstract_Virtual_New_IEnumerator_Action_0"), (i, a) => { coLoadOn = i; return NewNative<Il2CppSystem.Collections.IEnumerator>(); });
+        NativeHost.Register(Handle<AddressableAsset>("NativeMethodInfoPtr_Unload_Public_Abstract_Virtual_New_Void_0"), (i, a) => { unloadOn = i; return IntPtr.Zero; });
+        NativeHost.Register(Handle<AddressableAsset>("NativeMethodInfoPtr_LoadAsync_Public_Abstract_Virtual_New_Void_Action_Action_Action_0"), (i, a) =>
         {
             Il2CppObjectPool.Get<Il2CppSystem.Action>(a.Ptr(1)).Invoke();
             return IntPtr.Zero;
@@ -193,7 +193,7 @@ public class Part016MiscTests
         var prefab = new GameObject("prefab");
         var provider = New<IAddressableAssetProvider<GameObject>>();
         IntPtr nativePrefab = NewNative<GameObject>();
-        NativeHost.Register(H<IAddressableAssetProvider<GameObject>>("NativeMethodInfoPtr_get_Asset_Public_Abstract_Virtual_New_get_T_0"), (i, a) => nativePrefab);
+        NativeHost.Register(Handle<IAddressableAssetProvider<GameObject>>("NativeMethodInfoPtr_get_Asset_Public_Abstract_Virtual_New_get_T_0"), (i, a) => nativePrefab);
         var asset = New<AddressableAsset>();
         var startup = new GameObject("loader").AddComponent<BaseAssetAsyncStartup>();
         startup.assetGroup = new AddressableAssetGroup();
@@ -225,7 +225,7 @@ public class Part016MiscTests
         IntPtr trigger = NewNative<IControllerTemplateButton>(), base8 = NewNative<IControllerTemplateButton>(), prefab = NewNative<GameObject>();
         NativeHost.Register(NativeHost.Method(klass, "Rewired.IHOTASTemplate.get_stickTrigger", "Rewired.IControllerTemplateButton"), (i, a) => trigger);
         NativeHost.Register(NativeHost.Method(klass, "Rewired.IHOTASTemplate.get_stickBaseButton8", "Rewired.IControllerTemplateButton"), (i, a) => base8);
-        NativeHost.Register(H<UnityUIControllerElementGlyph>("NativeMethodInfoPtr_GetDefaultGlyphOrTextPrefab_Protected_Virtual_GameObject_0"), (i, a) => prefab);
+        NativeHost.Register(Handle<UnityUIControllerElementGlyph>("NativeMethodInfoPtr_GetDefaultGlyphOrTextPrefab_Protected_Virtual_GameObject_0"), (i, a) => prefab);
         var template = New<HOTASTemplate>();
 
         Assert.Equal(trigger, template.stickTrigger.Pointer);
@@ -291,7 +291,7 @@ public class Part016MiscTests
     [Fact]
     public void A_native_exception_surfaces_and_a_null_instance_is_refused()
     {
-        NativeHost.Register(H<FileIO>("NativeMethodInfoPtr_ReadAllText"), (i, a) => throw new NativeException("no such file: " + a.String(0)));
+        NativeHost.Register(Handle<FileIO>("NativeMethodInfoPtr_ReadAllText"), (i, a) => throw new NativeException("no such file: " + a.String(0)));
 
         var e = Assert.Throws<Il2CppException>(() => FileIO.ReadAllText("missing.txt"));
         Assert.Equal("no such file: missing.txt", e.Message);
