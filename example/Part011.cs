@@ -10,31 +10,31 @@ static class Part011
 {
     public static unsafe void Run()
     {
-        IntPtr textEncoder = Il2CppClassPointerStore<TextEncoder>.NativeClassPtr;
-        IntPtr basicLatin = Il2CppClassPointerStore<DefaultJavaScriptEncoderBasicLatin>.NativeClassPtr;
+        IntPtr encoderClass = Il2CppClassPointerStore<TextEncoder>.NativeClassPtr;
+        IntPtr basicLatinClass = Il2CppClassPointerStore<DefaultJavaScriptEncoderBasicLatin>.NativeClassPtr;
         IntPtr rangeClass = Il2CppClassPointerStore<UnicodeRange>.NativeClassPtr;
 
         // The native Default getter hands out the basic-latin singleton, creating it once.
         NativeHost.Register(NativeHost.Method(Il2CppClassPointerStore<JavaScriptEncoder>.NativeClassPtr, 100663351u), (instance, args) =>
         {
-            if (NativeHost.GetStatic<IntPtr>(basicLatin, "s_singleton") == IntPtr.Zero)
+            if (NativeHost.GetStatic<IntPtr>(basicLatinClass, "s_singleton") == IntPtr.Zero)
                 DefaultJavaScriptEncoderBasicLatin.s_singleton = new DefaultJavaScriptEncoderBasicLatin();
-            return NativeHost.GetStatic<IntPtr>(basicLatin, "s_singleton");
+            return NativeHost.GetStatic<IntPtr>(basicLatinClass, "s_singleton");
         });
         JavaScriptEncoder encoder = JavaScriptEncoder.Default;
         Console.WriteLine($"011-1 JavaScriptEncoder.Default: {NativeHost.ClassName(NativeHost.ClassOf(encoder.Pointer))}, same as s_singleton: {encoder.Pointer == DefaultJavaScriptEncoderBasicLatin.s_singleton.Pointer}");
 
         // The native search reports the first character the table marks (here: none).
-        NativeHost.Register(NativeHost.Method(textEncoder, 100663360u), (instance, args) => NativeHost.Box(-1));
+        NativeHost.Register(NativeHost.Method(encoderClass, 100663360u), (instance, args) => NativeHost.Box(-1));
         var span = new Il2CppSystem.ReadOnlySpan<char>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.ReadOnlySpan<char>>.NativeClassPtr));
         Console.WriteLine($"011-2 FindFirstCharacterToEncode: {encoder.FindFirstCharacterToEncode(span)}");
 
         // The native cache marks control characters, quote and backslash as needing escapes.
-        NativeHost.Register(NativeHost.Method(textEncoder, 100663365u), (instance, args) =>
+        NativeHost.Register(NativeHost.Method(encoderClass, 100663365u), (instance, args) =>
         {
-            byte* table = (byte*)(instance + NativeHost.FieldOffset(textEncoder, "_asciiNeedsEscaping"));
+            byte* table = (byte*)(instance + NativeHost.FieldOffset(encoderClass, "_asciiNeedsEscaping"));
             for (int c = 0; c < 128; c++) table[c] = (byte)(c < 32 || c == '"' || c == '\\' || c == 127 ? 1 : 0);
-            NativeHost.WriteField(instance, textEncoder, "_isAsciiCacheInitialized", true);
+            NativeHost.WriteField(instance, encoderClass, "_isAsciiCacheInitialized", true);
             return IntPtr.Zero;
         });
         encoder.InitializeAsciiCache();

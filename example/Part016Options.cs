@@ -31,36 +31,36 @@ static class Part016Options
     {
         // The native side of the settings: the constructor keeps the logger and sets the defaults, the getters return the
         // backing fields, and Serialize writes the settings it finds on the object into the writer's buffer.
-        IntPtr options = Klass<NormalGameOptionsV12>();
+        IntPtr optionsClass = Klass<NormalGameOptionsV12>();
         var wire = new Dictionary<IntPtr, List<string>>();
         NativeHost.Register(Handle<NormalGameOptionsV12>("NativeMethodInfoPtr__ctor_Public_Void_ILogger_0"), (inst, a) =>
         {
-            NativeHost.WriteField(inst, options, "logger", a.Ptr(0));
-            NativeHost.WriteField(inst, options, "<MaxPlayers>k__BackingField", 15);
-            NativeHost.WriteField(inst, options, "<NumImpostors>k__BackingField", 1);
+            NativeHost.WriteField(inst, optionsClass, "logger", a.Ptr(0));
+            NativeHost.WriteField(inst, optionsClass, "<MaxPlayers>k__BackingField", 15);
+            NativeHost.WriteField(inst, optionsClass, "<NumImpostors>k__BackingField", 1);
             return IntPtr.Zero;
         });
         NativeHost.Register(Handle<NormalGameOptionsV12>("NativeMethodInfoPtr_get_MaxPlayers_Public_Virtual_Final_New_get_Int32_0"),
-            (inst, a) => NativeHost.Box(NativeHost.ReadField<int>(inst, options, "<MaxPlayers>k__BackingField")));
+            (inst, a) => NativeHost.Box(NativeHost.ReadField<int>(inst, optionsClass, "<MaxPlayers>k__BackingField")));
         NativeHost.Register(Handle<NormalGameOptionsV12>("NativeMethodInfoPtr_get_NumImpostors_Public_Virtual_Final_New_get_Int32_0"),
-            (inst, a) => NativeHost.Box(NativeHost.ReadField<int>(inst, options, "<NumImpostors>k__BackingField")));
+            (inst, a) => NativeHost.Box(NativeHost.ReadField<int>(inst, optionsClass, "<NumImpostors>k__BackingField")));
         NativeHost.Register(Handle<NormalGameOptionsV12>("NativeMethodInfoPtr_get_MapId_Public_Virtual_Final_New_get_Byte_0"),
-            (inst, a) => NativeHost.Box(NativeHost.ReadField<byte>(inst, options, "<MapId>k__BackingField")));
+            (inst, a) => NativeHost.Box(NativeHost.ReadField<byte>(inst, optionsClass, "<MapId>k__BackingField")));
         NativeHost.Register(Handle<NormalGameOptionsV12>("NativeMethodInfoPtr_Serialize_Public_Static_Void_MessageWriter_NormalGameOptionsV12_0"), (inst, a) =>
         {
-            IntPtr o = a.Ptr(1);
+            IntPtr serialized = a.Ptr(1);
             wire[a.Ptr(0)] = new List<string>
             {
-                $"map={NativeHost.ReadField<byte>(o, options, "<MapId>k__BackingField")}",
-                $"impostors={NativeHost.ReadField<int>(o, options, "<NumImpostors>k__BackingField")}",
-                $"killCooldown={NativeHost.ReadField<float>(o, options, "KillCooldown")}",
+                $"map={NativeHost.ReadField<byte>(serialized, optionsClass, "<MapId>k__BackingField")}",
+                $"impostors={NativeHost.ReadField<int>(serialized, optionsClass, "<NumImpostors>k__BackingField")}",
+                $"killCooldown={NativeHost.ReadField<float>(serialized, optionsClass, "KillCooldown")}",
             };
             return IntPtr.Zero;
         });
         NativeHost.Register(Handle<NormalGameOptionsV12>("NativeMethodInfoPtr_TryClearAprilFoolsMode_Public_Virtual_Final_New_Boolean_0"), (inst, a) =>
         {
-            bool had = NativeHost.ReadField<SpecialGameModes>(inst, options, "<SpecialMode>k__BackingField") != SpecialGameModes.None;
-            NativeHost.WriteField(inst, options, "<SpecialMode>k__BackingField", SpecialGameModes.None);
+            bool had = NativeHost.ReadField<SpecialGameModes>(inst, optionsClass, "<SpecialMode>k__BackingField") != SpecialGameModes.None;
+            NativeHost.WriteField(inst, optionsClass, "<SpecialMode>k__BackingField", SpecialGameModes.None);
             return NativeHost.Box(had);
         });
 
