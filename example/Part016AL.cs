@@ -105,7 +105,7 @@ static class Part016AL
         // A drag slot's target and the platform's light renderer type.
         var slot = New<DragSlot>();
         NativeHost.Register(Handle<DragSlot>("NativeMethodInfoPtr_get_TargetPosition_Public_get_Vector3_0"), (i, a) => NativeHost.Box(new Vector3(0.5f, -1f, 0f)));
-        NativeHost.Register(Handle<LightSourceRenderer>("NativeMethodInfoPtr_GetPlatformType_Public_Static_LightSourceRendererType_0"), (i, a) => NativeHost.Box((LightSourceRendererType)1));
+        NativeHost.Register(Handle<LightSourceRenderer>("NativeMethodInfoPtr_GetPlatformType_Public_Static_LightSourceRendererType_0"), (i, a) => NativeHost.Box(LightSourceRendererType.Raycast));
         Console.WriteLine($"016-11 DragSlot.TargetPosition={slot.TargetPosition}, LightSourceRenderer.GetPlatformType={LightSourceRenderer.GetPlatformType()}");
 
         // A popup shown with its text, a checkbox toggled.

@@ -210,7 +210,7 @@ public class Part016ALTests
         var light = New<LightSource>();
         IntPtr builtWith = IntPtr.Zero;
         NativeHost.Register(Handle<LightSourceRenderer>("NativeMethodInfoPtr__ctor_Public_Void_LightSource_0"), (i, a) => { builtWith = a.Ptr(0); return IntPtr.Zero; });
-        NativeHost.Register(Handle<LightSourceRenderer>("NativeMethodInfoPtr_GetPlatformType_Public_Static_LightSourceRendererType_0"), (i, a) => NativeHost.Box((LightSourceRendererType)1));
+        NativeHost.Register(Handle<LightSourceRenderer>("NativeMethodInfoPtr_GetPlatformType_Public_Static_LightSourceRendererType_0"), (i, a) => NativeHost.Box(LightSourceRendererType.Raycast));
         var bar = New<HideAndSeekTimerBar>();
         NativeHost.Register(Handle<HideAndSeekTimerBar>("NativeMethodInfoPtr_StartFinalHide_Public_Void_0"), (i, a) => IntPtr.Zero);
 
@@ -221,7 +221,7 @@ public class Part016ALTests
         Assert.Equal(bar.Pointer, NativeHost.LastInstance);
         Assert.Equal((1f, 2f, 3f), (target.x, target.y, target.z));
         Assert.Equal(light.Pointer, builtWith);
-        Assert.Equal((LightSourceRendererType)1, LightSourceRenderer.GetPlatformType());
+        Assert.Equal(LightSourceRendererType.Raycast, LightSourceRenderer.GetPlatformType());
     }
 
     [Fact]

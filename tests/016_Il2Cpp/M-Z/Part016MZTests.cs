@@ -33,12 +33,12 @@ public class Part016MZTests
         IntPtr askedOn = IntPtr.Zero;
         NativeHost.Register(Handle<PlayerControl>("NativeMethodInfoPtr_get_Data_Public_get_NetworkedPlayerInfo_0"), (inst, a) => { askedOn = inst; return info.Pointer; });
         NativeHost.Register(Handle<PlayerControl>("NativeMethodInfoPtr_GetTruePosition_Public_Vector2_0"), (inst, a) => NativeHost.Box(new Vector2(1.5f, -2f)));
-        NativeHost.Register(Handle<PlayerControl>("NativeMethodInfoPtr_get_BodyType_Public_get_PlayerBodyTypes_0"), (inst, a) => NativeHost.Box((PlayerBodyTypes)2));
+        NativeHost.Register(Handle<PlayerControl>("NativeMethodInfoPtr_get_BodyType_Public_get_PlayerBodyTypes_0"), (inst, a) => NativeHost.Box(PlayerBodyTypes.Seeker));
 
         Assert.Same(info, player.Data);
         Assert.Equal(player.Pointer, askedOn);
         Assert.Equal(new Vector2(1.5f, -2f), player.GetTruePosition());
-        Assert.Equal((PlayerBodyTypes)2, player.BodyType);
+        Assert.Equal(PlayerBodyTypes.Seeker, player.BodyType);
 
         player.LastStartCounter = 42;
         player.roleAssigned = true;
