@@ -22,7 +22,7 @@ static class Part014
 
         // The native class holds the constant; the proxy reads it from the static field.
         NativeHost.SetStatic(Il2CppClassPointerStore<ZLibNative>.NativeClassPtr, "GZip_DefaultWindowBits", 31);
-        var zlib = new ZLibNative();
+        new ZLibNative();
         Console.WriteLine($"014-2 ZLibNative: GZip_DefaultWindowBits = {ZLibNative.GZip_DefaultWindowBits}");
     }
 }

@@ -136,7 +136,7 @@ namespace Il2CppInterop.Runtime.Runtime
         {
             if (pointer == IntPtr.Zero) return;
             Wrappers.AddOrUpdate(pointer, _ => new WeakReference<object>(wrapper),
-                (key, old) => old.TryGetTarget(out var live) ? old : new WeakReference<object>(wrapper));
+                (key, old) => old.TryGetTarget(out _) ? old : new WeakReference<object>(wrapper));
         }
 
         public static T Get<T>(IntPtr ptr)
