@@ -27,11 +27,11 @@ for line in open(os.path.join(here, "types.txt")):
             indent += "    "
             continue
         out.append(f"{indent}public partial class {decl} : Il2CppSystem.{base}\n{indent}{{")
-        i2 = indent + "    "
-        out.append(f"{i2}static {simple}()\n{i2}{{")
+        member_indent = indent + "    "
+        out.append(f"{member_indent}static {simple}()\n{member_indent}{{")
         if outer_names:
-            o, otargs = outer_names[-1]
-            outer = o + (f"<{','.join(otargs)}>" if otargs else "")
+            outer_simple, outer_targs = outer_names[-1]
+            outer = outer_simple + (f"<{','.join(outer_targs)}>" if outer_targs else "")
             native_name = simple + (f"`{len(targs)}" if targs else "")
             klass = f"IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<{outer}>.NativeClassPtr, \"{native_name}\")"
         else:
@@ -39,8 +39,8 @@ for line in open(os.path.join(here, "types.txt")):
             klass = f"IL2CPP.GetIl2CppClass(\"{asm}\", \"{ns}\", \"{native_name}\")"
         if targs:
             klass = f"NativeHost.GenericClass({klass}, new[] {{ {', '.join(f'Il2CppClassPointerStore<{t}>.NativeClassPtr' for t in targs)} }})"
-        out.append(f"{i2}    Il2CppClassPointerStore<{decl}>.NativeClassPtr = {klass};\n{i2}}}")
-        out.append(f"{i2}public {simple}(IntPtr pointer) : base(pointer) {{ }}")
+        out.append(f"{member_indent}    Il2CppClassPointerStore<{decl}>.NativeClassPtr = {klass};\n{member_indent}}}")
+        out.append(f"{member_indent}public {simple}(IntPtr pointer) : base(pointer) {{ }}")
         out.append(f"{indent}}}")
     for _ in outer_names:
         indent = indent[:-4]
