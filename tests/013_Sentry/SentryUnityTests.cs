@@ -213,8 +213,8 @@ public class SentryUnityTests
     public void Cli_options_fall_back_to_the_config_name_and_warn_with_the_menu_path()
     {
         var getConfigPath = typeof(SentryCliOptions).GetMethod("GetConfigPath", BindingFlags.NonPublic | BindingFlags.Static);
-        Assert.Equal(SentryCliOptions.ConfigName, getConfigPath.Invoke(null, new object[] { "   " }));
-        Assert.Equal(" custom ", getConfigPath.Invoke(null, new object[] { " custom " }));
+        Assert.Equal($"Assets/Plugins/Sentry/{SentryCliOptions.ConfigName}.asset", getConfigPath.Invoke(null, new object[] { "   " }));
+        Assert.Equal("Assets/Plugins/Sentry/ custom .asset", getConfigPath.Invoke(null, new object[] { " custom " }));
 
         string[] warned = null;
         NativeHost.Register(Handle(typeof(DiagnosticLoggerExtensions), "NativeMethodInfoPtr_LogWarning_Public_Static_Void_IDiagnosticLogger_String_String_String_0"),

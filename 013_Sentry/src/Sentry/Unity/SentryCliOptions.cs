@@ -11,7 +11,7 @@ namespace Sentry.Unity;
 public sealed class SentryCliOptions : ScriptableObject
 {
     /// <summary>
-    /// Mutable static field; changing it at runtime changes the default name GetConfigPath returns.
+    /// Mutable static field; changing it at runtime changes the default name in the path GetConfigPath returns.
     /// </summary>
     public static string ConfigName = "sentry-cli-options";
     /// <summary>
@@ -74,9 +74,9 @@ public sealed class SentryCliOptions : ScriptableObject
     /// </summary>
     internal static string? GetConfigPath(string? notDefaultConfigName = null)
     {
-        // Null, empty or whitespace-only input falls back to ConfigName, so "   " yields
-        // "sentry-cli-options"; any other value is returned unchanged, untrimmed.
-        return string.IsNullOrWhiteSpace(notDefaultConfigName) ? ConfigName : notDefaultConfigName;
+        // Null, empty or whitespace-only input falls back to ConfigName, so "   " yields the path of
+        // "sentry-cli-options"; any other name goes into the path unchanged, untrimmed.
+        return $"Assets/Plugins/Sentry/{(string.IsNullOrWhiteSpace(notDefaultConfigName) ? ConfigName : notDefaultConfigName)}.asset";
     }
 
     /// <summary>
